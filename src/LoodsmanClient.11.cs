@@ -5,9 +5,6 @@ namespace Welletec.Plm.ServerApi
 	using System.Data;
 	using Welletec.Plm.AppServer.Contracts;
 	using Welletec.Plm.AppServer.Contracts.Models;
-	using Welletec.Plm.AppServer.Contracts.Models.WorkFlow;
-	using Welletec.Plm.AppServer.Contracts.Models.WorkFlow.NotReadyYet;
-	using Welletec.Plm.Api.ServerInfo;
 	
 	public partial class LoodsmanClient : IAppServerContract, IDisposable
 	{

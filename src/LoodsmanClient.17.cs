@@ -1,8 +1,5 @@
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.Models;
-using Welletec.Plm.ServerApi.Authorization;
-using Welletec.Plm.ServerApi.RemoteConnection;
-using Welletec.Plm.ServerApi.RemoteProxyBuilderSpace;
 using System;
 using System.Collections.Generic;
 using System.Data;

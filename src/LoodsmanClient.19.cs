@@ -2,7 +2,6 @@ namespace Welletec.Plm.ServerApi
 {
 	using Welletec.Plm.AppServer.Contracts;
     using Welletec.Plm.AppServer.Contracts.ConfigServer;
-    using Welletec.Plm.AppServer.Contracts.Modeler3D;
     using Welletec.Plm.AppServer.Contracts.ServerAutomation;
     using Welletec.Plm.AppServer.Contracts.WorkFlow;
     using System;

@@ -4,7 +4,6 @@ namespace Welletec.Plm.ServerApi
 
 
     using Welletec.Plm.AppServer.Contracts;
-    using Welletec.Plm.AppServer.Contracts.DataContracts;
     using Welletec.Plm.AppServer.Contracts.WorkFlow;
     using Welletec.Plm.AppServer.Contracts.ConfigServer;
     using Welletec.Plm.AppServer.Contracts.ServerAutomation;

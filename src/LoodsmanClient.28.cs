@@ -3,8 +3,6 @@ using Welletec.Plm.AppServer.Contracts.WorkFlow;
 using System;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
 using Welletec.Plm.AppServer.Contracts.ServerAutomation;
-using PropertyChangedEventArgs = Welletec.Plm.AppServer.Contracts.WorkFlow.PropertyChangedEventArgs;
-using PropertyChangedEventHandler = Welletec.Plm.AppServer.Contracts.WorkFlow.PropertyChangedEventHandler;
 
 namespace Welletec.Plm.ServerApi
 {

@@ -1,17 +1,9 @@
-using re = Welletec.Plm.AppServer.Contracts.Models.Release;
-using inCont = Welletec.Plm.AppServer.Contracts.Models.IntegrationContract;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
 using System;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.Models;
-using Welletec.Plm.AppServer.Contracts.Models.Browser;
-using Welletec.Plm.AppServer.Contracts.Models.FileParameters;
-using Welletec.Plm.AppServer.Contracts.Models.Unmanaged_DataExchange;
-using Welletec.Plm.AppServer.Contracts.Models.Wwserv;
 using Welletec.Plm.AppServer.Contracts.ServerAutomation;
 using Welletec.Plm.AppServer.Contracts.WorkFlow;
-using Welletec.Plm.AppServer.Contracts.WorkFlow.Models;
-using BlueSky.SerializationTaskCommon.Models.Async;
 
 namespace Welletec.Plm.ServerApi
 {

@@ -3,7 +3,6 @@ using System.Net.Http;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.WorkFlow;
 using System.Security.Cryptography;
-using LocalStorage;
 
 namespace Welletec.Plm.ServerApi
 {

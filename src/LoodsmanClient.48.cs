@@ -4,7 +4,6 @@ using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Net.Security;
 using System.Net.Mail;
-using System.IO.Ports;
 using System.IO.Compression;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;

@@ -1,6 +1,9 @@
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.Models;
 using System;
+using WorkFlow = Welletec.Plm.AppServer.Contracts.WorkFlow;
+using ConfigServer = Welletec.Plm.AppServer.Contracts.ConfigServer;
+using ServerAutomation = Welletec.Plm.AppServer.Contracts.ServerAutomation;
 
 namespace Welletec.Plm.ServerApi
 {

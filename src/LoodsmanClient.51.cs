@@ -7,30 +7,14 @@ using System.Text;
 using Welletec.Plm.AppServer.Common;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
-using Welletec.Plm.AppServer.Contracts.ConfigServer.DTO;
-using Welletec.Plm.AppServer.Contracts.DataTransport;
 using Welletec.Plm.AppServer.Contracts.DTO;
-using Welletec.Plm.AppServer.Contracts.DTO.DbAdministrator;
 using Welletec.Plm.AppServer.Contracts.DTO.EditObject;
-using Welletec.Plm.AppServer.Contracts.DTO.Effectivity;
-using Welletec.Plm.AppServer.Contracts.DTO.Localization;
-using Welletec.Plm.AppServer.Contracts.DTO.ObjectEffectivity;
 using Welletec.Plm.AppServer.Contracts.DTO.ObjectInfo;
-using Welletec.Plm.AppServer.Contracts.DTO.ObjectSearch;
-using Welletec.Plm.AppServer.Contracts.DTO.ServerAutomation;
-using Welletec.Plm.AppServer.Contracts.DTO.Task;
-using Welletec.Plm.AppServer.Contracts.DTO.Workflow;
 using Welletec.Plm.AppServer.Contracts.Models;
 using Welletec.Plm.AppServer.Contracts.ServerAutomation;
-using Welletec.Plm.AppServer.Contracts.Types;
 using Welletec.Plm.AppServer.Contracts.WorkFlow;
 using Welletec.Plm.ServerApi.Client;
 using Welletec.Plm.ServerApi.Extensions;
-using AppServer.Contracts.DTO.ExternalObjects;
-using AppServer.Contracts.DTO.Types;
-using AppServer.Contracts.DTO.Workflow;
-using AppServer.Contracts.DTO.Workflow.Route;
-using AppServer.Contracts.Integration;
 
 namespace Welletec.Plm.ServerApi
 {
@@ -732,7 +716,7 @@ namespace Welletec.Plm.ServerApi
 		// Converts a PdmException into an AppServerException that keeps its code and message and
 		// holds the original as the inner exception. Every other exception is rethrown as it is.
 		// Each explicit contract method passes its failures through this.
-		private static Exception UnwrapException(Exception e)
+		private Exception UnwrapException(Exception e)
 		{
 			if (e is PdmException pdme)
 				return new AppServerException(pdme.ErrorCode, pdme.Message, e);

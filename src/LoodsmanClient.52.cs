@@ -70,6 +70,13 @@ namespace Welletec.Plm.ServerApi
 				}));
 		}
 		
+		// Called by EnsureSuccessStatusCode; the error itself is built by RaiseUnexpectedResponseError.
+		private static Exception UnableToProcessResponse(Exception ex, HttpResponseMessage response)
+		{
+			var state = new ResponseState { response = response };
+			return RaiseUnexpectedResponseError(ex, ref state);
+		}
+
 		// JSON counterpart of XmlSerializerProxy; both use DataContract serializers, so payload
 		// types need data-contract or serializable attributes.
 		protected class JsonSerializerProxy

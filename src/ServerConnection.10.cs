@@ -1,11 +1,9 @@
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.ServerApi.Utils;
 using Welletec.Plm.ServerApi.Extensions;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
-using Welletec.Plm.ServerApi.Properties;
 
 namespace Welletec.Plm.ServerApi {
     /// <summary>
@@ -15,9 +13,6 @@ namespace Welletec.Plm.ServerApi {
     /// 
     /// (EN)Connection. Self-generating object is inherited from the basic connection IConnection
     /// <seealso cref="IConnection"/>
-    [ComVisible(true), ComDefaultInterface(typeof(IMainSystem))]
-    [Guid("19858D12-FE08-3DAA-A39A-3EF95746A258")]
-    [ClassInterface(ClassInterfaceType.None)]
     public partial class ServerConnection : IConnection, IDisposable, IManagedMemoryControl, IMainSystem, IWFSystem, IConfigServer, IServerAutomation, IDbAdministrator {
         /// <summary>
         /// Обновление информации об объекте, перевод в статус проверки доступа по списку объектов

@@ -3,14 +3,8 @@ namespace Welletec.Plm.ServerApi
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Security.Cryptography.X509Certificates;
-    using Welletec.Plm.ServerApi.Enums;
     using Welletec.Plm.ServerApi.Extensions;
-    using Welletec.Plm.ServerApi.OldConnection;
-    using Welletec.Plm.ServerApi.Structs;
     using AppServer.Contracts;
-    using AppServer.Contracts.Data;
-    using LocalStorage.Xml.Extensions;
-    using Welletec.Plm.ServerApi.Exceptions;
 
     /// <summary>
     /// Соединеие с сервером LOODSMAN.

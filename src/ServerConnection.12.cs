@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.Common;
-using Welletec.Plm.CompoundDocument;
-using Welletec.Plm.CommunicationApi.SocketApi;
 using Welletec.Plm.ServerApi.Extensions;
 
 namespace Welletec.Plm.ServerApi

@@ -4,7 +4,6 @@ namespace Welletec.Plm.ServerApi
 {
     using System;
     using Welletec.Plm.AppServer.Contracts;
-    using Welletec.Plm.ServerApi.Security.Authentication;
 
     public partial class ServerConnection : IConnection
     {

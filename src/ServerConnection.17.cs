@@ -3,26 +3,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Xml.Serialization;
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.AppServer.Contracts.DataModels;
-using Welletec.Plm.AppServer.Contracts.DataModels.Construction;
-using Welletec.Plm.AppServer.Contracts.DataModels.EventSystem;
-using Welletec.Plm.AppServer.Contracts.DataModels.FormulasCalculation;
-using Welletec.Plm.AppServer.Contracts.DataModels.Metadata;
-using Welletec.Plm.AppServer.Contracts.DataModels.Metadata.Problems;
-using Welletec.Plm.AppServer.Contracts.DataModels.ModificationRight;
-using Welletec.Plm.AppServer.Contracts.DataModels.Personalization;
-using Welletec.Plm.AppServer.Contracts.DataModels.Plugins;
-using Welletec.Plm.AppServer.Contracts.DataModels.Projections;
-using Welletec.Plm.AppServer.Contracts.DataModels.Translations;
-using Welletec.Plm.AppServer.Contracts.SearchofDuplications;
-using Welletec.Plm.AppServer.Contracts.Administration;
-using Welletec.Plm.AppServer.Contracts.Administration.DataModels.Configurations;
-using Welletec.Plm.ServerApi.DataModels;
-using Welletec.Plm.ServerApi.DataModels.Construction;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.ServerApi.Management;
-using Welletec.Pdm.Api.ViewSubjectConstruction;
-using Welletec.Pdm.Common;
 
 
 namespace Welletec.Plm.ServerApi
@@ -32,7 +13,7 @@ namespace Welletec.Plm.ServerApi
             IMainSystem,
             IWFSystem,
             IConfigServer,
-            Administration.IServerAutomation,
+            IServerAutomation,
             IDbAdministrator
     {
         object IMainSystem.GetUnits(out object errCode, out object errMsg)

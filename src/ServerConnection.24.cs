@@ -48,7 +48,7 @@ namespace Welletec.Plm.ServerApi
                 // Date and duration arguments arrive as COM variants and go through ToObject
                 // before they reach the contract. Callers may pass a variant date or an empty
                 // variant, and the contract receives whatever ToObject yields.
-                try { _api.Contract<IWFSystemContract>().suSetActualDates(inIdTask, dtStart.ToObject(), dtFinish.ToObject(), inDuration.ToObject()); }
+                try { _api.Contract<IWFSystemContract>().suSetActualDates(inIdTask, ComConvert.ToObject(dtStart), ComConvert.ToObject(dtFinish), ComConvert.ToObject(inDuration)); }
                 catch (Exception e) { SetException(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -111,7 +111,7 @@ namespace Welletec.Plm.ServerApi
                 Init(out errCode, out errMsg);
                 // All three stage dates are converted from COM variants independently, so one date
                 // can be empty while the others carry values.
-                try { _api.Contract<IWFSystemContract>().SetStageDates(stageId, dtTaskSend.ToObject(), dtStart.ToObject(), dtEnd.ToObject()); }
+                try { _api.Contract<IWFSystemContract>().SetStageDates(stageId, ComConvert.ToObject(dtTaskSend), ComConvert.ToObject(dtStart), ComConvert.ToObject(dtEnd)); }
                 catch (Exception e) { SetException(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -122,7 +122,7 @@ namespace Welletec.Plm.ServerApi
                 Init(out errCode, out errMsg);
                 // Only the start date is set for a milestone; no finish date or duration is
                 // passed.
-                try { _api.Contract<IWFSystemContract>().suSetActualDatesMilestone(inIdTask, dtStart.ToObject()); }
+                try { _api.Contract<IWFSystemContract>().suSetActualDatesMilestone(inIdTask, ComConvert.ToObject(dtStart)); }
                 catch (Exception e) { SetException(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -144,7 +144,7 @@ namespace Welletec.Plm.ServerApi
                 // before the call. If the conversion throws, the error is reported through errCode
                 // and errMsg like a server failure. Null worker and author filters become empty
                 // strings.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suTasksPlansByPeriod(taskIdList.ToArray<int>(), dtBegin.ToObject(), dtEnd.ToObject(), stWorkers ?? "", stAuthors ?? "")) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suTasksPlansByPeriod(ComConvert.ToArray<int>(taskIdList), ComConvert.ToObject(dtBegin), ComConvert.ToObject(dtEnd), stWorkers ?? "", stAuthors ?? "")) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -154,7 +154,7 @@ namespace Welletec.Plm.ServerApi
                 ResetMemoryCounter();
                 Init(out errCode, out errMsg);
                 // Same conversion rules as suTasksPlansByPeriod, without the date range.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suNotStartedTasks(taskIdList.ToArray<int>(), stWorkers ?? "", stAuthors ?? "")) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suNotStartedTasks(ComConvert.ToArray<int>(taskIdList), stWorkers ?? "", stAuthors ?? "")) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -165,7 +165,7 @@ namespace Welletec.Plm.ServerApi
                 Init(out errCode, out errMsg);
                 // The overdue query takes the same argument shapes as suTasksPlansByPeriod: an int
                 // array of task ids, two variant dates and two filter strings.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suOverdueTasks(taskIdList.ToArray<int>(), dtBegin.ToObject(), dtEnd.ToObject(), stWorkers ?? "", stAuthors ?? "")) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suOverdueTasks(ComConvert.ToArray<int>(taskIdList), ComConvert.ToObject(dtBegin), ComConvert.ToObject(dtEnd), stWorkers ?? "", stAuthors ?? "")) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -176,7 +176,7 @@ namespace Welletec.Plm.ServerApi
                 Init(out errCode, out errMsg);
                 // Three filter strings are replaced with empty strings when null. The two sbyte
                 // flags and the two workload ints are passed unchanged.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetUserWorkLoad(taskIdList.ToArray<int>(), dtBegin.ToObject(), dtEnd.ToObject(), stStates ?? "", stWorkers ?? "", stAuthors ?? "", inUseWorkload, inMinWorkLoad, inRetSummary, inRetMilestone)) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetUserWorkLoad(ComConvert.ToArray<int>(taskIdList), ComConvert.ToObject(dtBegin), ComConvert.ToObject(dtEnd), stStates ?? "", stWorkers ?? "", stAuthors ?? "", inUseWorkload, inMinWorkLoad, inRetSummary, inRetMilestone)) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -188,7 +188,7 @@ namespace Welletec.Plm.ServerApi
                 Init(out errCode, out errMsg);
                 // stStates is a variant here, unlike the string filters elsewhere, so it goes
                 // through ToObject rather than a null-to-empty replacement.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetProjects(inIdUser, stStates.ToObject(), inFetchSubscr)) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetProjects(inIdUser, ComConvert.ToObject(stStates), inFetchSubscr)) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -200,7 +200,7 @@ namespace Welletec.Plm.ServerApi
                 // A null property name is sent as an empty string, and the value is converted from
                 // its COM variant. The server's result is returned, or DBNull.Value when it is
                 // null.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().SetProps(PropName ?? "", PropValue.ToObject())) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().SetProps(PropName ?? "", ComConvert.ToObject(PropValue))) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -250,7 +250,7 @@ namespace Welletec.Plm.ServerApi
                 Init(out errCode, out errMsg);
                 // attrList is converted to a string array, which lists the attributes the caller
                 // wants returned for each task.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetNewTasks(userId, mode, attrList.ToArray<string>())) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetNewTasks(userId, mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -260,7 +260,7 @@ namespace Welletec.Plm.ServerApi
                 ResetMemoryCounter();
                 Init(out errCode, out errMsg);
                 // Same argument conversion as suGetNewTasks.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetCompletedTasks(userId, mode, attrList.ToArray<string>())) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetCompletedTasks(userId, mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -272,7 +272,7 @@ namespace Welletec.Plm.ServerApi
                 // Context is converted to an int array and attrList to a string array. A null
                 // pattern becomes an empty string, and the five flags choose which task fields the
                 // pattern is matched against.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suFindTasksSimple(stPattern ?? "", boTopic, boDescription, boWorkerName, boAuthorName, boAttachments, Context.ToArray<int>(), mode, attrList.ToArray<string>())) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suFindTasksSimple(stPattern ?? "", boTopic, boDescription, boWorkerName, boAuthorName, boAttachments, ComConvert.ToArray<int>(Context), mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -385,7 +385,7 @@ namespace Welletec.Plm.ServerApi
                 Init(out errCode, out errMsg);
                 // userIds must convert to an int array. A conversion failure is reported as an
                 // error, and the server is not called.
-                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetUsersRoleInfo(userIds.ToArray<int>())) ?? DBNull.Value; }
+                try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetUsersRoleInfo(ComConvert.ToArray<int>(userIds))) ?? DBNull.Value; }
                 catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
             }
@@ -405,7 +405,7 @@ namespace Welletec.Plm.ServerApi
                 Init(out errCode, out errMsg);
                 // The picture arrives as a COM variant and is passed on after ToObject, with no
                 // check of its contents here.
-                try { _api.Contract<IWFSystemContract>().SetUserPicture(inUserId, Profile.ToObject()); }
+                try { _api.Contract<IWFSystemContract>().SetUserPicture(inUserId, ComConvert.ToObject(Profile)); }
                 catch (Exception e) { SetException(e, out errCode, out errMsg); }
                 finally { CompactMemory(); }
            }
@@ -420,7 +420,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             // stateList is converted to int[] and attrList to string[] before the checking-task
             // query.
-            try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetCheckingTasks(userId, stateList.ToArray<int>(), mode, attrList.ToArray<string>())) ?? DBNull.Value; }
+            try { return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetCheckingTasks(userId, ComConvert.ToArray<int>(stateList), mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value; }
             catch (Exception e) { return SetException<object>(e, out errCode, out errMsg); }
             finally { CompactMemory(); }
         }
@@ -460,7 +460,7 @@ namespace Welletec.Plm.ServerApi
             // The cast to int needs the server to return a boxed int. A null or differently typed
             // result throws InvalidCastException or NullReferenceException here, and the catch
             // below reports it as an error.
-            try { return (int) UnwrapCustomResult(_api.Contract<IWFSystemContract>().NewLetter(inIdParent, stTopic ?? "", txtBody ?? "", inAssociation, inIdRole.ToObject(), inChannel, inPriority, biNotifyAboutRead, stFormat.ToObject())); }
+            try { return (int) UnwrapCustomResult(_api.Contract<IWFSystemContract>().NewLetter(inIdParent, stTopic ?? "", txtBody ?? "", inAssociation, ComConvert.ToObject(inIdRole), inChannel, inPriority, biNotifyAboutRead, ComConvert.ToObject(stFormat))); }
             catch (Exception e) { return SetException<int>(e, out errCode, out errMsg); }
             finally { CompactMemory(); }
         }

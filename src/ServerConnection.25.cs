@@ -1,21 +1,11 @@
 using System;
 using System.Linq;
 using System.Net.Http;
-using Welletec.Plm.Akidata;
 using Welletec.Plm.AppServer;
 using Welletec.Plm.AppServer.Common;
-using Welletec.Plm.AppServer.Common.Configuration;
-using Welletec.Plm.AppServer.ContractsValidation;
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.AppServer.Contracts.AppHandlers;
-using Welletec.Plm.AppServer.Contracts.Settings;
-using Welletec.Plm.AppServer.Contracts.SynchronizationCenter;
-using Welletec.Plm.AppServer.Contracts.Telemetry;
-using Welletec.Plm.AppServer.Contracts.Telemetry.SpecializedTests;
 using Welletec.Plm.AppServer.Contracts.WorkFlow;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.AppServer.Contracts.CoreIntegration;
-using Welletec.Plm.AppServer.Contracts.Forms;
 
 namespace Welletec.Plm.ServerApi
 {

@@ -3,10 +3,7 @@ using System.Linq;
 using System.Net.Http.Headers;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.WorkFlow;
-using Welletec.Plm.ServerApi.Exceptions;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.ServerApi.Helpers;
-using LocalStorage;
 
 namespace Welletec.Plm.ServerApi {
     public partial class ServerConnection : IConnection, IDisposable, IManagedMemoryControl, IMainSystem, IWFSystem, IConfigServer, IServerAutomation, IDbAdministrator {

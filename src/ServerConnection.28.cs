@@ -3,7 +3,6 @@ using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
 using Welletec.Plm.AppServer.Contracts.WorkFlow;
 using Welletec.Plm.ServerApi.Extensions;
-using LoodsmanApi;
 
 namespace Welletec.Plm.ServerApi
 {

@@ -1,17 +1,7 @@
 using System;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
-using Welletec.Plm.AppServer.Contracts.IntegrationServer;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.ServerApi.Serialization;
-using Welletec.Plm.ServerApi.LocalStorage;
-using Welletec.Plm.ServerApi.LocalStorage.Serialization;
-using Welletec.Plm.AppServer.Contracts.Admin;
-using Welletec.Plm.AppServer.Contracts.Wf;
-using Welletec.Plm.AppServer.Contracts.ObjServer;
-using Welletec.Plm.ServerApi.InteractiveServer;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 
 namespace Welletec.Plm.ServerApi
 {

@@ -1,7 +1,6 @@
 using System;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
-using Welletec.Plm.AppServer.Contracts.Constants;
 using Welletec.Plm.AppServer.Contracts.WorkFlow;
 using Welletec.Plm.ServerApi.Extensions;
 

@@ -1,11 +1,6 @@
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
-using Welletec.Plm.AppServer.Contracts.ConfigServer.Models;
-using Welletec.Plm.AppServices.Server.Core.Connection;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.System.Core.Log;
-using Welletec.Pilot.Server.Api;
-using Welletec.Pilot.Server.Api.Contracts;
 using System;
 
 namespace Welletec.Plm.ServerApi
@@ -65,7 +60,7 @@ namespace Welletec.Plm.ServerApi
                 // The typed local and the (object) casts used in other methods both hand the same
                 // declared type, object, to UnwrapCustomResult. Changing one style to the other
                 // does not change which overload is chosen.
-                JsonListOfToolMD result = _api.Contract<IConfigServerContract>().GetTools();
+                var result = _api.Contract<IConfigServerContract>().GetTools();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -84,7 +79,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfMeasureMD result = _api.Contract<IConfigServerContract>().GetMeasures();
+                var result = _api.Contract<IConfigServerContract>().GetMeasures();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -160,7 +155,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfSortCaseMD result = _api.Contract<IConfigServerContract>().GetAllSortCase();
+                var result = _api.Contract<IConfigServerContract>().GetAllSortCase();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -209,7 +204,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfTypesMD result = _api.Contract<IConfigServerContract>().GetTypesHierarchy(boIsDoc);
+                var result = _api.Contract<IConfigServerContract>().GetTypesHierarchy(boIsDoc);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -228,7 +223,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfLinkMD result = _api.Contract<IConfigServerContract>().GetAllTypeLinks(inId);
+                var result = _api.Contract<IConfigServerContract>().GetAllTypeLinks(inId);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -247,7 +242,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfAttrDetermMD result = _api.Contract<IConfigServerContract>().GetDocDeterAttrs(inIdDoc);
+                var result = _api.Contract<IConfigServerContract>().GetDocDeterAttrs(inIdDoc);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -266,7 +261,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfLinkDetermMD result = _api.Contract<IConfigServerContract>().GetDocDeterLinks(inIdDoc);
+                var result = _api.Contract<IConfigServerContract>().GetDocDeterLinks(inIdDoc);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -285,7 +280,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonSortCaseMD result = _api.Contract<IConfigServerContract>().GetIndexSortCase(inIndex);
+                var result = _api.Contract<IConfigServerContract>().GetIndexSortCase(inIndex);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -304,7 +299,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfCardMD result = _api.Contract<IConfigServerContract>().GetAllCards();
+                var result = _api.Contract<IConfigServerContract>().GetAllCards();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -323,7 +318,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonAllCardGroupTypesMD result = _api.Contract<IConfigServerContract>().GetAllCardGroupTypes(inIdCard);
+                var result = _api.Contract<IConfigServerContract>().GetAllCardGroupTypes(inIdCard);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -382,7 +377,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // Only the string argument is null-coalesced here. The int and bool arguments
                 // cannot be null, so they are forwarded unchanged.
-                JsonListOfTypesMD result = _api.Contract<IConfigServerContract>().GetNotAttrTypeTypes(inIdAttr, stLinkName ?? String.Empty, boParentIsDoc, boChildIsDoc);
+                var result = _api.Contract<IConfigServerContract>().GetNotAttrTypeTypes(inIdAttr, stLinkName ?? String.Empty, boParentIsDoc, boChildIsDoc);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -441,7 +436,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfMeasureMD result = _api.Contract<IConfigServerContract>().GetFromBO_Nature();
+                var result = _api.Contract<IConfigServerContract>().GetFromBO_Nature();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -460,7 +455,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfMeasureMD result = _api.Contract<IConfigServerContract>().GetFromBO_Unit();
+                var result = _api.Contract<IConfigServerContract>().GetFromBO_Unit();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -520,7 +515,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfProxy result = _api.Contract<IConfigServerContract>().GetProxies();
+                var result = _api.Contract<IConfigServerContract>().GetProxies();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -539,7 +534,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfTranslator result = _api.Contract<IConfigServerContract>().GetProxyTranslators(inIdProxy);
+                var result = _api.Contract<IConfigServerContract>().GetProxyTranslators(inIdProxy);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -558,7 +553,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonTranslator result = _api.Contract<IConfigServerContract>().GetTranslatorInfo(inIdTranslator);
+                var result = _api.Contract<IConfigServerContract>().GetTranslatorInfo(inIdTranslator);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -580,7 +575,7 @@ namespace Welletec.Plm.ServerApi
                 // All three ids arrive as COM VARIANTs typed object, so each one goes through
                 // ComConvert.ToObject before it is forwarded. Declaring any of them as int would
                 // change the COM signature that clients bind to.
-                JsonListOfUserCaseMD result = _api.Contract<IConfigServerContract>().GetUseCase(ComConvert.ToObject(inIdProxy), ComConvert.ToObject(inIdDocument), ComConvert.ToObject(inIdParent));
+                var result = _api.Contract<IConfigServerContract>().GetUseCase(ComConvert.ToObject(inIdProxy), ComConvert.ToObject(inIdDocument), ComConvert.ToObject(inIdParent));
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -599,7 +594,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonListOfUserCaseMD result = _api.Contract<IConfigServerContract>().GetUseCaseByExt(stExt ?? String.Empty);
+                var result = _api.Contract<IConfigServerContract>().GetUseCaseByExt(stExt ?? String.Empty);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -618,7 +613,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonConditionMD result = _api.Contract<IConfigServerContract>().GetCondGroup(inIdCondition);
+                var result = _api.Contract<IConfigServerContract>().GetCondGroup(inIdCondition);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -637,7 +632,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                JsonUserCaseMD result = _api.Contract<IConfigServerContract>().GetUseCaseInfo(inIdUserCase);
+                var result = _api.Contract<IConfigServerContract>().GetUseCaseInfo(inIdUserCase);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)

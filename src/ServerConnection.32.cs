@@ -1,9 +1,6 @@
-using Welletec.Plm.AccountServer.Contracts;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
-using Welletec.Plm.AppServer.Contracts.JournalLogging;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.ServerApi.Models;
 using System;
 using System.ComponentModel.Design;
 using System.Runtime.ExceptionServices;

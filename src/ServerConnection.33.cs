@@ -1,19 +1,9 @@
 using System;
 using System.Linq;
 using System.Net.Http;
-using Welletec.Plm.Api.Contracts;
-using Welletec.Plm.Api.Core;
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.AppServer.Contracts.Api.Arguments;
-using Welletec.Plm.AppServer.Contracts.Api.Base;
-using Welletec.Plm.AppServer.Contracts.Api.BaseObjects;
-using Welletec.Plm.AppServer.Contracts.Api.ConfigServer;
-using Welletec.Plm.AppServer.Contracts.Api.Plugins;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
-using Welletec.Plm.Pdm.Contracts.Api.Base;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.Server.Contracts.Api.Base;
-using Welletec.Plm.Server.Contracts.Api.Plugins;
 
 namespace Welletec.Plm.ServerApi
 {
@@ -585,7 +575,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IReportContract)_api.Contract<IConfigServerContract>())
+                var res = ((Welletec.Plm.AppServer.Contracts.ConfigServer.IReportContract)_api.Contract<IConfigServerContract>())
                     .GetRepProcList();
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }

@@ -7,19 +7,9 @@ namespace Welletec.Plm.ServerApi
     using System.Security;
     using System.Security.Cryptography;
     using System.Runtime.CompilerServices;
-    using Welletec.Plm.ServerApi.Container;
     using Welletec.Plm.ServerApi.Extensions;
     using Welletec.Plm.AppServer.Contracts;
     using Welletec.Plm.AppServer.Contracts.ConfigServer;
-    using Welletec.Plm.AppServer.Contracts.ConfigServer.ListHierarchy;
-    using Welletec.Plm.AppServer.Contracts.ConfigServer.ServerFormHelpers;
-    using Welletec.Plm.AppServer.ContractTypes;
-    using Welletec.Plm.AppServer.ContractTypes.ConfigServer;
-    using Welletec.Plm.AppServer.ContractTypes.ConfigServer.ListHierarchy;
-    using Welletec.Plm.AppServer.ContractTypes.ConfigServer.ServerFormHelpers;
-    using Welletec.Plm.AppServer.ContractTypes.Mappers;
-    using Welletec.Tools;
-    using LocalStorage;
 
     public partial class ServerConnection: IConnection, IDisposable, IManagedMemoryControl, IMainSystem, IWFSystem, IConfigServer, IServerAutomation, IDbAdministrator
     {

@@ -1,15 +1,8 @@
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
-using Welletec.Plm.AppServer.Contracts.DbAdministrator;
 using Welletec.Plm.AppServer.Contracts.ServerAutomation;
 using Welletec.Plm.AppServer.Contracts.WorkFlow;
-using Welletec.Plm.CommonData.DataContracts;
-using Welletec.Plm.CommonParamsSerializer;
-using Welletec.Plm.ServerApi.Adapters;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.ServerApi.Model.MainSystem;
-using Welletec.Plm.ServerApi.Model.WFSystem;
-using Welletec.PlmServer.LocalStorage;
 
 using System;
 

@@ -1,8 +1,6 @@
 using System;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.ConfigServer;
-using Welletec.Plm.AppServer.Contracts.SystemObjects;
-using Welletec.Plm.AppServer.Contracts.SystemObjects.Interfaces;
 using Welletec.Plm.ServerApi.Extensions;
 
 namespace Welletec.Plm.ServerApi

@@ -1,15 +1,10 @@
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.ServerApi.Exceptions;
 using Welletec.Plm.ServerApi.Extensions;
 using System;
 using System.Runtime.InteropServices;
 
 namespace Welletec.Plm.ServerApi
 {
-    [ComVisible(true)]
-    [Guid("19858D12-FE08-3DAA-A39A-3EF95746A258")]
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(IMainSystem))]
     public partial class ServerConnection : IConnection, IDisposable, IManagedMemoryControl, IMainSystem, IWFSystem, IConfigServer, IServerAutomation, IDbAdministrator
     {
         /// <summary>

@@ -7,14 +7,8 @@ using System.Runtime.ExceptionServices;
 using System.Security;
 using System.Threading.Tasks;
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.AppServer.Contracts.DataTypes;
-using Welletec.Plm.AppServer.Contracts.DocumentsManagement;
 using Welletec.Plm.AppServer.Contracts.ServerAutomation;
-using Welletec.Plm.ServerApi.ConnectionHelpers;
-using Welletec.Plm.ServerApi.ConnectionHelpers.DataTypes;
 using Welletec.Plm.ServerApi.Extensions;
-using LocalStorage;
-using static Welletec.Plm.ServerApi.LogHelper;
 
 namespace Welletec.Plm.ServerApi
 {

@@ -1,13 +1,6 @@
 using System;
-using System.Windows;
-using Welletec.Plm.AppServer.Common.ServerConnection;
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.Common;
-using Welletec.Plm.Server.Contracts;
-using Welletec.Plm.ServerApi.DbAdministrator;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.ServerApi.Types;
-using Welletec.Plm.ServerApi.WebHelpers;
 
 namespace Welletec.Plm.ServerApi
 {

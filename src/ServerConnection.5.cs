@@ -6,10 +6,6 @@ using Welletec.Plm.ServerApi.Extensions;
 
 namespace Welletec.Plm.ServerApi
 {
-	[ComVisible(true)]
-	[ComDefaultInterface(typeof(IMainSystem))]
-	[Guid("19858D12-FE08-3DAA-A39A-3EF95746A258")]
-	[ClassInterface(ClassInterfaceType.None)]
 	public partial class ServerConnection : IConnection, IDisposable, IManagedMemoryControl, IMainSystem, IWFSystem, IConfigServer, IServerAutomation, IDbAdministrator
 	{
 		/// <summary>

@@ -1,20 +1,10 @@
 using Welletec.Plm.AppServer.Contracts;
-using Welletec.Plm.AppServer.Contracts.Compositions.ServerApi;
-using Welletec.Plm.AppServer.Contracts.DataTypes;
-using Welletec.Plm.AppServer.Contracts.Exceptions;
-using Welletec.Plm.AppServer.ServiceModel.Messaging.Replication;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.ServiceModel;
-using Welletec.Plm.ServiceModel.Core.Common;
-using Welletec.Plm.ServiceModel.Messaging.FS;
-using Welletec.Plm.ServiceModel.Messaging.MetaData;
-using LSSERVICEPROVIDERLib;
 using System;
 using System.Data.Common;
 using System.Net.NetworkInformation;
 using System.Runtime.ExceptionServices;
 using static Welletec.Plm.ServerApi.ComConvert;
-using static Welletec.Plm.ServerApi.Extensions.DefaultNameProvider;
 
 namespace Welletec.Plm.ServerApi
 {

@@ -3,13 +3,8 @@ namespace Welletec.Plm.ServerApi
     using System;
     using System.Linq;
 
-    using Welletec.Plm.AppServer.Commands;
     using Welletec.Plm.AppServer.Contracts;
-    using Welletec.Plm.AppServer.Contracts.Components;
-    using Welletec.Plm.Extensions;
     using Welletec.Plm.ServerApi.Extensions;
-    using Welletec.Plm.ServerApi.Properties;
-    using Welletec.Plm.ServerApi.WcfExtensions;
 
     public partial class ServerConnection : IMainSystem
     {

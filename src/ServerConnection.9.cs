@@ -1,7 +1,6 @@
 namespace Welletec.Plm.ServerApi;
 
 using System;
-using Welletec.Plm.ClientApi;
 using Welletec.Plm.AppServer;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.ServerApi.Extensions;

@@ -4,21 +4,7 @@ namespace Welletec.Plm.ServerApi
 
     using Welletec.Plm.AppServer.Contracts;
     using Welletec.Plm.ServerApi.Extensions;
-    using Welletec.Plm.AppServer.DomainEntities;
-    using Welletec.Plm.AppServer.DomainEntities.Configurator;
-    using Welletec.Plm.AppServer.DomainEntities.Processing;
-    using Welletec.Plm.AppServer.DomainEntities.Input;
-    using Welletec.Plm.AppServer.Contracts.Base.Connection;
-    using Welletec.Plm.AppServer.Contracts.Base.Connection.Dto;
     using Welletec.Plm.AppServer.Contracts.ConfigServer;
-    using Welletec.Plm.AppServer.Contracts.Integration;
-    using Welletec.Plm.AppServer.Contracts.Integration.Dto;
-    using Welletec.Plm.AppServer.Contracts.WpfService.Dto;
-    using Welletec.Plm.AppServer.Contracts.Base.Objects;
-    using Welletec.Plm.AppServer.Contracts.Base.Security;
-    using Welletec.Plm.AppServer.Contracts.ServerApi;
-    using Welletec.Plm.AppServer.Contracts.WpfService;
-    using Welletec.Plm.AppServer.Contracts.WpfService.RequestContracts;
 
     public partial class ServerConnection
     {

@@ -79,7 +79,7 @@ namespace Welletec.Plm.ServerApi
         /// AppServerException keeps its own code, and every other exception is reported as
         /// AppServerExceptionCode.Generic. The message is always exception.Message.
         /// </summary>
-        private static void SetException(Exception exception, out object errCode, out object errMsg)
+        private void SetException(Exception exception, out object errCode, out object errMsg)
         {
             var appServerException = exception as AppServerException;
             // The cast to object makes both branches of the conditional the same type, so the
@@ -92,7 +92,7 @@ namespace Welletec.Plm.ServerApi
         /// Lets a catch block record the error and return in one statement. The return value is
         /// default(T), which is null for the object results used here.
         /// </summary>
-        private static T SetException<T>(Exception e, out object errCode, out object errMsg)
+        private T SetException<T>(Exception e, out object errCode, out object errMsg)
         {
             SetException(e, out errCode, out errMsg);
             return default(T);
@@ -103,7 +103,7 @@ namespace Welletec.Plm.ServerApi
         /// is replaced by its Value, a [DataContract] type becomes an indented XML string, and
         /// anything else is returned as it is.
         /// </summary>
-        private static object UnwrapCustomResult(object methodResult)
+        private object UnwrapCustomResult(object methodResult)
         {
             if (methodResult == null)
                 return null;
@@ -286,7 +286,7 @@ namespace Welletec.Plm.ServerApi
             {
                 var result = _api.Contract<IMainSystemContract>().NewVersion(
                     stTypeName ?? "", stProductName ?? "", stOldNumber ?? "", stStateName ?? "",
-                    vaFileList.ToArray<object>(), inGroup
+                    ComConvert.ToArray<object>(vaFileList), inGroup
                     );
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
@@ -356,7 +356,7 @@ namespace Welletec.Plm.ServerApi
             try
             {
                 _api.Contract<IMainSystemContract>().UpFile(
-                    stTypeName ?? "", stProductName ?? "", stVersionNumber ?? "", stFileName ?? "", stFullFileName ?? "", vaFileData.ToArray<byte>(), dtDateOfCreate, boDel);
+                    stTypeName ?? "", stProductName ?? "", stVersionNumber ?? "", stFileName ?? "", stFullFileName ?? "", ComConvert.ToArray<byte>(vaFileData), dtDateOfCreate, boDel);
             }
             catch (Exception exception)
             {

@@ -1,7 +1,6 @@
 using System;
 using Welletec.Plm.AppServer.Common;
 using Welletec.Plm.ServerApi.Extensions;
-using Welletec.Plm.ServerApi.ModelServices;
 
 namespace Welletec.Plm.ServerApi
 {

@@ -14,6 +14,11 @@ namespace Welletec.Plm.ServerApi
 
         internal string SessionId { get; set; }
 
+        // Code page 1251 (sent with every request) is served on .NET only by this provider.
+        static WebClientFactory()
+        {
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+        }
 
         public WebClientFactory(Uri serverAddress, Guid? clientId)
         {

@@ -12,7 +12,6 @@ using System.Text;
 using LocalStorage.API;
 using Welletec.Plm.ServerApi.Extensions;
 using Welletec.Plm.ServerApi.Services;
-using AppServer.Contracts.DTO.Files;
 using Welletec.Plm.AppServer.Common;
 using Welletec.Plm.AppServer.Contracts;
 using Welletec.Plm.AppServer.Contracts.DTO.Files;
@@ -56,7 +55,7 @@ namespace Welletec.Plm.ServerApi.Client
         internal void Authorize(string sessionId)
         {
             WebClientFactory.SessionId = sessionId;
-            if (!string.IsNullOrEmpty(this.Contract<IMainSystemConnectionContract>().CurrentBase))
+            if (!string.IsNullOrEmpty(this.Contract<IMainSystemConnectionContract>().CurrentBase?.ToString()))
             {
                 InitLocalStorage();
             }
@@ -555,7 +554,7 @@ namespace Welletec.Plm.ServerApi.Client
         /// </summary>
         private void InitLocalStorage()
         {
-            var database = this.Contract<IMainSystemConnectionContract>().CurrentBase;
+            var database = this.Contract<IMainSystemConnectionContract>().CurrentBase?.ToString();
             if (string.IsNullOrWhiteSpace(database))
             {
                 throw new InvalidOperationException("Нет подключения к базе данных");
@@ -2471,7 +2470,7 @@ namespace Welletec.Plm.ServerApi.Client
             var currentProjectId = int.TryParse(projectId, out var intValue) ? intValue : 0;
             // Local files are collected before the version is removed on the server, because
             // afterwards they can no longer be queried.
-            var versions = this.Contract<ICheckOutContract>().GetFiles(currentProjectId, inIdVersion);
+            var versions = this.Contract<ICheckOutContract>().GetFiles(currentProjectId, new[] { inIdVersion });
 
             base.IEditObjectContract_KillVersionById(inIdVersion);
 

@@ -1,0 +1,7 @@
+namespace Welletec.Plm.AppServer.Contracts.ConfigServer
+{
+    public interface IPolynomContract
+    {
+        string GetPolynomConnectionString();
+    }
+}

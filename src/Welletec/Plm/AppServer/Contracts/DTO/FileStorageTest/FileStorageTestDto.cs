@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace Welletec.Plm.AppServer.Contracts.DTO.FileStorageTest
+{
+    /// <summary>Результат проверки файлового хранилища</summary>
+    [DataContract]
+    public class FileStorageTestDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Welletec.Plm.AppServer.Contracts
+{
+    public interface IAppServerContract : IMainSystemContract, IWFSystemContract, IConfigServerContract, IServerAutomationContract, IDbAdministratorContract
+    {
+    }
+}

@@ -1,0 +1,97 @@
+namespace Welletec.Plm.AppServer.Contracts
+{
+    using Welletec.Plm.AppServer.Contracts.Models;
+
+    using System;
+    using System.Collections.Generic;
+
+    public interface IEditObjectContract
+    {
+        Welletec.Plm.AppServer.Contracts.TableResult AddAbsEntries(object[] absEntriesArray);
+        TableResult AddAttrValues(object[] attrs);
+        TableResult AddLinkAttrValues(object[] attrs);
+        Welletec.Plm.AppServer.Contracts.TableResult AddLinkEntries2(object[] linkEntriesArray);
+        TableResult AddLinkEntry(int linkId, string cadKey, string cadPlacement, string boRepresentationKey, double minQuantity, double maxQuantity);
+        TableResult AddLinks(object[] links);
+        TableResult AddLinksEx(AddLinksInputModel links);
+        void CalculateLinkEntryPlacement(int[] sourcePathIds, int[] targetPathIds);
+        int ChangeAbsEntriesBorrows(int rootTargetVersionId, int[] targetLinkEntriesPath, int borrowedVersionId, int parentTargetVersionId, string linkName, object[] sourseParams, int mode);
+        TableResult ChangeType(string stTypeName, string stProductName, string stNewTypeName, bool boOnlyReport, int inParams);
+        TableResult ChangeType(string type, string product, string newType, bool reportOnly, ChangeTypeOptions options, out List<PdmProjectFile> filesToDelete);
+        void CompleteVersionCreation(List<NewObjectProperties> objects);
+        int CreateAbsEntriesBorrows(int rootSourceVersionId, string sourceLinkEntriesPaths, int rootTargetVersionId, string targetLinkEntriesPath, string linkName, int mode, int versionId, int parentTargetVersionId);
+        Welletec.Plm.AppServer.Contracts.TableResult CreateAbsEntryBorrow(int sourceVersionId, int[] sourcePathIds, int targetVersionId, int[] targetPathIds);
+        int CreateBoObject(string type, string location, string manyToOneProduct, bool withLinks);
+        TableResult CreateCopies(List<CopyInfo> objectsToCopy, out Dictionary<int, NewObjectProperties> newObjects, out List<Tuple<IPdmFile, PdmProjectFile, List<Tuple<PdmProjectFile, PdmProjectFile>>>> copyParameters);
+        object CreateCopy(int inIdVersion, string stProductName, string stStateName, object[] vaFileList, int inParams);
+        int CreateCopy(int baseVersionId, string newName, string newState, CreateCopyOptions options, List<FileCopyInfo> files, bool isWeb, out Dictionary<int, NewObjectProperties> newObjects, out List<Tuple<IPdmFile, PdmProjectFile, List<Tuple<PdmProjectFile, PdmProjectFile>>>> copyParameters);
+        TableResult CreateCopy2(object[] objects);
+        TableResult CreateLinkEntries(int linkId);
+        int CreateVersion(int sourceVersion, int rank, string initialState, NewVersionOptions options, List<FileCopyInfo> files, bool isWeb, out Dictionary<int, NewObjectProperties> newObjects, out List<Tuple<IPdmFile, PdmProjectFile, List<Tuple<PdmProjectFile, PdmProjectFile>>>> copyParameters);
+        TableResult DelAttrValues(object[] attrs);
+        TableResult DelLinkAttrValues(object[] attrs);
+        TableResult DelLinks(int[] links);
+        void DeleteAbsEntry(int absEntryId);
+        void DeleteAllLinkEntries(int linkId);
+        Welletec.Plm.AppServer.Contracts.TableResult DeleteLinkEntries(int[] linkEntryIds);
+        Welletec.Plm.AppServer.Contracts.TableResult DeleteLinkEntries2(int[] linkEntryIds);
+        void DeleteLinkEntryAttributeValue(int linkEntryId, string attributeName);
+        Welletec.Plm.AppServer.Contracts.TableResult DeleteLinkEntryAttributeValues2(object[] linkEntryAttrsArray);
+        object InsertObject(string stParentType, string stParentProduct, string stParentVersion, string stTypeName, string stProductName, string stVersionNumber, string stLink, string stStateName, bool boKeyInsert);
+        void IsProject(string stTypeName, string stProductName, bool boIsProject);
+        void KillVersion(string stTypeName, string stProductName, string stVersionNumber);
+        void KillVersionById(int inIdVersion);
+        TableResult KillVersions(string stIds, int inParams);
+        Welletec.Plm.AppServer.Contracts.TableResult MoveLinkEntries(int[] linkEntryIds, int newLinkId);
+        int MoveLinkToVersion(int linkId, int versionId);
+        int NewBoObject(string newBoObject);
+        int NewLink(int inParentObjId, string stParentType, string stParentProduct, string stParentVersion, int inChildObjId, string stChildType, string stChildProduct, string stChildVersion, object inMinQuantity, object inMaxQuantity, string stIdUnit, string stLinkType);
+        object NewObject(string stTypeName, string stStateName, string stKeyAttr, int inProject);
+        TableResult NewObject2(object[] objects);
+        int NewObjectEx(string type, string product, string version, string state, int isProject);
+        TableResult NewObjects(NewObjectsModel[] objectArray);
+        object NewVersion(string stTypeName, string stProductName, string stOldNumber, string stStateName, object[] vaFileList, int inGroup);
+        object NewVersionEx(string stTypeName, string stProductName, string stOldNumber, string stStateName, object[] vaFileList, int inGroup, int inParams);
+        void PreviewCreateCopy(List<CopyInfo> objects, out List<Tuple<IPdmFile, FilePath, List<Tuple<PdmProjectFile, PdmProjectFile>>>> copyParameters);
+        void PreviewCreateCopy(int baseVersionId, string newName, string newState, CreateCopyOptions options, List<FileCopyInfo> files, out List<Tuple<IPdmFile, FilePath, List<Tuple<PdmProjectFile, PdmProjectFile>>>> fileProperties);
+        void PreviewCreateVersion(int sourceVersion, int rank, string initialState, NewVersionOptions options, List<FileCopyInfo> baseVersionFiles, out List<Tuple<IPdmFile, FilePath, List<Tuple<PdmProjectFile, PdmProjectFile>>>> copyParameters);
+        void ReplaceBoObject(int oldVersionId, int newVersionId);
+        void RollbackVersionCreation(List<NewObjectProperties> objects, List<PdmProjectFile> affectedFiles, string reason, out List<Tuple<PdmProjectFile, PdmProjectFile>> revertedFiles);
+        void SetAttrDisplayValue(int Id, string attrName, string attrDisplayName);
+        Welletec.Plm.AppServer.Contracts.TableResult SetIndependentAttributes(int versionId, string location, string[] attributeNames);
+        System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.SetIndependentAttributesOutputDto> SetIndependentAttributes(int versionId, string location, System.Collections.Generic.List<string> attributeNames);
+        Welletec.Plm.AppServer.Contracts.TableResult SetIndependentLinkAttributes(int linkId, string location, string[] attributeNames);
+        System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.SetIndependentLinkAttributesOutputDto> SetIndependentLinkAttributes(int linkId, string location, System.Collections.Generic.List<string> attributeNames);
+        void SetLinkAttrDisplayValue(int linkId, string attrName, string attrDisplayName);
+        void SetLinkEntryAttributeDisplayValue(int linkEntryId, string attributeName, string attributeDisplayName);
+        void SetLinkEntryAttributeValue(int linkEntryId, string attributeName, object attributeValue, string unitId);
+        Welletec.Plm.AppServer.Contracts.TableResult SetLinkEntryAttributeValues2(object[] linkEntryAttrsArray);
+        void SetLinkOrder(int linkId, int order);
+        void SetLinkSpecInfo(string consumer, int linkId, byte[] specInfo);
+        void SetMainSpecInfoById(string consumer, int mainId, byte[] specInfo);
+        void SetMainSpecInfoByTypeIdAndKeyAttr(string consumer, int typeId, string keyAttr, byte[] specInfo);
+        void SetParentVersionDirectly(int parentId, int childId);
+        void SetVersionSpecInfo(string consumer, int versionId, byte[] specInfo);
+        void UpAttrValue(string stTypeName, string stProductName, string stVersionNumber, string stAttrName, object vaAttrValue, string stIdUnit, bool boDel);
+        void UpAttrValueById(int inIdVersion, string stAttrName, object vaAttrValue, string stIdUnit, bool boDel);
+        void UpAttrValueForBo(string stTypeName, string stProductName, string stVersionNumber, string stAttrName, object vaAttrValue, string stIdUnit, bool boDel, int bindingRuleId, string location);
+        void UpAttrValueForBoById(int versionId, string attrName, object attrValue, string unitId, bool delAttr, int bindingRuleId, string location);
+        object UpLink(string stParentType, string stParentProduct, string stParentNumber, string stChildType, string stChildProduct, string stChildNumber, int inIdNAU, object inMinQuantity, object inMaxQuantity, string stIdUnit, bool boDel, string stLink);
+        void UpLinkAttrValue(string stParentType, string stParentProduct, string stParentVersion, string stChildType, string stChildProduct, string stChildVersion, int inIdNAU, string stAttrName, object vaAttrValue, string stIdUnit, bool boDel, string stLink);
+        void UpLinkAttrValueForBo(int inIdNAU, string stAttrName, object vaAttrValue, string stIdUnit, bool boDel, string stLink, int bindingRuleId, string location);
+        object UpObject(string stTypeName, string stProductName, string stNewName);
+        TableResult UpdLinks(object[] links);
+        TableResult UpdLinksEx(UpdLinksInputModel linkArray);
+        Welletec.Plm.AppServer.Contracts.TableResult UpdateAttributeValuesForBo(object[] attributesArray);
+        System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.UpdateAttributeValuesForBoOutputDto> UpdateAttributeValuesForBo(System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.Models.UpdateBoAttributeValue> attributeValues);
+        void UpdateBoObject(string updatedBoObject, int versionId);
+        Welletec.Plm.AppServer.Contracts.TableResult UpdateLinkAttributeValuesForBo(object[] attributesArray);
+        System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.UpdateLinkAttributeValuesForBoOutputDto> UpdateLinkAttributeValuesForBo(System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.Models.UpdateBoLinkAttributeValue> attributeValues);
+        Welletec.Plm.AppServer.Contracts.TableResult UpdateLinkEntries2(object[] linkEntriesArray);
+        void UpdateLinkEntry(int linkEntryId, string cadKey, string cadPlacement, string boRepresentationKey, double minQuantity, double maxQuantity);
+        void UpdateStateOnObject(string stTypeName, string stProductName, string stVersionNumber, string stStateName);
+        void UpdateStateOnObjectById(int inIdVersion, string stStateName);
+        TableResult UpdateStates(string stIds, int inIdState);
+        void UpdateVersionNumber(int versionId, string versionNumber);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Welletec.Plm.AppServer.Contracts
+{
+    public interface IIntegrationBusContract
+    {
+        TableResult GetDeletedLinks(int[] ids, string linkTypes, object deleteTime);
+    }
+}

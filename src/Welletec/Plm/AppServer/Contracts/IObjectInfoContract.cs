@@ -1,0 +1,90 @@
+namespace Welletec.Plm.AppServer.Contracts
+{
+    using Welletec.Plm.AppServer.Contracts.DTO.ObjectInfo;
+    using Welletec.Plm.AppServer.Contracts.Models;
+
+    using System.Collections.Generic;
+    using System.Data;
+
+    public interface IObjectInfoContract
+    {
+        TableResult CheckUniqueName(string stTypeName, string stProductName);
+        object ExistsObject(string stTypeName, string stProductName, string stVersionNumber, int inIdVersion);
+        Welletec.Plm.AppServer.Contracts.TableResult FindPath(string stTypeName, string stProductName, string stVersionNumber, int inIdVersion, string stContext);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAbsEntriesBorrows(int[] absEntryIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAbsEntriesByLinkEntries(int[] linkEntryIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAbsEntriesByVersions(int[] versionIds);
+        string GetAbsEntryPlacement(int[] linkEntryIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAllLinkedObjects(string stIds, int inParams);
+        string GetAllPolynomProperties();
+        List<GetAllPolynomPropertiesOutputDto> GetAllPolynomProperties_WebApi();
+        TableResult GetAttrImageValue(string stTypeName, string stProductName, string stVersionNumber, string stAttrName, int inIdLink);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAttrImageValueById(int inIdVersion, string stAttrName, int inIdLink);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAttrImageValues(short mode, string attrName, int[] ids);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAttrPlainTextValue(int inIdVersion, string stAttrName, int inIdLink);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAttributesValues(string stAttributes, int inMode, int inParams);
+        Welletec.Plm.AppServer.Contracts.TableResult GetAttributesValues2(string stIds, string stAttrIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetBOIndependentLinkAttributesReferences(int linkId);
+        Welletec.Plm.AppServer.Contracts.TableResult GetBOIndependentVersionAttributesReferences(string type, string product, string version);
+        Welletec.Plm.AppServer.Contracts.TableResult GetBOStateReference(int versionId);
+        Welletec.Plm.AppServer.Contracts.TableResult GetChildObjectsForAccessTransition(int versionId);
+        string GetClassificationProperties(string location);
+        GetClassificationPropertiesOutputDto GetClassificationProperties_WebApi(string location);
+        Welletec.Plm.AppServer.Contracts.TableResult GetExistsAttributes(int inMode);
+        Welletec.Plm.AppServer.Contracts.TableResult GetExistsAttributes2(int mode, int attrMode);
+        Welletec.Plm.AppServer.Contracts.TableResult GetFilesByNames(string[] arrNameFiles);
+        Welletec.Plm.AppServer.Contracts.TableResult GetFullTree(string stIds, int inParams);
+        Welletec.Plm.AppServer.Contracts.TableResult GetInfoAboutLink(int inIdLink, int inMode);
+        Welletec.Plm.AppServer.Contracts.TableResult GetInfoAboutLinks(int[] links, int mode);
+        TableResult GetInfoAboutVersion(string stTypeName, string stProductName, string stVersionNumber, int inIdVersion, int inMode);
+        DataTable GetInfoAboutVersion7AsDataTable(string stTypeName, string stProductName, string stVersionNumber, int inIdVersion, out Dictionary<int, PdmProjectFile> lockedFiles);
+        Welletec.Plm.AppServer.Contracts.TableResult GetInfoAboutVersionByGuid(string[] guids);
+        Welletec.Plm.AppServer.Contracts.TableResult GetInfoAboutVersionsBO(string ids);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLObjs(int inIdVersion, bool boInverse);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkAttributes(int inIdNAU);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkAttributes2(int linkId, int mode);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkEntriesAttributes(int[] linkEntryIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkEntriesAttributesByLinks(int[] linkIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkEntryImageAttributeValue(int linkEntryId, string attributeName);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedFast(int inIdVersion, string stLinkType, bool boInverse);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedFast2(int inIdVersion, string stLinkType, bool boInverse);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedObjects(string stTypeName, string stProductName, string stVersionNumber, string stLink, bool boInverse, bool boFullNAU, bool boGroupByProduct, bool boForTree);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedObjects2(int inIdVersion, string stLinkType, bool boInverse, bool boFullLink, bool boGroupByProduct);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedObjectsAndFiles(string stTypeName, string stProductName, string stVersionNumber, string stLinkType, bool boFullLink, bool boViewOnlyDocuments);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedObjectsAttrsForObjects(string stIds, string stLinksTypesIds, string stAttrsIds, bool boInverse);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedObjectsEx(string stTypeName, string stProductName, string stVersionNumber, int inIdVersion, string stLinkType, bool boInverse, bool boFullLink, bool boGroupByProduct);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedObjectsForObjects(string stObjectsIds, string stLinksTypesIds, bool boInverse);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinkedObjectsForObjectsFast(int[] ids);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinks(int inIdVersion1, int inIdVersion2);
+        Welletec.Plm.AppServer.Contracts.TableResult GetLinksEntries(int[] linkIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetNextStates(string stIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetObjectChangeHistory(int id, string stCategories, System.DateTime dateFrom, System.DateTime dateTo, int inUser);
+        Welletec.Plm.AppServer.Contracts.TableResult GetOriginalAttributes(string objectIds, string attrIds, int mode);
+        Welletec.Plm.AppServer.Contracts.TableResult GetOriginalLinkAttributes(string linkIds, string attrIds, int mode);
+        TableResult GetProjectList();
+        Welletec.Plm.AppServer.Contracts.TableResult GetProjectList2(int inParams);
+        Welletec.Plm.AppServer.Contracts.TableResult GetProjectListEx(bool boWithAttrs);
+        Welletec.Plm.AppServer.Contracts.TableResult GetPropObjects(string stObjectList, int inParams);
+        Welletec.Plm.AppServer.Contracts.TableResult GetPropObjects2(string stObjectList, int inParams);
+        Welletec.Plm.AppServer.Contracts.TableResult GetPropObjects3(string stIds, string stAttrIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetPropObjects4(string objectIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetRightsToDeleteVersions(int[] versionIds);
+        Welletec.Plm.AppServer.Contracts.TableResult GetSpecInfoForLinks(string consumer, int[] ids);
+        Welletec.Plm.AppServer.Contracts.TableResult GetSpecInfoForMainByIds(string consumer, int[] ids);
+        Welletec.Plm.AppServer.Contracts.TableResult GetSpecInfoForMainByTypeIdAndKeyAttr(string consumer, object[] mains);
+        Welletec.Plm.AppServer.Contracts.TableResult GetSpecInfoForVersions(string consumer, int[] ids);
+        Welletec.Plm.AppServer.Contracts.TableResult GetStateNextStatesEx(int objId);
+        Welletec.Plm.AppServer.Contracts.TableResult GetTree(string stTypeName, string stProductName, string stVersionNumber, int inIdVersion, string stLinkTypes, bool boWithAttrs);
+        Welletec.Plm.AppServer.Contracts.TableResult GetTree2(int inIdVersion, string stLinkTypes, int inParams);
+        Welletec.Plm.AppServer.Contracts.TableResult GetVersionBOLocation(int versionId);
+        int GetVersionId(string typeName, string productName, string versionNumber);
+        TableResult GetVersionList(string stTypeName, string stProductName);
+        Welletec.Plm.AppServer.Contracts.TableResult GetVersionList2(int inIdType, string stProduct);
+        Welletec.Plm.AppServer.Contracts.TableResult GetVersionListByMainId(int inIdMain);
+        Welletec.Plm.AppServer.Contracts.TableResult GetVersionParents(int versionId);
+        Welletec.Plm.AppServer.Contracts.TableResult GetVersionsBOLocations(int[] versionIds);
+        bool IsAttributeIntegrated(string type, string attrName);
+        bool IsLinkAttributeIntegrated(string type, string attrName);
+        void LoadIds(string stIds, int inMode);
+    }
+}

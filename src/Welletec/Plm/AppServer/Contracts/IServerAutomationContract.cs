@@ -1,0 +1,6 @@
+namespace Welletec.Plm.AppServer.Contracts
+{
+    public interface IServerAutomationContract : ServerAutomation.IAsyncTasksContract, ServerAutomation.IGlobalReportServiceContract, ServerAutomation.IGlobalScriptServiceContract, ServerAutomation.IInternalAsyncTasksContract, ServerAutomation.IServerReportsContract
+    {
+    }
+}

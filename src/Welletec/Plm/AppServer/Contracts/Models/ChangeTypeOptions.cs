@@ -1,0 +1,10 @@
+using System;
+
+namespace Welletec.Plm.AppServer.Contracts.Models
+{
+    /// <summary>Параметры изменения типа</summary>
+    [Flags]
+    public enum ChangeTypeOptions
+    {
+    }
+}

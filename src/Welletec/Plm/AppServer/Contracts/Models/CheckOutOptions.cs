@@ -1,0 +1,11 @@
+using System;
+
+namespace Welletec.Plm.AppServer.Contracts.Models
+{
+    /// <summary>Параметры взятия на редактирование</summary>
+    [Flags]
+    public enum CheckOutOptions
+    {
+        None = 0
+    }
+}

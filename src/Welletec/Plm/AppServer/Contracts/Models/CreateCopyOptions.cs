@@ -1,0 +1,10 @@
+using System;
+
+namespace Welletec.Plm.AppServer.Contracts.Models
+{
+    /// <summary>Параметры создания копии</summary>
+    [Flags]
+    public enum CreateCopyOptions
+    {
+    }
+}

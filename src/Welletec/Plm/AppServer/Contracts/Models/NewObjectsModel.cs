@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace Welletec.Plm.AppServer.Contracts.Models
+{
+    /// <summary>Описание создаваемого объекта</summary>
+    [DataContract]
+    public class NewObjectsModel
+    {
+    }
+}
