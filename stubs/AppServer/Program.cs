@@ -47,6 +47,10 @@ public static class Program
             {
                 await Wire.Problem(error).ExecuteAsync(context);
             }
+            catch (Exception error)
+            {
+                await Wire.Problem(new ServerError(ServerError.Internal, error.ToString()), 500).ExecuteAsync(context);
+            }
         });
         return app;
     }

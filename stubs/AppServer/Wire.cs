@@ -13,6 +13,7 @@ namespace AppServerStandIn;
 /// <summary>An error the server reports as application/problem+json with a pdmErrorCode.</summary>
 public class ServerError(int code, string title) : Exception(title)
 {
+    public const int Internal = 1000;
     public const int UnknownDatabase = 1001;
     public const int WrongPassword = 1002;
     public const int NoDatabase = 1003;

@@ -26,7 +26,6 @@ namespace Welletec.Plm.AppServer.Contracts.DTO
     [KnownType(typeof(DateTime[]))]
     [KnownType(typeof(object[]))]
     [KnownType(typeof(object[][]))]
-    [KnownType(typeof(List<string>))]
     [KnownType(typeof(FilePath))]
     [KnownType(typeof(FileProperties))]
     [KnownType(typeof(PdmFile))]
