@@ -27,6 +27,12 @@ public class Connection(Settings settings, Sessions sessions)
         routes["IMainSystemConnectionContract/CloseSession"] = c => { sessions.Close(c.Session); return null; };
         routes["IMetaDataContract/GetDatabaseProperties"] = DatabaseProperties;
         routes["IMetaDataContract/GetUserInfo"] = UserInfo;
+        routes["IConnectionContract/Config_GetDatabaseProperties"] = DatabaseProperties;
+        routes["IDbAdministratorContract/DbAdmin_GetDatabaseProperties"] = c =>
+            Wire.Table("DatabaseProperties", ["stParamName", "stParamValue"], Properties(c));
+        routes["IOrgStructureContract/Config_GetUsers"] = c => Users(c, _ => true);
+        routes["IOrgStructureContract/Config_GetUser"] = c => Users(c, id => id.ToString() == Convert.ToString(c.Parameters[0]));
+        routes["IOrgStructureContract/WorkFlow_GetUser"] = c => Users(c, id => id.ToString() == Convert.ToString(c.Parameters[0]));
         routes["IInternalSerializationContract/SerializeDataTable"] = c => Wire.ToTableResult(c.Get<DataTable>(0), c.Encoding);
     }
 
@@ -52,11 +58,21 @@ public class Connection(Settings settings, Sessions sessions)
     private object DatabaseList(Call call) =>
         Wire.ToTableResult(Wire.Table("Databases", ["_NAME"], settings.Databases.Keys.Select(k => new object[] { k }).ToArray()), call.Encoding);
 
-    private object DatabaseProperties(Call call)
+    private object DatabaseProperties(Call call) => Wire.Table("DatabaseProperties", ["_PARAMNAME", "_PARAMVALUE"], Properties(call));
+
+    private object[][] Properties(Call call)
     {
         call.RequireDatabase();
-        return Wire.Table("DatabaseProperties", ["_PARAMNAME", "_PARAMVALUE"],
-            settings.Databases[call.Session.Database].Select(p => new object[] { p.Key, p.Value }).ToArray());
+        return settings.Databases[call.Session.Database].Select(p => new object[] { p.Key, p.Value }).ToArray();
+    }
+
+    /// <summary>The users whose id (their place in the settings, from 1) fits, with their folders.</summary>
+    private object Users(Call call, Func<int, bool> fits)
+    {
+        call.RequireDatabase();
+        return Wire.Table("Users", ["_ID", "_NAME", "_FULLNAME", "_USERDIR", "_FILEDIR", "_WORKDIR"],
+            settings.Users.Select((u, i) => new object[] { (i + 1).ToString(), u.Key, u.Value.FullName, u.Value.UserDir, "", "" })
+                .Where(row => fits(int.Parse((string)row[0]))).ToArray());
     }
 
     private object UserInfo(Call call)

@@ -26,7 +26,10 @@ public static class Generic
         if (worker != null)
             return worker;
         var name = operation.StartsWith("Config_") ? operation["Config_".Length..] : operation;
-        return Contracts.Where(t => t.Name == contract)
+        // A route may name a contract other than the one implemented (e.g. ISuprMetaDataContract):
+        // then any contract member of that name will do.
+        var named = Contracts.Where(t => t.Name == contract).ToArray();
+        return (named.Length > 0 ? named : Contracts)
             .SelectMany(t => t.GetMethods())
             .FirstOrDefault(m => m.Name == name && m.GetParameters().Length == parameterCount);
     }
