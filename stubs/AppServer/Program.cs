@@ -19,9 +19,11 @@ public static class Program
         var sessions = new Sessions();
         var routes = new Dictionary<string, Func<Call, object>>();
         new Connection(settings, sessions).Register(routes);
+        var documents = new Documents(settings).Register(routes);
 
         var app = builder.Build();
         app.MapGet("/api/WindowsProto/{probe}", () => Results.Ok());
+        new FileTransfer(documents, sessions).Map(app);
         app.MapPost("/appserver", async context =>
         {
             var body = new MemoryStream();

@@ -8,6 +8,10 @@ public class Session
     public string Id { get; init; }
     public string Database { get; set; } = "";
     public string User { get; set; } = "";
+    /// <summary>The project (check-out) the session works in; null when none.</summary>
+    public Project Project { get; set; }
+    /// <summary>The files the user holds locally, as the server learnt of them.</summary>
+    public UserFiles Files { get; } = new();
     private int _lastId;
 
     /// <summary>A new id for the objects the session creates.</summary>

@@ -10,6 +10,15 @@ public class UserSettings
     public string UserDir { get; set; } = "";
 }
 
+/// <summary>A document seeded into a database: type, product, version and its files (path → text content).</summary>
+public class DocumentSettings
+{
+    public string Type { get; set; } = "";
+    public string Product { get; set; } = "";
+    public string Version { get; set; } = "";
+    public Dictionary<string, string> Files { get; set; } = new();
+}
+
 public class Settings
 {
     /// <summary>The user of ConnectToDB, which names no user.</summary>
@@ -20,11 +29,15 @@ public class Settings
 
     public Dictionary<string, UserSettings> Users { get; set; } = new(StringComparer.OrdinalIgnoreCase);
 
+    /// <summary>Database name → the documents it starts with.</summary>
+    public Dictionary<string, List<DocumentSettings>> Documents { get; set; } = new(StringComparer.OrdinalIgnoreCase);
+
     public static Settings Load(string path)
     {
         var settings = JsonSerializer.Deserialize<Settings>(File.ReadAllText(path));
         settings.Databases = new(settings.Databases, StringComparer.OrdinalIgnoreCase);
         settings.Users = new(settings.Users, StringComparer.OrdinalIgnoreCase);
+        settings.Documents = new(settings.Documents, StringComparer.OrdinalIgnoreCase);
         return settings;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -15,6 +16,8 @@ namespace Welletec.Plm.ServerApi.Tests
 
         public int Port { get; }
         public string UserDir { get; }
+        /// <summary>"METHOD /path" of every request the stand-in received.</summary>
+        public List<string> Requests { get; } = new();
 
         public StandIn()
         {
@@ -34,9 +37,18 @@ namespace Welletec.Plm.ServerApi.Tests
                     PLM_DEMO = new { DriveLetter = "W", UserFolder = "", DefaultFileFolder = "", DefaultDir = "" },
                     PLM_ARCHIVE = new { DriveLetter = "W", UserFolder = Path.Combine(root, "archive"), DefaultFileFolder = "", DefaultDir = "" }
                 },
-                Users = new { ivanov = new { Password = "Secret1", FullName = "Иванов Иван", UserDir } }
+                Users = new { ivanov = new { Password = "Secret1", FullName = "Иванов Иван", UserDir } },
+                Documents = new
+                {
+                    PLM_DEMO = new[]
+                    {
+                        new { Type = "Деталь", Product = "АБВГ.123456.001", Version = "1",
+                            Files = new Dictionary<string, string> { ["Parts/part.txt"] = "part 1", ["Parts/spec.txt"] = "spec 1" } }
+                    }
+                }
             }));
             _app = AppServerStandIn.Program.Build(new[] { "--urls", $"http://localhost:{Port}", "--settings", settings });
+            _app.Use((context, next) => { lock (Requests) Requests.Add(context.Request.Method + " " + context.Request.Path); return next(); });
             _app.StartAsync().GetAwaiter().GetResult();
         }
 

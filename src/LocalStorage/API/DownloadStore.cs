@@ -67,6 +67,14 @@ namespace LocalStorage.API
             }
 
             File.Move(temp, target, true);
+            // Копия получает даты файла на сервере, иначе неизмененная копия считается измененной.
+            var properties = (download.File as PdmProjectFile)?.Properties ?? (download.File as PdmFile)?.Properties;
+            if (properties != null && properties.ModifiedUtc != default)
+            {
+                File.SetCreationTimeUtc(target, properties.CreatedUtc);
+                File.SetLastWriteTimeUtc(target, properties.ModifiedUtc);
+            }
+
             return target;
         }
 
