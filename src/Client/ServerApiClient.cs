@@ -2614,6 +2614,7 @@ namespace Welletec.Plm.ServerApi.Client
                             // If the purged file was the master, the copy falls back to its base
                             // version.
                             file = previouslyAssigned.Base;
+                            copyingParameters[i] = Tuple.Create(file, destinationPath, links);
                         }
 
                         links.Remove(link);

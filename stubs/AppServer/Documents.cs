@@ -54,6 +54,8 @@ public class DocumentStore
     public Dictionary<int, Project> Projects { get; } = new();
     /// <summary>File id → the upload the next submit takes.</summary>
     public Dictionary<int, Upload> Uploads { get; } = new();
+    /// <summary>Uploads of views and data-exchange files, taken by the call that names their file.</summary>
+    public List<Upload> Pending { get; } = new();
 
     public int NewId() => ++_lastId;
 
@@ -117,14 +119,14 @@ public class Documents(Settings settings)
 
         On("IObjectInfoContract/GetVersionId", (c, s) =>
             s.Documents.FirstOrDefault(d => d.Type == c.Get<string>(0) && d.Product == c.Get<string>(1) && d.Version == c.Get<string>(2))?.Id
-            ?? Generic.Answer(c)); // documents the stand-in does not hold are answered as every unmodelled operation
+            ?? 0); // 0: no such object
         On("ICheckOutContract/CheckOut", CheckOut);
         On("ICheckOutContract/ConnectToCheckOut", (c, s) => { c.Session.Project = s.Project(c.Get<string>(0)); return null; });
         On("ICheckOutContract/DisconnectCheckOut", (c, s) => c.Session.Project = null);
         On("ICheckOutContract/get_CurrentCheckOut", (c, s) => c.Session.Project?.Id.ToString() ?? "");
         On("ICheckOutContract/GetFilesFull", (c, s) => s.Project(c.Get<int>(0).ToString()).Files.ToList());
-        On("ICheckOutContract/GetFilesPartial", (c, s) =>
-            s.Project(c.Get<int>(0).ToString()).Files.Where(f => c.Get<int[]>(1).Contains(f.DocumentId)).ToList());
+        On("ICheckOutContract/GetFilesPartial", (c, s) => (c.Get<int>(0) == 0 ? c.Session.Files.Work : s.Project(c.Get<int>(0).ToString()).Files)
+            .Where(f => c.Get<int[]>(1).Contains(f.DocumentId)).ToList()); // project 0: the user's work files outside a project
         On("ICheckOutContract/GetSavedObjects", (c, s) =>
             c.Get<int[]>(1).Where(s.Project(c.Get<string>(0)).Documents.Contains).ToArray());
         On("ICheckOutContract/SubmitFull", (c, s) => Submit(c, s, s.Project(c.Get<string>(1)), null, c.Get<int[]>(2), c.Get<ProjectSubmitOptions>(3)));

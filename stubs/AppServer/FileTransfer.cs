@@ -1,6 +1,7 @@
 // Stand-in for the PLM application server: the file transfer endpoints. Uploads (POST api/uploads/, then PUT
-// the content) wait for the submit of their file; downloads of work copies, read-only copies and plain files
-// answer 200 when the client's copy is current, else 201 with the content at Location.
+// the content) wait for the submit of their file, or for the call that saves the view or file they carry;
+// downloads of work copies, read-only copies and plain files answer 200 when the client's copy is current,
+// else 201 with the content at Location.
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Runtime.Serialization;
@@ -33,9 +34,11 @@ public class FileTransfer(Documents documents, Sessions sessions)
                 Request = request,
                 File = request.UploadData.Contains("\"ProjectId\"") ? Read<PdmProjectFileUpload>(request.UploadData) : null
             };
-            if (upload.File != null)
-                lock (store)
+            lock (store)
+                if (upload.File != null)
                     store.Uploads[upload.File.FileId] = upload;
+                else
+                    store.Pending.Add(upload);
             return Reply(context, 201, null, $"/api/uploads/{id}");
         }));
         app.MapPut("/api/uploads/{id:guid}", (HttpContext context, Guid id) => Handle(context, (session, store, body) =>
@@ -125,7 +128,7 @@ public class FileTransfer(Documents documents, Sessions sessions)
         return Reply(context, 201, answer(id), $"/api/downloads/{kind}/{id}");
     }
 
-    private async Task Handle(HttpContext context, Func<Session, DocumentStore, byte[], Task> handler)
+    public async Task Handle(HttpContext context, Func<Session, DocumentStore, byte[], Task> handler)
     {
         try
         {
@@ -140,7 +143,7 @@ public class FileTransfer(Documents documents, Sessions sessions)
         }
     }
 
-    private static Task Reply(HttpContext context, int status, byte[] body, string location = null, string contentType = "application/json")
+    public static Task Reply(HttpContext context, int status, byte[] body, string location = null, string contentType = "application/json")
     {
         context.Response.StatusCode = status;
         if (location != null)
@@ -151,11 +154,11 @@ public class FileTransfer(Documents documents, Sessions sessions)
         return context.Response.Body.WriteAsync(body).AsTask();
     }
 
-    private static T Read<T>(byte[] json) => (T)new DataContractJsonSerializer(typeof(T), JsonSettings).ReadObject(new MemoryStream(json));
+    public static T Read<T>(byte[] json) => (T)new DataContractJsonSerializer(typeof(T), JsonSettings).ReadObject(new MemoryStream(json));
 
-    private static T Read<T>(string json) => Read<T>(System.Text.Encoding.UTF8.GetBytes(json));
+    public static T Read<T>(string json) => Read<T>(System.Text.Encoding.UTF8.GetBytes(json));
 
-    private static byte[] Write<T>(T value)
+    public static byte[] Write<T>(T value)
     {
         var stream = new MemoryStream();
         new DataContractJsonSerializer(typeof(T), JsonSettings).WriteObject(stream, value);

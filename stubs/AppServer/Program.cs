@@ -20,10 +20,14 @@ public static class Program
         var routes = new Dictionary<string, Func<Call, object>>();
         new Connection(settings, sessions).Register(routes);
         var documents = new Documents(settings).Register(routes);
+        var views = new SecondaryViews(documents).Register(routes);
+        new Versions(documents).Register(routes);
 
         var app = builder.Build();
         app.MapGet("/api/WindowsProto/{probe}", () => Results.Ok());
-        new FileTransfer(documents, sessions).Map(app);
+        var transfer = new FileTransfer(documents, sessions);
+        transfer.Map(app);
+        views.Map(app, transfer);
         app.MapPost("/appserver", async context =>
         {
             var body = new MemoryStream();
