@@ -7,37 +7,8 @@ using Xunit;
 namespace Welletec.Plm.ServerApi.Tests
 {
     // J5: project files: work copies, save and check in, cancel, unlock, read-only copies, registration.
-    // Each test has its own stand-in, so its documents and user folder start afresh.
-    public sealed class ProjectFileTests : IDisposable
+    public sealed class ProjectFileTests : FileJobTests
     {
-        private const string Type = "Деталь", Product = "АБВГ.123456.001", Version = "1";
-        private readonly StandIn _server = new StandIn();
-        private readonly IConnection _connection;
-        private readonly IMainSystem _ms;
-
-        public ProjectFileTests()
-        {
-            _connection = _server.Open();
-            _ms = _connection.MainSystem;
-        }
-
-        public void Dispose()
-        {
-            _connection.Dispose();
-            _server.Dispose();
-        }
-
-        private string Work(string name) => Path.Combine(_server.UserDir, "Work", "Parts", name);
-
-        private int Uploads => _server.Requests.Count(r => r.StartsWith("PUT /api/uploads/"));
-
-        private string CheckOut()
-        {
-            var co = _ms.CheckOut(Type, Product, Version, 0, out var errCode, out var errMsg);
-            Expect.Ok(errCode, errMsg);
-            return (string)co;
-        }
-
         private string GetFile(string name)
         {
             var path = (string)_ms.GetFile(Type, Product, Version, name, "Parts", out var errCode, out var errMsg);

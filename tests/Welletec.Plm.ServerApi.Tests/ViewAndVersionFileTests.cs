@@ -9,31 +9,11 @@ using Xunit;
 namespace Welletec.Plm.ServerApi.Tests
 {
     // J5 secondary views and CAD refresh, J3 new versions and deleted versions with their files, J7 a data-exchange
-    // file. Each test has its own stand-in, so its documents and user folder start afresh.
-    public sealed class ViewAndVersionFileTests : IDisposable
+    // file.
+    public sealed class ViewAndVersionFileTests : FileJobTests
     {
-        private const string Type = "Деталь", Product = "АБВГ.123456.001", Version = "1";
         // The seeded document is the first object of its database; its files (part.txt, spec.txt) come next.
         private const int DocumentId = 1, PartFileId = 2;
-        private readonly StandIn _server = new StandIn();
-        private readonly IConnection _connection;
-        private readonly IMainSystem _ms;
-
-        public ViewAndVersionFileTests()
-        {
-            _connection = _server.Open();
-            _ms = _connection.MainSystem;
-        }
-
-        public void Dispose()
-        {
-            _connection.Dispose();
-            _server.Dispose();
-        }
-
-        private string Work(string name) => Path.Combine(_server.UserDir, "Work", "Parts", name);
-
-        private int Uploads => _server.Requests.Count(r => r.StartsWith("PUT /api/uploads/"));
 
         /// <summary>A file of the caller's, outside the client's local storage.</summary>
         private string Input(string name, string text)
@@ -42,13 +22,6 @@ namespace Welletec.Plm.ServerApi.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, text);
             return path;
-        }
-
-        private string CheckOut()
-        {
-            var co = _ms.CheckOut(Type, Product, Version, 0, out var errCode, out var errMsg);
-            Expect.Ok(errCode, errMsg);
-            return (string)co;
         }
 
         private static MObject Item(string file, string code = null) => new MObject
