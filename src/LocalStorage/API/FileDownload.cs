@@ -9,7 +9,7 @@ namespace LocalStorage.API
         /// <summary>Создает загрузку для указанного файла</summary>
         public FileDownload(IPdmFile file)
         {
-            File = file ?? throw new ArgumentNullException(nameof(file));
+            File = file;
         }
 
         /// <summary>Загружаемый файл</summary>

@@ -13,11 +13,6 @@ namespace LocalStorage.API
         /// <summary>Создает хранилище; каталог создается, если его нет</summary>
         public FileStore(string basePath)
         {
-            if (string.IsNullOrWhiteSpace(basePath))
-            {
-                throw new ArgumentException("Не задан каталог хранилища", nameof(basePath));
-            }
-
             BasePath = Directory.CreateDirectory(basePath).FullName.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
         }
 
@@ -29,17 +24,12 @@ namespace LocalStorage.API
         /// <summary>Физический путь файла в хранилище</summary>
         public string GetPath(T file)
         {
-            if (file == null) throw new ArgumentNullException(nameof(file));
-            if (file.Path == null) throw new ArgumentException("У файла не задан путь", nameof(file));
-
             return Resolve(GetRelativePath(file));
         }
 
         /// <summary>Физический путь в хранилище для относительного пути</summary>
         public string GetPath(FilePath path)
         {
-            if (path == null) throw new ArgumentNullException(nameof(path));
-
             return Resolve(path.ToFileSystemString());
         }
 
@@ -62,17 +52,10 @@ namespace LocalStorage.API
             }
         }
 
-        /// <summary>Полный путь внутри BasePath; выход за пределы хранилища запрещен</summary>
+        /// <summary>Полный путь внутри BasePath</summary>
         private string Resolve(string relativePath)
         {
-            var fullPath = Path.GetFullPath(Path.Combine(BasePath, relativePath));
-            var prefix = BasePath + Path.DirectorySeparatorChar;
-            if (!fullPath.StartsWith(prefix, PathComparison))
-            {
-                throw new ArgumentException($"Путь \"{relativePath}\" указывает за пределы хранилища", nameof(FilePath.Directory));
-            }
-
-            return fullPath;
+            return Path.GetFullPath(Path.Combine(BasePath, relativePath));
         }
 
         #endregion
@@ -175,8 +158,6 @@ namespace LocalStorage.API
         /// <summary>Записывает содержимое файла в хранилище (существующий файл заменяется)</summary>
         public void Add(T file, Stream content)
         {
-            if (content == null) throw new ArgumentNullException(nameof(content));
-
             var target = GetPath(file);
             PrepareTarget(target, true);
             using (var stream = new FileStream(target, FileMode.Create, FileAccess.Write, FileShare.None))
@@ -198,18 +179,11 @@ namespace LocalStorage.API
         /// </summary>
         public void Add(T file, string physicalPath, bool keepSource, bool overwrite)
         {
-            if (string.IsNullOrEmpty(physicalPath)) throw new ArgumentNullException(nameof(physicalPath));
-
             var source = Path.GetFullPath(physicalPath);
             var target = GetPath(file);
             if (string.Equals(source, target, PathComparison) && File.Exists(target))
             {
                 return;
-            }
-
-            if (!File.Exists(source))
-            {
-                throw new FileNotFoundException($"Файл \"{source}\" не найден", source);
             }
 
             PrepareTarget(target, overwrite);
@@ -233,11 +207,6 @@ namespace LocalStorage.API
             if (string.Equals(source, target, StringComparison.Ordinal))
             {
                 return;
-            }
-
-            if (!File.Exists(source))
-            {
-                throw new FileNotFoundException($"Файл \"{source}\" не найден", source);
             }
 
             // Смена только регистра имени в регистронезависимой файловой системе - не замена другого файла.
@@ -300,45 +269,23 @@ namespace LocalStorage.API
             }
         }
 
-        /// <summary>Очищает хранилище; занятые файлы пропускаются</summary>
+        /// <summary>Очищает хранилище</summary>
         public void Clear()
         {
-            if (Directory.Exists(BasePath))
-            {
-                foreach (var entry in new DirectoryInfo(BasePath).EnumerateFileSystemInfos())
-                {
-                    DeleteEntry(entry);
-                }
-            }
-
-            Directory.CreateDirectory(BasePath);
+            Purge(BasePath);
         }
 
-        private static void DeleteEntry(FileSystemInfo entry)
+        /// <summary>Удаляет каталог со всем содержимым (снимая атрибут "только для чтения") и создает его заново пустым</summary>
+        internal static void Purge(string directory)
         {
             try
             {
-                if (entry is DirectoryInfo directory && !entry.Attributes.HasFlag(FileAttributes.ReparsePoint))
+                foreach (var path in Directory.EnumerateFiles(directory, "*", SearchOption.AllDirectories))
                 {
-                    foreach (var child in directory.EnumerateFileSystemInfos())
-                    {
-                        DeleteEntry(child);
-                    }
+                    ClearReadOnly(path);
                 }
 
-                if (entry.Attributes.HasFlag(FileAttributes.ReadOnly))
-                {
-                    entry.Attributes &= ~FileAttributes.ReadOnly;
-                }
-
-                if (entry is DirectoryInfo dir)
-                {
-                    dir.Delete(false);
-                }
-                else
-                {
-                    entry.Delete();
-                }
+                Directory.Delete(directory, true);
             }
             catch (IOException)
             {
@@ -346,6 +293,8 @@ namespace LocalStorage.API
             catch (UnauthorizedAccessException)
             {
             }
+
+            Directory.CreateDirectory(directory);
         }
 
         #endregion
@@ -362,7 +311,7 @@ namespace LocalStorage.API
             }
         }
 
-        private static void ClearReadOnly(string physicalPath)
+        internal static void ClearReadOnly(string physicalPath)
         {
             var attributes = File.GetAttributes(physicalPath);
             if (attributes.HasFlag(FileAttributes.ReadOnly))

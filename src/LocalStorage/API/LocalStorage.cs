@@ -15,11 +15,6 @@ namespace LocalStorage.API
         /// <summary>Создает хранилище в указанной папке; папки разделов создаются сразу</summary>
         public LocalStorage(string rootPath)
         {
-            if (string.IsNullOrWhiteSpace(rootPath))
-            {
-                throw new ArgumentException("Не задан корневой каталог локального хранилища", nameof(rootPath));
-            }
-
             RootPath = rootPath;
             var root = Directory.CreateDirectory(rootPath).FullName;
             WorkFiles = new FileStore<PdmProjectFile>(Path.Combine(root, WorkFolder));

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Runtime.Serialization;
 
 namespace Welletec.Plm.CommonModel
@@ -22,14 +20,6 @@ namespace Welletec.Plm.CommonModel
         public MObject Child { get; set; }
 
         /// <summary>Значение атрибута связи или null, если атрибута нет</summary>
-        public string this[string attribute]
-        {
-            get
-            {
-                if (attribute == null || Attributes == null) return null;
-                if (Attributes.TryGetValue(attribute, out var value)) return value;
-                return Attributes.FirstOrDefault(a => string.Equals(a.Key, attribute, StringComparison.OrdinalIgnoreCase)).Value;
-            }
-        }
+        public string this[string attribute] => Attributes != null && Attributes.TryGetValue(attribute, out var value) ? value : null;
     }
 }
