@@ -153,6 +153,7 @@ namespace Welletec.Plm.ServerApi.Tests
             var admin = (IDbAdministrator)_fixture.Connection;
             admin.CreateFileStorage("svc", "Storage-2", 500, out var guid, out var errCode, out var errMsg);
             Expect.Ok(errCode, errMsg);
+            Assert.Contains("Storage-2", guid); // the out value the server computed comes back
             var properties = Expect.Table(admin.GetDbProperties(out errCode, out errMsg));
             Expect.Ok(errCode, errMsg);
             Assert.Contains(properties.Rows.Cast<DataRow>(), r => (string)r["stParamName"] == "DriveLetter" && (string)r["stParamValue"] == "W");
