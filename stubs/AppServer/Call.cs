@@ -17,9 +17,5 @@ public class Call
     public T Get<T>(int index) => (T)Parameters[index];
 
     /// <summary>Most operations work on the open database of the session.</summary>
-    public void RequireDatabase()
-    {
-        if (string.IsNullOrEmpty(Session.Database))
-            throw new ServerError(ServerError.NoDatabase, "Нет подключения к базе данных");
-    }
+    public void RequireDatabase() => Session.RequireDatabase();
 }

@@ -78,8 +78,7 @@ public class Documents(Settings settings)
 
     public DocumentStore For(Session session)
     {
-        if (string.IsNullOrEmpty(session.Database))
-            throw new ServerError(ServerError.NoDatabase, "Нет подключения к базе данных");
+        session.RequireDatabase();
         return _stores.GetOrAdd(session.Database, Seed);
     }
 

@@ -14,6 +14,12 @@ public class Session
     public UserFiles Files { get; } = new();
     private int _lastId;
 
+    public void RequireDatabase()
+    {
+        if (string.IsNullOrEmpty(Database))
+            throw new ServerError(ServerError.NoDatabase, "Нет подключения к базе данных");
+    }
+
     /// <summary>A new id for the objects the session creates.</summary>
     public int NewId() => Interlocked.Increment(ref _lastId);
 }
