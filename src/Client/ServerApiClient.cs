@@ -145,6 +145,11 @@ namespace Welletec.Plm.ServerApi.Client
             var projectObjectIds = objectIds?.Any() != true
                 ? Array.Empty<int>()
                 : this.Contract<ICheckOutContract>().GetSavedObjects(projectId, objectIds.ToArray(), scope);
+            if (objectIds?.Any() == true && !projectObjectIds.Any())
+            {
+                errors = new Dictionary<PdmProjectFile, Exception>();
+                return true;
+            }
 
             var projectObjects = projectObjectIds.Any()
                 ? this.Contract<ICheckOutContract>().GetFiles(Convert.ToInt32(projectId), projectObjectIds.ToArray())
@@ -210,6 +215,8 @@ namespace Welletec.Plm.ServerApi.Client
 
                     return false;
                 }
+
+                throw;
             }
 
             // Uploads happen before Submit, so the server only commits content it already holds.
@@ -2201,6 +2208,7 @@ namespace Welletec.Plm.ServerApi.Client
                         var result = ReadResponse<TParameters>(informationResponse, out file);
 
                         informationResponse = CheckApiError(client.GetAsync(informationResponse.Headers.Location, HttpCompletionOption.ResponseHeadersRead).Result);
+                        EnsureSuccessStatusCode(informationResponse);
                         using (var content = informationResponse.Content.ReadAsStreamAsync().Result)
                         {
                             var download = new FileDownload(result.File) { DownloadId = result.DownloadId.Value };

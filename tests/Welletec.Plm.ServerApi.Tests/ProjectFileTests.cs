@@ -39,6 +39,12 @@ namespace Welletec.Plm.ServerApi.Tests
             Assert.Equal(1, Uploads);
             Assert.Equal("part 2", Extract("part.txt"));
             Assert.False(new FileInfo(Work("part.txt")).IsReadOnly);
+
+            // A partial save of objects that the project does not hold saves nothing.
+            File.WriteAllText(Work("part.txt"), "part 3");
+            _ms.PartialSaveChanges(co, "PLM_DEMO", true, new[] { -1 }, 0, out errCode, out errMsg);
+            Expect.Ok(errCode, errMsg);
+            Assert.Equal(1, Uploads);
         }
 
         [Fact]
