@@ -108,7 +108,7 @@ namespace Welletec.Plm.ServerApi
 				var destObjArr = new object[source1Length];
 				for (var j = 0; j < source1Length; j++)
 				{
-					destObjArr[j] = ToObject(source[i, j]);
+					destObjArr[j] = ToObject(source[i + source.GetLowerBound(0), j + source.GetLowerBound(1)]);
 				}
 				destination[i] = destObjArr;
 			}

@@ -182,6 +182,10 @@ namespace Welletec.Plm.ServerApi.Tests
             }
 
             Assert.Equal("1,2,3,4", Sent(new object[,] { { 1, 2 }, { 3, 4 } }));
+            // A COM client such as an office macro passes 2-D arrays with lower bounds of 1.
+            var oneBased = (object[,])Array.CreateInstance(typeof(object), new[] { 2, 2 }, new[] { 1, 1 });
+            oneBased[1, 1] = 1; oneBased[1, 2] = 2; oneBased[2, 1] = 3; oneBased[2, 2] = 4;
+            Assert.Equal("1,2,3,4", Sent(oneBased));
             Assert.Equal("a,7", Sent(new object[] { "a", 7 }));
             Assert.Equal("5,6", Sent(new[] { 5, 6 }));
             Assert.Equal("", Sent(null));
