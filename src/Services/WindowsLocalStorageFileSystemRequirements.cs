@@ -33,7 +33,7 @@ namespace Welletec.Plm.ServerApi.Services
             foreach (FileSystemAccessRule accessRule in authorizationRuleCollection)
             {
                 // A rule counts if it covers all requested rights or is a subset of them, so a
-                // partial allow or deny is still weighed.
+                // partial deny is still weighed; an allow counts only if it covers all of them.
                 if ((accessRule.FileSystemRights.HasFlag(rights) || rights.HasFlag(accessRule.FileSystemRights)) &&
                     (accessRule.IdentityReference.Equals(currentUser.User) ||
                      currentPrincipal.IsInRole(((SecurityIdentifier)accessRule.IdentityReference)!)))
@@ -47,7 +47,7 @@ namespace Welletec.Plm.ServerApi.Services
                             return false;
                         }
 
-                        allow = true;
+                        allow = allow || accessRule.FileSystemRights.HasFlag(rights);
                     }
                     else if (accessRule.AccessControlType == AccessControlType.Deny)
                     {
@@ -55,7 +55,7 @@ namespace Welletec.Plm.ServerApi.Services
                     }
                     else
                     {
-                        allowInherited = true;
+                        allowInherited = allowInherited || accessRule.FileSystemRights.HasFlag(rights);
                     }
                 }
             }
