@@ -70,7 +70,7 @@ public class SecondaryViews(Documents documents)
 
     private static ServerError NotFound(int id) => new(ServerError.NotFound, $"Представление с идентификатором {id} не найдено");
 
-    /// <summary>The content of the last upload whose file is the one named (PROTOCOL §1.5 point 4).</summary>
+    /// <summary>The content of the last upload whose file is the one named.</summary>
     private static byte[] Take(DocumentStore store, Func<PdmSecondaryViewFile, bool> match)
     {
         var upload = store.Pending.LastOrDefault(u => u.Content != null && !u.Request.UploadData.Contains("\"FileId\"")

@@ -21,7 +21,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
     }
 
-    // J2-J4, J6-J21: every COM interface reaches the server and brings back what it computed.
+    // Every COM interface reaches the server and brings back what it computed.
     public class ComInterfaceTests : IClassFixture<OpenConnectionFixture>
     {
         private readonly OpenConnectionFixture _fixture;
@@ -39,7 +39,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J2_ReadsMetadataAndTheUserFolders()
+        public void ReadsMetadataAndTheUserFolders()
         {
             var type = Row(Ms.GetInfoAboutType("Деталь", 0, out var errCode, out var errMsg), errCode, errMsg);
             Assert.Equal("Деталь", type["stTypeName"]);
@@ -58,7 +58,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J3_CreatesAndEditsObjects()
+        public void CreatesAndEditsObjects()
         {
             var created = Row(Ms.NewObject("Деталь", "Проектирование", "АБВГ.123456.001", 0, out var errCode, out var errMsg), errCode, errMsg);
             Assert.Equal("АБВГ.123456.001", created["stKeyAttr"]);
@@ -68,7 +68,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J4_QueriesLinkedObjects()
+        public void QueriesLinkedObjects()
         {
             var linked = Row(Ms.GetLinkedObjects2(1234, "Состоит из", false, true, false, out var errCode, out var errMsg), errCode, errMsg);
             Assert.Equal(1234, linked["inIdVersion"]);
@@ -76,7 +76,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J6_J7_J9_NewIdsComeBack()
+        public void EffectivityExchangeAndNoteIdsComeBack()
         {
             Assert.True(Ms.AddVersionEff(1234, 5, out var errCode, out var errMsg) > 0);
             Expect.Ok(errCode, errMsg);
@@ -87,7 +87,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J8_ReadsRightsAndReplacesAUser()
+        public void ReadsRightsAndReplacesAUser()
         {
             var rights = Row(Ms.GetPrivilegesForObjects("1234,1235", 0, out var errCode, out var errMsg), errCode, errMsg);
             Assert.Equal("1234,1235", rights["stIds"]);
@@ -99,7 +99,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J10_J11_J12_WorkflowCalls()
+        public void ProcessesLettersAndPlans()
         {
             var process = Row(Wf.CreateNewProcess("PLM_DEMO", 1234, "Согласование КД", out var errCode, out var errMsg), errCode, errMsg);
             Assert.Equal("Согласование КД", process["stRouteName"]);
@@ -114,7 +114,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J13_UserFoldersFollowTheUserDirectory()
+        public void UserFoldersFollowTheUserDirectory()
         {
             var user = Row(Wf.GetUserProperties(1, out var errCode, out var errMsg), errCode, errMsg);
             Assert.Equal(Path.Combine(_fixture.Server.UserDir, "work"), user["_FILEDIR"]);
@@ -126,7 +126,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J14_J15_J16_J17_ConfigServerCalls()
+        public void ConfigServerCalls()
         {
             Assert.True(Cs.AddStructureState(3, 12, out var errCode, out var errMsg) > 0);
             Expect.Ok(errCode, errMsg);
@@ -140,7 +140,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J18_RunsAServerScript()
+        public void RunsAServerScript()
         {
             var output = _fixture.Connection.ServerAutomation.Scripts_Run(17, "http://localhost", "", "PLM_DEMO", "ivanov", "Secret1", "", 600, false, out var errCode, out var errMsg);
             Expect.Ok(errCode, errMsg);
@@ -148,7 +148,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J19_J21_ThroughACastOfTheConnection()
+        public void DbAdministratorAndMemoryControlThroughACastOfTheConnection()
         {
             var admin = (IDbAdministrator)_fixture.Connection;
             admin.CreateFileStorage("svc", "Storage-2", 500, out var guid, out var errCode, out var errMsg);
@@ -162,7 +162,7 @@ namespace Welletec.Plm.ServerApi.Tests
         }
 
         [Fact]
-        public void J20_InternalHelpersAnswerAndNotSupportedMembersGiveTheServersError()
+        public void InternalHelpersAnswerAndNotSupportedMembersGiveTheServersError()
         {
             Assert.True(Ms.GetKeyAttrCurrentCounter("Деталь", "АБВГ.*", "", out var errCode, out var errMsg) > 0);
             Expect.Ok(errCode, errMsg);

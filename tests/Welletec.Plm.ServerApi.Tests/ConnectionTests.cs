@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Welletec.Plm.ServerApi.Tests
 {
-    // J1: connect, open a database as a user, list, change, close; session reuse.
+    // Connect, open a database as a user, list, change, close; session reuse.
     public class ConnectionTests : IClassFixture<StandInFixture>
     {
         private readonly StandIn _server;

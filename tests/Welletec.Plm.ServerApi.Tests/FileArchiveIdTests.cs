@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Welletec.Plm.ServerApi.Tests
 {
-    // J22: file archive ids.
+    // File archive ids.
     public class FileArchiveIdTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Welletec.Plm.ServerApi.Tests
 {
-    // J5: project files: work copies, save and check in, cancel, unlock, read-only copies, registration.
+    // Project files: work copies, save and check in, cancel, unlock, read-only copies, registration.
     public sealed class ProjectFileTests : FileJobTests
     {
         private string GetFile(string name)

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Welletec.Plm.ServerApi.Tests
 {
-    // J5 secondary views and CAD refresh, J3 new versions and deleted versions with their files, J7 a data-exchange
+    // Secondary views and CAD refresh, new versions and deleted versions with their files, a data-exchange
     // file.
     public sealed class ViewAndVersionFileTests : FileJobTests
     {
