@@ -676,11 +676,11 @@ namespace Welletec.Plm.ServerApi
 				// Windows credentials were refused rather than a failed user login.
 				if (authScheme == "Negotiate")
 					throw new AppServerException(
-						2,
+						GenericApiErrorCode,
 						"Невозможно выполнить Windows-аутентификацию, сервер отклонил учетные данные клиента.");
 
 				throw new AppServerException(
-					2,
+					GenericApiErrorCode,
 					$"Невозможно выполнить аутентификацию пользователя по методу \"{authScheme}\".");
 			}
 
@@ -707,7 +707,7 @@ namespace Welletec.Plm.ServerApi
 						problemDetails.Title);
 				}
 
-				throw new AppServerException(2, problemDetails.Title);
+				throw new AppServerException(GenericApiErrorCode, problemDetails.Title);
 			}
 
 			throw UnableToProcessResponse(null, response);

@@ -60,7 +60,7 @@ namespace Welletec.Plm.ServerApi
 			// Code 2 marks a response whose body could not be read as a server error; the message
 			// joins status code, status name and media type, e.g. "Ошибка запроса (502
 			// BadGateway)."
-			throw new AppServerException(2, String.Join(
+			throw new AppServerException(GenericApiErrorCode, String.Join(
 				" ", new string[]
 				{
 					string.Format("Ошибка запроса ({0} {1}).", (int)state.response.StatusCode, state.response.StatusCode),
