@@ -7,9 +7,8 @@ namespace Welletec.Plm.ServerApi {
 
     public partial class ServerConnection : IMainSystem, IManagedMemoryControl, IConfigServer {
         /// <summary>
-        /// The effectivity contract is reached by casting the IConfigServerContract instance. If
-        /// that instance does not implement IConfigEffectivityContract, the InvalidCastException is
-        /// caught and reported like any other failure.
+        /// The effectivity operations are reached through the IConfigServerContract instance. Any
+        /// failure is caught and reported.
         /// </summary>
         int IConfigServer.AddStructureState(int idStructure, int idState, out object errCode, out object errMsg) {
             // ResetMemoryCounter runs before Init and the contract call, so the counter covers
@@ -23,7 +22,7 @@ namespace Welletec.Plm.ServerApi {
                 // The cast to int unboxes whatever the contract returns. A null or non-int result
                 // throws inside the try, so it is reported through errCode and errMsg instead of
                 // escaping to the COM caller.
-                return (int)UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).AddStructureState(idStructure, idState));
+                return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().AddStructureState(idStructure, idState));
             } catch (Exception ex) {
                 // SetException<int> fills errCode and errMsg from the exception and supplies the
                 // return value, so a failure never throws across the COM boundary.
@@ -40,7 +39,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).SetDefaultStructureState(idStructure, idState);
+                _api.Contract<IConfigServerContract>().SetDefaultStructureState(idStructure, idState);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -52,7 +51,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).DelStructureState(idStructure, idState);
+                _api.Contract<IConfigServerContract>().DelStructureState(idStructure, idState);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -67,7 +66,7 @@ namespace Welletec.Plm.ServerApi {
                 // A null result is replaced with DBNull.Value, which COM interop passes as
                 // VT_NULL. The caller then always gets a value it can test, never a missing
                 // reference.
-                return UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).GetStructureStateACL(idStructure, idState)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetStructureStateACL(idStructure, idState)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -83,7 +82,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).SetStructureStateACL(idStructure, idState, usrGroup ?? "", isDel);
+                _api.Contract<IConfigServerContract>().SetStructureStateACL(idStructure, idState, usrGroup ?? "", isDel);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -98,7 +97,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).GetNextStructureStates(idStructure, idCurrentState)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetNextStructureStates(idStructure, idCurrentState)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -113,7 +112,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).GetPrevStructureStates(idStructure, idCurrentState)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetPrevStructureStates(idStructure, idCurrentState)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -129,7 +128,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return (int)UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).AddNextStructureState(idStructure, idCurrentState, idNextState));
+                return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().AddNextStructureState(idStructure, idCurrentState, idNextState));
             } catch (Exception ex) {
                 return SetException<int>(ex, out errCode, out errMsg);
             } finally {
@@ -141,7 +140,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).DelNextStructureState(idStructure, idCurrentState, idNextState);
+                _api.Contract<IConfigServerContract>().DelNextStructureState(idStructure, idCurrentState, idNextState);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -156,7 +155,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).GetStructureStateTransitRoles(idTransition)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetStructureStateTransitRoles(idTransition)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -172,7 +171,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).SetRightsOnStructStateTransition(idTransition, roleName ?? "", inAllow);
+                _api.Contract<IConfigServerContract>().SetRightsOnStructStateTransition(idTransition, roleName ?? "", inAllow);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -184,7 +183,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).GetStructureOccurrences(idStructure)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetStructureOccurrences(idStructure)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -196,7 +195,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).AddStructureOccurrence(idStructure, idLinkType);
+                _api.Contract<IConfigServerContract>().AddStructureOccurrence(idStructure, idLinkType);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -208,7 +207,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).DelStructureOccurrence(idStructure, idLinkType);
+                _api.Contract<IConfigServerContract>().DelStructureOccurrence(idStructure, idLinkType);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -220,7 +219,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).GetTypeStructuresOfType(idType)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetTypeStructuresOfType(idType)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -236,7 +235,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return (int)UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).AddTypeStructureToType(idType, idStructure));
+                return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().AddTypeStructureToType(idType, idStructure));
             } catch (Exception ex) {
                 return SetException<int>(ex, out errCode, out errMsg);
             } finally {
@@ -248,7 +247,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).SetTypeStructureBasic(idType, idStructure);
+                _api.Contract<IConfigServerContract>().SetTypeStructureBasic(idType, idStructure);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -260,7 +259,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).DeleteTypeStructureFromType(idType, idStructure);
+                _api.Contract<IConfigServerContract>().DeleteTypeStructureFromType(idType, idStructure);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -275,7 +274,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).RenameStructureType(idStructure, stNewName ?? "");
+                _api.Contract<IConfigServerContract>().RenameStructureType(idStructure, stNewName ?? "");
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -290,7 +289,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).RenameEffectivityType(idEff, stNewName ?? "");
+                _api.Contract<IConfigServerContract>().RenameEffectivityType(idEff, stNewName ?? "");
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -302,7 +301,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).DelEffectivityType(idEff);
+                _api.Contract<IConfigServerContract>().DelEffectivityType(idEff);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -314,7 +313,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).SetCanRefEndProductEff(idEff, canSetRefEndProduct);
+                _api.Contract<IConfigServerContract>().SetCanRefEndProductEff(idEff, canSetRefEndProduct);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -329,7 +328,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).DelEffTypeAttribute(effTypeName ?? "", attrName ?? "");
+                _api.Contract<IConfigServerContract>().DelEffTypeAttribute(effTypeName ?? "", attrName ?? "");
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -341,7 +340,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).GetTypesEffectivityOfType(idType)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetTypesEffectivityOfType(idType)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -357,7 +356,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return (int)UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).AddTypeEffectivityToType(idType, idEffectivity));
+                return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().AddTypeEffectivityToType(idType, idEffectivity));
             } catch (Exception ex) {
                 return SetException<int>(ex, out errCode, out errMsg);
             } finally {
@@ -369,7 +368,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).DeleteTypeEffectivityFromType(idType, idEffectivity);
+                _api.Contract<IConfigServerContract>().DeleteTypeEffectivityFromType(idType, idEffectivity);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -381,7 +380,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return UnwrapCustomResult(((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).GetEffectivityOfTypeACL(idType, idEffectivity)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetEffectivityOfTypeACL(idType, idEffectivity)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -398,7 +397,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).SetAccessOnEffectivityOfType(idType, idEffType, roleName ?? "", inAllow);
+                _api.Contract<IConfigServerContract>().SetAccessOnEffectivityOfType(idType, idEffType, roleName ?? "", inAllow);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -414,7 +413,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).SetAttributeForLinkDeterminationDoc(idTypeRel, idDoc, idAttr);
+                _api.Contract<IConfigServerContract>().SetAttributeForLinkDeterminationDoc(idTypeRel, idDoc, idAttr);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -430,7 +429,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).DelAttributeForLinkDeterminationDoc(idTypeRel, idDoc);
+                _api.Contract<IConfigServerContract>().DelAttributeForLinkDeterminationDoc(idTypeRel, idDoc);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -442,9 +441,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                // This member casts to IOrgStructureContract instead of the effectivity contract,
-                // because facsimiles belong to the organisation side of the same contract object.
-                return UnwrapCustomResult(((IOrgStructureContract)_api.Contract<IConfigServerContract>()).GetUserFacsimile(actorId)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetUserFacsimile(actorId)) ?? DBNull.Value;
             } catch (Exception ex) {
                 return SetException<object>(ex, out errCode, out errMsg);
             } finally {
@@ -461,7 +458,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>()).SetUserFacsimile(actorId, ComConvert.ToArray<byte>(facsimile));
+                _api.Contract<IConfigServerContract>().SetUserFacsimile(actorId, ComConvert.ToArray<byte>(facsimile));
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -477,7 +474,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).UpdateTypeEffectivityForType(idType, idEffectivity, onCreateDoCopy);
+                _api.Contract<IConfigServerContract>().UpdateTypeEffectivityForType(idType, idEffectivity, onCreateDoCopy);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -496,7 +493,7 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // The returned int is unboxed from the result. A failure before or during the cast
                 // returns the SetException<int> value together with the error outputs.
-                return (int)UnwrapCustomResult(((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).NewAttributeEx(name ?? "", type, defValue ?? "", source ?? "", method ?? "", ComConvert.ToObject(txtList), onlyListItems, system, alias ?? "", description ?? ""));
+                return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().NewAttributeEx(name ?? "", type, defValue ?? "", source ?? "", method ?? "", ComConvert.ToObject(txtList), onlyListItems, system, alias ?? "", description ?? ""));
             } catch (Exception ex) {
                 return SetException<int>(ex, out errCode, out errMsg);
             } finally {
@@ -512,7 +509,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return (int)UnwrapCustomResult(((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).NewLinkEx(name ?? "", type, inverseName ?? "", ComConvert.ToObject(icon), ComConvert.ToObject(order), alias ?? "", description ?? ""));
+                return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().NewLinkEx(name ?? "", type, inverseName ?? "", ComConvert.ToObject(icon), ComConvert.ToObject(order), alias ?? "", description ?? ""));
             } catch (Exception ex) {
                 return SetException<int>(ex, out errCode, out errMsg);
             } finally {
@@ -524,7 +521,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return (int)UnwrapCustomResult(((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).NewStateEx(name ?? "", ComConvert.ToObject(icon), alias ?? "", description ?? ""));
+                return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().NewStateEx(name ?? "", ComConvert.ToObject(icon), alias ?? "", description ?? ""));
             } catch (Exception ex) {
                 return SetException<int>(ex, out errCode, out errMsg);
             } finally {
@@ -540,7 +537,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return (int)UnwrapCustomResult(((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).NewTypeEx(name ?? "", keyAttr ?? "", p_abstract, noVersions, document, canBeProject, ComConvert.ToObject(icon), parent ?? "", state ?? "", alias ?? "", description ?? ""));
+                return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().NewTypeEx(name ?? "", keyAttr ?? "", p_abstract, noVersions, document, canBeProject, ComConvert.ToObject(icon), parent ?? "", state ?? "", alias ?? "", description ?? ""));
             } catch (Exception ex) {
                 return SetException<int>(ex, out errCode, out errMsg);
             } finally {
@@ -557,7 +554,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).UpdateAttributeEx(name ?? "", newName ?? "", ComConvert.ToObject(type), ComConvert.ToObject(defValue), ComConvert.ToObject(source), ComConvert.ToObject(method), ComConvert.ToObject(txtList), onlyListItems, system, alias ?? "", description ?? "");
+                _api.Contract<IConfigServerContract>().UpdateAttributeEx(name ?? "", newName ?? "", ComConvert.ToObject(type), ComConvert.ToObject(defValue), ComConvert.ToObject(source), ComConvert.ToObject(method), ComConvert.ToObject(txtList), onlyListItems, system, alias ?? "", description ?? "");
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -573,7 +570,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).UpdateLinkEx(name ?? "", newName ?? "", ComConvert.ToObject(inverseName), ComConvert.ToObject(order), ComConvert.ToObject(icon), updateIcon, alias ?? "", description ?? "");
+                _api.Contract<IConfigServerContract>().UpdateLinkEx(name ?? "", newName ?? "", ComConvert.ToObject(inverseName), ComConvert.ToObject(order), ComConvert.ToObject(icon), updateIcon, alias ?? "", description ?? "");
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -588,7 +585,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).UpdateStateEx(name ?? "", newName ?? "", ComConvert.ToObject(icon), updateIcon, alias ?? "", description ?? "");
+                _api.Contract<IConfigServerContract>().UpdateStateEx(name ?? "", newName ?? "", ComConvert.ToObject(icon), updateIcon, alias ?? "", description ?? "");
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -604,7 +601,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).UpdateTypeEx(name ?? "", newName ?? "", keyAttr ?? "", p_abstract, noVersions, canBeProject, ComConvert.ToObject(icon), state ?? "", updateIcon, alias ?? "", description ?? "");
+                _api.Contract<IConfigServerContract>().UpdateTypeEx(name ?? "", newName ?? "", keyAttr ?? "", p_abstract, noVersions, canBeProject, ComConvert.ToObject(icon), state ?? "", updateIcon, alias ?? "", description ?? "");
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -620,7 +617,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfigEffectivityContract)_api.Contract<IConfigServerContract>()).SetTypeStateEffectivityAccess(typeId, stateId, effTypeId, roleName ?? "", access);
+                _api.Contract<IConfigServerContract>().SetTypeStateEffectivityAccess(typeId, stateId, effTypeId, roleName ?? "", access);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {
@@ -636,7 +633,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>()).SetTypeAttributeCopyOptions(typeName ?? "", attributeName ?? "", copyOnCreateVersion, copyOnCreateCopy);
+                _api.Contract<IConfigServerContract>().SetTypeAttributeCopyOptions(typeName ?? "", attributeName ?? "", copyOnCreateVersion, copyOnCreateCopy);
             } catch (Exception ex) {
                 SetException(ex, out errCode, out errMsg);
             } finally {

@@ -234,9 +234,8 @@ namespace Welletec.Plm.ServerApi
 		{
 			string operationName = @"IFileContract/GetFile";
 			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFilePath};
-			// The result is returned untyped; the cast to object never fails, and callers must
-			// know the server's actual return type.
-			return ((object)(this.Invoke(operationName, __paramValues)));
+			// The result is returned untyped, and callers must know the server's actual return type.
+			return this.Invoke(operationName, __paramValues);
 		}
 		
 		 
@@ -325,7 +324,7 @@ namespace Welletec.Plm.ServerApi
 		{
 			string operationName = @"IFileContract/GetFileById";
 			object[] __paramValues = new object[] {inIdDocument, stFileName, stFullFilePath};
-			return ((object)(this.Invoke(operationName, __paramValues)));
+			return this.Invoke(operationName, __paramValues);
 		}
 		
 		 
@@ -384,7 +383,7 @@ namespace Welletec.Plm.ServerApi
 		{
 			string operationName = @"IFileContract/RegistrationOfFile";
 			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, inIdDocument, stFileName, stFullFilePath};
-			return ((object)(this.Invoke(operationName, __paramValues)));
+			return this.Invoke(operationName, __paramValues);
 		}
 		
 		 
@@ -403,7 +402,7 @@ namespace Welletec.Plm.ServerApi
 		{
 			string operationName = @"IFileContract/ExtractFile";
 			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, inIdVersion, stFileName, stFullFilePath, inParams};
-			return ((object)(this.Invoke(operationName, __paramValues)));
+			return this.Invoke(operationName, __paramValues);
 		}
 		
 		 
@@ -431,13 +430,13 @@ namespace Welletec.Plm.ServerApi
 			caCRC = null;
 			string operationName = @"IFileContract/GetFileData";
 			object[] __paramValues = new object[] {stFileName, stFullFilePath, inPozition, inCount, inParams, inFileSize, inReadingByte, caCRC};
-			object __result = ((object)(this.Invoke(operationName, __paramValues)));
+			object __result = this.Invoke(operationName, __paramValues);
 			// Indexes 5, 6 and 7 match the positions of inFileSize, inReadingByte and caCRC in the
 			// array above; adding or moving an argument before them shifts these indexes. The
 			// values stay untyped objects, so callers must cast them themselves.
-			inFileSize = ((object)(__paramValues[5]));
-			inReadingByte = ((object)(__paramValues[6]));
-			caCRC = ((object)(__paramValues[7]));
+			inFileSize = __paramValues[5];
+			inReadingByte = __paramValues[6];
+			caCRC = __paramValues[7];
 			return __result;
 		}
 		
@@ -457,7 +456,7 @@ namespace Welletec.Plm.ServerApi
 		{
 			string operationName = @"IFileContract/CheckFileName";
 			object[] __paramValues = new object[] {stFileName, stFullFilePath};
-			return ((object)(this.Invoke(operationName, __paramValues)));
+			return this.Invoke(operationName, __paramValues);
 		}
 		
 		 
@@ -594,7 +593,7 @@ namespace Welletec.Plm.ServerApi
 		{
 			string operationName = @"IFileContract/GetFileEx";
 			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFilePath, boRetreivingMode};
-			return ((object)(this.Invoke(operationName, __paramValues)));
+			return this.Invoke(operationName, __paramValues);
 		}
 		
 		 
@@ -613,7 +612,7 @@ namespace Welletec.Plm.ServerApi
 		{
 			string operationName = @"IFileContract/GetFileEx2";
 			object[] __paramValues = new object[] {idDocument, fileName, filePath, retreivingMode};
-			return ((object)(this.Invoke(operationName, __paramValues)));
+			return this.Invoke(operationName, __paramValues);
 		}
 		
 		 
@@ -632,7 +631,7 @@ namespace Welletec.Plm.ServerApi
 		{
 			string operationName = @"IFileContract/GetFileEx3";
 			object[] __paramValues = new object[] {docId, versionId, filename, localname, options};
-			return ((object)(this.Invoke(operationName, __paramValues)));
+			return this.Invoke(operationName, __paramValues);
 		}
 		
 		 

@@ -388,9 +388,9 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/GetDBList";
             object[] serviceArgs = new object[] { errCode, errMsg };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            errCode = ((object)(serviceArgs[0]));
-            errMsg = ((object)(serviceArgs[1]));
-            return ((object)(serviceResult));
+            errCode = serviceArgs[0];
+            errMsg = serviceArgs[1];
+            return serviceResult;
         }
         object IMainSystemConnectionContract.ConnectToDB(string stDBName)
         {
@@ -410,7 +410,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/ConnectToDB";
             object[] serviceArgs = new object[] { stDBName };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
         object IMainSystemConnectionContract.ChangeDB(string stDBName)
         {
@@ -430,7 +430,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/ChangeDB";
             object[] serviceArgs = new object[] { stDBName };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
         object IMainSystemConnectionContract.ConnectToDBEx(string stDBName, string stUser, string stPassword)
         {
@@ -450,7 +450,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/ConnectToDBEx";
             object[] serviceArgs = new object[] { stDBName, stUser, stPassword };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
         object IMainSystemConnectionContract.ConnectToDBAsUser(string stDBName, string stUser, string stPassword, string stImpersonatedUser)
         {
@@ -470,7 +470,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/ConnectToDBAsUser";
             object[] serviceArgs = new object[] { stDBName, stUser, stPassword, stImpersonatedUser };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
 
         void IMainSystemConnectionContract.ConnectToDBAuthTicket(byte[] ticket)
@@ -509,7 +509,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/CheckDBVersion";
             object[] serviceArgs = new object[] {  };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
 
         void IMainSystemConnectionContract.SetFormat(string stFormat)
@@ -567,7 +567,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/GetLayoutPath";
             object[] serviceArgs = new object[] {  };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
         object IMainSystemConnectionContract.GetDBMSKind(string stDBName)
         {
@@ -587,7 +587,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/GetDBMSKind";
             object[] serviceArgs = new object[] { stDBName };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
         object IMainSystemConnectionContract.GetTemplatePath()
         {
@@ -607,7 +607,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/GetTemplatePath";
             object[] serviceArgs = new object[] {  };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
 
         void IMainSystemConnectionContract.SetWorkMode(string stMode, bool boEnabled)
@@ -726,7 +726,7 @@ namespace Welletec.Plm.ServerApi
             string serviceMethodName = "IMainSystemConnectionContract/GetDbList2";
             object[] serviceArgs = new object[] {  };
             serviceResult = this.Invoke(serviceMethodName, serviceArgs);
-            return ((object)(serviceResult));
+            return serviceResult;
         }
         string IMainSystemConnectionContract.GetServerStatus()
         {

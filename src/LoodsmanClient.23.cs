@@ -330,7 +330,7 @@ namespace Welletec.Plm.ServerApi {
             // parameter is read from slot 5 after the call; it is the sixth element, matching the
             // position of vaIdOper in the request. If the parameter order changes, this index must
             // move with it.
-            vaIdOper = ((object)(request[5]));
+            vaIdOper = request[5];
         }
         
         void Welletec.Plm.AppServer.Contracts.WorkFlow.IAutoOperationContract.SetOperAccessible(int inIdOper, int inIsAccess) {

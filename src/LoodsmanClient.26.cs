@@ -683,7 +683,7 @@ namespace Welletec.Plm.ServerApi
             // The server may replace the ref value; Invoke is expected to write the result back
             // into the array slot, so it is copied out by index 2. Changing the parameter order or
             // count here moves that index and silently returns the wrong value.
-            vaId_Dep = ((object)(parameters[2]));
+            vaId_Dep = parameters[2];
         }
         
         void WorkFlow.IOrgStructureContract.DelDepartment(int inId_Dep)
@@ -732,7 +732,7 @@ namespace Welletec.Plm.ServerApi
             // Same copy-back as for departments, at index 3 because the role id is the fourth
             // parameter. If Invoke throws, this line is never reached and the caller's vaIdRole
             // keeps the value it passed in.
-            vaIdRole = ((object)(parameters[3]));
+            vaIdRole = parameters[3];
         }
         
         void WorkFlow.IOrgStructureContract.DelRole(int inIdRole)

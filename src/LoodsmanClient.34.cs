@@ -211,15 +211,13 @@ namespace Welletec.Plm.ServerApi {
             }
         }
 
-        // The reply is returned untyped, and the cast to object never fails. Its shape is whatever
-        // the server sends.
+        // The reply is returned untyped. Its shape is whatever the server sends.
         protected virtual object ITBPContract_GetXMLImageOnTypicalProcess(int inID_Route, int inID_TypicalRoute) {
             string path = "ITBPContract/GetXMLImageOnTypicalProcess";
             object[] invokeParams = new object[2];
             invokeParams[0] = inID_Route;
             invokeParams[1] = inID_TypicalRoute;
-            // This cast is a no-op; it only keeps the same pattern as the typed workers.
-            return ((object)(this.Invoke(path, invokeParams)));
+            return this.Invoke(path, invokeParams);
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ITBPContract.RevokeTBPItemAccess(int inIdItem, int inItemType, int inIdActor) {
@@ -267,7 +265,7 @@ namespace Welletec.Plm.ServerApi {
             // The server can replace the value at slot 3, so it is copied back into the ref
             // argument after the call. Without this line the caller keeps the id it passed in, for
             // example 0, instead of the id the server assigned.
-            inIdTP = ((object)(invokeParams[3]));
+            inIdTP = invokeParams[3];
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ITBPContract.DelTypicalProc(int inIdTP) {
@@ -307,7 +305,7 @@ namespace Welletec.Plm.ServerApi {
             invokeParams[2] = inIdGroup;
             invokeParams[3] = boAutoNamed;
             invokeParams[4] = boEnabled;
-            return ((object)(this.Invoke(path, invokeParams)));
+            return this.Invoke(path, invokeParams);
         }
 
         // The process id comes first, followed by the same five values in the same order as
@@ -376,7 +374,7 @@ namespace Welletec.Plm.ServerApi {
             invokeParams[0] = inIdParent;
             invokeParams[1] = stGroupName;
             invokeParams[2] = inRightDrv;
-            return ((object)(this.Invoke(path, invokeParams)));
+            return this.Invoke(path, invokeParams);
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ITBPContract.UpdateTBPGroup(int inIdGroup, string stGroupName, int inRightDrv) {
@@ -567,7 +565,7 @@ namespace Welletec.Plm.ServerApi {
             string path = "ICalendarContract/Config_CreateCalendar";
             object[] invokeParams = new object[1];
             invokeParams[0] = inIdUser;
-            return ((object)(this.Invoke(path, invokeParams)));
+            return this.Invoke(path, invokeParams);
         }
 
         // inWeekTable is an sbyte, so it is boxed as SByte. The server must accept that exact
@@ -622,7 +620,7 @@ namespace Welletec.Plm.ServerApi {
             string path = "ICalendarContract/Config_GetUserCalendar";
             object[] invokeParams = new object[1];
             invokeParams[0] = inIdUser;
-            return ((object)(this.Invoke(path, invokeParams)));
+            return this.Invoke(path, invokeParams);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.ConfigServer.ICalendarContract.GetInfoAboutCalendar(int inIdCalendar) {
@@ -678,7 +676,7 @@ namespace Welletec.Plm.ServerApi {
             invokeParams[2] = inMonth;
             invokeParams[3] = inYear;
             invokeParams[4] = isWorking;
-            return ((object)(this.Invoke(path, invokeParams)));
+            return this.Invoke(path, invokeParams);
         }
 
         // The year is sent together with the exception id. The parameter order here is id, working
@@ -748,7 +746,7 @@ namespace Welletec.Plm.ServerApi {
             string path = "ICardContract/DelCard";
             object[] invokeParams = new object[1];
             invokeParams[0] = stName;
-            return ((object)(this.Invoke(path, invokeParams)));
+            return this.Invoke(path, invokeParams);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.ICardContract.DelCardAllAttr(string stName) {
@@ -764,7 +762,7 @@ namespace Welletec.Plm.ServerApi {
             string path = "ICardContract/DelCardAllAttr";
             object[] invokeParams = new object[1];
             invokeParams[0] = stName;
-            return ((object)(this.Invoke(path, invokeParams)));
+            return this.Invoke(path, invokeParams);
         }
 
         // The card name and type name are sent in that order.

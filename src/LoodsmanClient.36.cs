@@ -22,11 +22,10 @@ namespace Welletec.Plm.ServerApi
             // idStructure and idCurrentState here would still compile and would send a different
             // request.
             object[] parameters = new object[]{idStructure, idCurrentState};
-            // The double cast to TableResult is redundant but harmless. The value from Invoke must
-            // really be a TableResult or null, or an InvalidCastException is thrown. That
-            // exception is raised inside the public wrapper's try block, so it also goes through
-            // UnwrapException.
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            // The value from Invoke must really be a TableResult or null, or an
+            // InvalidCastException is thrown. That exception is raised inside the public wrapper's
+            // try block, so it also goes through UnwrapException.
+            return (TableResult)(Invoke(method, parameters));
         }
         
         TableResult Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.GetPrevStructureStates(int idStructure, int idCurrentState)
@@ -51,7 +50,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfigEffectivityContract/GetPrevStructureStates";
             object[] parameters = new object[]{idStructure, idCurrentState};
             // Same shape as GetNextStructureStates. Only the route string differs.
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            return (TableResult)(Invoke(method, parameters));
         }
         
         int Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.AddNextStructureState(int idStructure, int idCurrentState, int idNextState)
@@ -73,7 +72,7 @@ namespace Welletec.Plm.ServerApi
             // Unboxing to int needs the boxed value to be exactly an int. A long, short or null
             // from Invoke throws here rather than being converted, so the server reply must carry
             // an Int32.
-            return (int)((int)(Invoke(method, parameters)));
+            return (int)(Invoke(method, parameters));
         }
         
         void Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.DelNextStructureState(int idStructure, int idCurrentState, int idNextState)
@@ -114,7 +113,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfigEffectivityContract/GetStructureStateTransitRoles";
             object[] parameters = new object[]{idTransition};
             // Roles are looked up by transition id alone.
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            return (TableResult)(Invoke(method, parameters));
         }
         
         void Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.SetRightsOnStructStateTransition(int idTransition, string roleName, int inAllow)
@@ -155,7 +154,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfigEffectivityContract/GetStructureOccurrences";
             object[] parameters = new object[]{idStructure};
             // This is a lookup by structure id only.
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            return (TableResult)(Invoke(method, parameters));
         }
         
         void Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.AddStructureOccurrence(int idStructure, int idLinkType)
@@ -216,7 +215,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfigEffectivityContract/GetTypeStructuresOfType";
             object[] parameters = new object[]{idType};
             // This is a lookup by type id.
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            return (TableResult)(Invoke(method, parameters));
         }
         
         int Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.AddTypeStructureToType(int idType, int idStructure)
@@ -237,7 +236,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[]{idType, idStructure};
             // The new id comes back from Invoke as a boxed int and must unbox exactly, the same
             // rule as the other int-returning calls.
-            return (int)((int)(Invoke(method, parameters)));
+            return (int)(Invoke(method, parameters));
         }
         
         void Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.SetTypeStructureBasic(int idType, int idStructure)
@@ -298,7 +297,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfigEffectivityContract/GetTypesEffectivityOfType";
             object[] parameters = new object[]{idType};
             // This is a lookup by type id.
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            return (TableResult)(Invoke(method, parameters));
         }
         
         int Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.AddTypeEffectivityToType(int idType, int idEffectivity)
@@ -318,7 +317,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfigEffectivityContract/AddTypeEffectivityToType";
             object[] parameters = new object[]{idType, idEffectivity};
             // The return value needs an exact Int32 from the server.
-            return (int)((int)(Invoke(method, parameters)));
+            return (int)(Invoke(method, parameters));
         }
         
         void Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.UpdateTypeEffectivityForType(int idType, int idEffectivity, bool onCreateDoCopy)
@@ -379,7 +378,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfigEffectivityContract/GetEffectivityOfTypeACL";
             object[] parameters = new object[]{idType, idEffectivity};
             // The ACL table is read for one pair of type and effectivity.
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            return (TableResult)(Invoke(method, parameters));
         }
         
         void Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigEffectivityContract.SetAccessOnEffectivityOfType(int idType, int idEffType, string roleName, short inAllow)
@@ -509,7 +508,7 @@ namespace Welletec.Plm.ServerApi
             // An operation with no arguments still sends an empty array rather than null. Invoke
             // receives a zero-length parameter list.
             object[] parameters = new object[0];
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            return (TableResult)(Invoke(method, parameters));
         }
         
         void Welletec.Plm.AppServer.Contracts.ConfigServer.IConfigNotifySystemContract.SetNotifySettings(int code, int initiator, int executor, int subscriber, int checker)
@@ -591,7 +590,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfigNotifySystemContract/GetIgnoreNotifyUsers";
             object[] parameters = new object[]{code};
             // The notification code is the only key sent for this lookup.
-            return (TableResult)((TableResult)(Invoke(method, parameters)));
+            return (TableResult)(Invoke(method, parameters));
         }
 
         #endregion IConfigNotifySystemContract
@@ -661,7 +660,7 @@ namespace Welletec.Plm.ServerApi
             // The result is returned as an untyped object with no cast, so no cast exception can
             // occur here. Callers must check the runtime type themselves, and a null from Invoke
             // is passed on unchanged.
-            return (object)(Invoke(method, parameters));
+            return Invoke(method, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.ConfigServer.IConfMetaDataContract.AddObligateStateTransSignRole(int inIdTrans, string stSignRole)
@@ -702,7 +701,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[]{inGroupId, inRoleId};
             // The group and role ids are both ints, so their order in the array must match the
             // server's order.
-            return (object)(Invoke(method, parameters));
+            return Invoke(method, parameters);
         }
         
         object Welletec.Plm.AppServer.Contracts.ConfigServer.IConfMetaDataContract.AddStateState(string stType, string stPrevState, string stNextState, int inTransSignRole)
@@ -723,7 +722,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[]{stType, stPrevState, stNextState, inTransSignRole};
             // The previous state comes before the next state. Swapping these two strings reverses
             // the direction of the transition.
-            return (object)(Invoke(method, parameters));
+            return Invoke(method, parameters);
         }
         
         object Welletec.Plm.AppServer.Contracts.ConfigServer.IConfMetaDataContract.AddTypeAttr(string stType, string stAttr, bool biObligatory, string stRule)
@@ -744,7 +743,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[]{stType, stAttr, biObligatory, stRule};
             // The bool biObligatory sits between the two strings. stRule goes last and may be
             // null.
-            return (object)(Invoke(method, parameters));
+            return Invoke(method, parameters);
         }
         
         object Welletec.Plm.AppServer.Contracts.ConfigServer.IConfMetaDataContract.AddTypeHierarchy(string stParent, string stChild)
@@ -764,7 +763,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfMetaDataContract/AddTypeHierarchy";
             object[] parameters = new object[]{stParent, stChild};
             // Parent comes before child. Reversing them inverts the hierarchy the server records.
-            return (object)(Invoke(method, parameters));
+            return Invoke(method, parameters);
         }
         
         object Welletec.Plm.AppServer.Contracts.ConfigServer.IConfMetaDataContract.AddTypeLink(string stParent, string stChild, string stLink, bool biQuantity, int inMultLink, bool biTransRight)
@@ -785,7 +784,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[]{stParent, stChild, stLink, biQuantity, inMultLink, biTransRight};
             // Six positional values go in this order: three names, then the quantity flag, then
             // the multiplicity int, then the rights flag.
-            return (object)(Invoke(method, parameters));
+            return Invoke(method, parameters);
         }
         
         object Welletec.Plm.AppServer.Contracts.ConfigServer.IConfMetaDataContract.AddTypeState(string stType, string stState, bool biVersioning, int inAllowedSignRoles)
@@ -805,7 +804,7 @@ namespace Welletec.Plm.ServerApi
             string method = "IConfMetaDataContract/AddTypeState";
             object[] parameters = new object[]{stType, stState, biVersioning, inAllowedSignRoles};
             // The versioning flag and the allowed sign roles int follow the type and state names.
-            return (object)(Invoke(method, parameters));
+            return Invoke(method, parameters);
         }
         #endregion IConfMetaDataContract
     }

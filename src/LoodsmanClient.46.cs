@@ -159,9 +159,9 @@ namespace Welletec.Plm.ServerApi
             object response = this.Invoke(operationName, args);
             // This reads back whatever Invoke left in the array slot, not the local. If the
             // argument order changes, these indices must change with it.
-            inReturnCode = ((object)(args[0]));
-            stErrorMessage = ((object)(args[1]));
-            return ((object)(response));
+            inReturnCode = args[0];
+            stErrorMessage = args[1];
+            return response;
         }
 
         TableResult IOrgStructureContract.GetActorRoles(int inIdActor, int ActorType)
@@ -492,7 +492,7 @@ namespace Welletec.Plm.ServerApi
             this.Invoke(operationName, args);
             // Index 6 is the position of dep_id among the seven arguments. It has to follow any
             // reordering of the array above.
-            dep_id = ((object)(args[6]));
+            dep_id = args[6];
         }
 
         void IOrgStructureContract.InsUpdPosition(string name, string descr, object dep_id, string Code, int Leader, ref object role_id)
@@ -519,7 +519,7 @@ namespace Welletec.Plm.ServerApi
                     role_id};
             this.Invoke(operationName, args);
             // Index 5 is role_id's slot in this six-element array.
-            role_id = ((object)(args[5]));
+            role_id = args[5];
         }
 
         void IOrgStructureContract.InsUpdPosition2(string name, string descr, object dep_id, string Code, int Leader, bool canCreateRepl, ref object role_id)
@@ -548,7 +548,7 @@ namespace Welletec.Plm.ServerApi
             this.Invoke(operationName, args);
             // InsUpdPosition2 inserts canCreateRepl before role_id, so role_id sits at index 6
             // here rather than 5 as in InsUpdPosition.
-            role_id = ((object)(args[6]));
+            role_id = args[6];
         }
 
         object IOrgStructureContract.NewGroup(string stName, string stFullName, bool biAdmin)
@@ -720,9 +720,9 @@ namespace Welletec.Plm.ServerApi
             object response = this.Invoke(operationName, args);
             // Slots 0 and 1 match the positions of inReturnCode and stErrorMessage in args. Moving
             // NewPwd or any other argument ahead of them would return the wrong values.
-            inReturnCode = ((object)(args[0]));
-            stErrorMessage = ((object)(args[1]));
-            return ((object)(response));
+            inReturnCode = args[0];
+            stErrorMessage = args[1];
+            return response;
         }
 
         void IOrgStructureContract.UpdUser(string USER_NAME, string NEW_USER_NAME, string NEW_IDENT, string FULL_NAME, string USER_DIR, string FILE_DIR, string EMail, int OSUser, string Phone, string SKYPE, string IM, string WebPage, string NOTE, string PROFILE)

@@ -969,7 +969,7 @@ namespace Welletec.Plm.ServerApi
             // Reordering the parameters without changing this index would hand back a different
             // argument. If the server does not overwrite the slot, id keeps the value the caller
             // passed in.
-            id = (object)args[8];
+            id = args[8];
             return _result;
         }
         /// <summary>
@@ -1393,7 +1393,7 @@ namespace Welletec.Plm.ServerApi
             // array built above. If a parameter is added or reordered, this index must move with
             // it, or the caller gets a different argument back. If the server leaves the slot
             // untouched, the caller receives null.
-            inNewId = (object)args[6];
+            inNewId = args[6];
         }
         /// <summary>
         /// Сбрасывает значение текущего элемента последовательности.

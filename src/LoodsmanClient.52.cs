@@ -114,7 +114,7 @@ namespace Welletec.Plm.ServerApi
 			public T Deserialize<T>(System.IO.Stream content)
 			{
 				DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(T), JsonSerializerProxy._settings);
-				return (T)((object)serializer.ReadObject(content));
+				return (T)serializer.ReadObject(content);
 			}
 			/// <summary>
 			/// Shared settings: dates round-trip to 100 ns, e.g. "2020-01-02T03:04:05.5", and
@@ -156,7 +156,7 @@ namespace Welletec.Plm.ServerApi
 			public T Deserialize<T>(System.IO.Stream content)
 			{
 				System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(T), this._settings);
-				return (T)((object)serializer.ReadObject(content));
+				return (T)serializer.ReadObject(content);
 			}
 			/// <summary>
 			/// Known types come from the KnownType attributes on AppServerResponse, so derived

@@ -91,10 +91,10 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 // A null name is sent as "", so the server never receives a null sequence name.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSequencesByName(((System.String)(name ?? ""))));
+                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSequencesByName(name ?? ""));
                 // A null result is turned into DBNull.Value so the COM caller receives a non-null
                 // variant. A caller must test for DBNull rather than null to detect "no data".
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 // The failure value comes from SetException; errCode is the only reliable signal
@@ -122,8 +122,8 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // A null XML parameter string is sent as "". The server then gets an empty
                 // document, not null.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().FindObjectsFast(((System.String)(parameters ?? ""))));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().FindObjectsFast(parameters ?? ""));
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -150,7 +150,7 @@ namespace Welletec.Plm.ServerApi {
                 // Same shape as the other object-returning calls: a null result becomes
                 // DBNull.Value, and failures come back through the outputs.
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reExportObjectList(packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -200,8 +200,8 @@ namespace Welletec.Plm.ServerApi {
                 // child, unit or link from an empty one. The two quantity bounds go through
                 // ComConvert.ToObject instead, so whatever that conversion makes of a COM variant
                 // is what the server receives.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().UpLinkSec(packageId, ((System.String)(PackageName ?? "")), ((System.String)(stParentType ?? "")), ((System.String)(stParentProduct ?? "")), ((System.String)(stParentNumber ?? "")), ((System.String)(stChildType ?? "")), ((System.String)(stChildProduct ?? "")), ((System.String)(stChildNumber ?? "")), inIdNAU, ComConvert.ToObject(inMinQuantity), ComConvert.ToObject(inMaxQuantity), ((System.String)(stIdUnit ?? "")), boDel, ((System.String)(stLink ?? ""))));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().UpLinkSec(packageId, PackageName ?? "", stParentType ?? "", stParentProduct ?? "", stParentNumber ?? "", stChildType ?? "", stChildProduct ?? "", stChildNumber ?? "", inIdNAU, ComConvert.ToObject(inMinQuantity), ComConvert.ToObject(inMaxQuantity), stIdUnit ?? "", boDel, stLink ?? ""));
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -246,7 +246,7 @@ namespace Welletec.Plm.ServerApi {
                 // The attribute value goes through ComConvert.ToObject, while all text arguments
                 // are null-coalesced to "". A null name or unit therefore reaches the server as an
                 // empty string, never as null.
-                _api.Contract<IMainSystemContract>().secUpLinkAttrValue(((System.String)(stParentType ?? "")), ((System.String)(stParentProduct ?? "")), ((System.String)(stParentVersion ?? "")), ((System.String)(stChildType ?? "")), ((System.String)(stChildProduct ?? "")), ((System.String)(stChildVersion ?? "")), inIdNAU, ((System.String)(stAttrName ?? "")), ComConvert.ToObject(vaAttrValue), ((System.String)(stIdUnit ?? "")), boDel, ((System.String)(stLink ?? "")));
+                _api.Contract<IMainSystemContract>().secUpLinkAttrValue(stParentType ?? "", stParentProduct ?? "", stParentVersion ?? "", stChildType ?? "", stChildProduct ?? "", stChildVersion ?? "", inIdNAU, stAttrName ?? "", ComConvert.ToObject(vaAttrValue), stIdUnit ?? "", boDel, stLink ?? "");
                 return;
             }
             catch (Exception ex) {
@@ -294,7 +294,7 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // A null privilege result becomes DBNull.Value for the COM caller.
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetVersionPrivileges(objId, packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -342,8 +342,8 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // A null list of ids is sent as "", so the server sees an empty comma-separated
                 // list.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetPrivilegesForObjects(((System.String)(objIds ?? "")), packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetPrivilegesForObjects(objIds ?? "", packageId));
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -372,7 +372,7 @@ namespace Welletec.Plm.ServerApi {
                 // The file set is returned as the server gives it, with null mapped to
                 // DBNull.Value.
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetDBFilesContent(packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -396,7 +396,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 // A null checksum is stored as "", not as null.
-                _api.Contract<IMainSystemContract>().reSetPackageCheckSum(packageId, ((System.String)(checkSum ?? "")));
+                _api.Contract<IMainSystemContract>().reSetPackageCheckSum(packageId, checkSum ?? "");
                 return;
             }
             catch (Exception ex) {
@@ -426,7 +426,7 @@ namespace Welletec.Plm.ServerApi {
                 // lastId is forwarded unchanged. The meaning of -1 versus a real file id is
                 // decided by the server.
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reFileSignChunk(packageId, lastId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -472,7 +472,7 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // Only the table name is null-coalesced. The data packet is converted from its COM
                 // variant form and passed as whatever ComConvert.ToObject returns.
-                _api.Contract<IMainSystemContract>().reImportTable(packageId, ((System.String)(table ?? "")), ComConvert.ToObject(data));
+                _api.Contract<IMainSystemContract>().reImportTable(packageId, table ?? "", ComConvert.ToObject(data));
                 return;
             }
             catch (Exception ex) {
@@ -512,7 +512,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetImportedFiles(packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -554,7 +554,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reNewFileEx(((System.String)(objType ?? "")), ((System.String)(objProduct ?? "")), ((System.String)(objVersion ?? "")), ((System.String)(fileName ?? "")), ((System.String)(localname ?? "")), FileSize, date_create));
+                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reNewFileEx(objType ?? "", objProduct ?? "", objVersion ?? "", fileName ?? "", localname ?? "", FileSize, date_create));
                 // The negative return codes from the server are passed through unchanged; only a
                 // failed call or a result that cannot be unboxed to Int32 goes through the catch
                 // path. Null names are sent as "", so an unnamed object is looked up by empty
@@ -690,7 +690,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reImportObjectList(packageId, rootOnly));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -717,7 +717,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetExportFileList(packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -764,7 +764,7 @@ namespace Welletec.Plm.ServerApi {
                 // Null stDBName becomes "", so a COM caller passing null gets the same branch as
                 // an empty name, the global user list. A null stNewUserSetName likewise becomes ""
                 // and leaves the name unchanged.
-                _api.Contract<IMainSystemContract>().UpUserSetEx(((System.String)(stUserSetName ?? "")), ((System.String)(stDBName ?? "")), ((System.String)(stNewUserSetName ?? "")), ((System.String)(stGroupName ?? "")), inGroupOperation, boDel, inAccess);
+                _api.Contract<IMainSystemContract>().UpUserSetEx(stUserSetName ?? "", stDBName ?? "", stNewUserSetName ?? "", stGroupName ?? "", inGroupOperation, boDel, inAccess);
                 return;
             }
             catch (Exception ex) {
@@ -812,7 +812,7 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // A null database list is mapped to DBNull.Value.
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetDbList2());
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -842,7 +842,7 @@ namespace Welletec.Plm.ServerApi {
                 // null-coalesced. The previous value is returned as DBNull.Value when the server
                 // gives null, so the caller always receives a non-null variant.
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().SetProps(ComConvert.ToObject(PropName), ComConvert.ToObject(PropValue)));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -934,7 +934,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSecondaryViewRevisions(docId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -955,7 +955,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 // A null client file name is sent as "".
-                _api.Contract<IMainSystemContract>().SaveSecondaryViewEx(docId, ((System.String)(fileName ?? "")));
+                _api.Contract<IMainSystemContract>().SaveSecondaryViewEx(docId, fileName ?? "");
                 return;
             }
             catch (Exception ex) {
@@ -973,7 +973,7 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // Comparison results are passed through, with null mapped to DBNull.Value.
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reCompareObjsFiles(packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -989,7 +989,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reCompareObjsAttr(packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1023,7 +1023,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetLObjs(packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1039,7 +1039,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetPackageLinks(packageId));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1085,7 +1085,7 @@ namespace Welletec.Plm.ServerApi {
                 // 0 is forwarded like any folder id; per the comment above, the server treats it
                 // as the root.
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetReportsAndFolders(inIdFolder));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1110,7 +1110,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetReportProperties(inIdReport));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1132,7 +1132,7 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetParameterList(inIdReport));
-                return (System.Object)(__result__ ?? DBNull.Value);
+                return __result__ ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);

@@ -27,11 +27,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                // The main-system contract is cast to the measures contract to reach GetUnits. If
-                // the object returned does not implement that contract, the InvalidCastException
-                // is raised inside the try and is reported through errCode and errMsg like any
-                // server failure.
-                var result = UnwrapCustomResult(((IMainSystemMeasuresContract)_api.Contract<IMainSystemContract>()).GetUnits());
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetUnits());
                 // A null result is replaced by DBNull.Value so that a COM caller receives a null
                 // variant rather than an empty one. It can then tell "no data" apart from an unset
                 // value.
@@ -63,7 +59,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IMainSystemMeasuresContract)_api.Contract<IMainSystemContract>()).GetUnitsByDesignation(designation ?? ""));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetUnitsByDesignation(designation ?? ""));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -86,7 +82,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IMainSystemMeasuresContract)_api.Contract<IMainSystemContract>()).ConvertUnitTo(unitIdFrom ?? "", unitIdTo ?? "", value));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().ConvertUnitTo(unitIdFrom ?? "", unitIdTo ?? "", value));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -112,7 +108,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The direct cast to string throws InvalidCastException if the unwrapped result is
                 // of another type. That exception is caught below and reported as an error.
-                var result = (string)UnwrapCustomResult(((IComparisonStructuresContract)_api.Contract<IMainSystemContract>()).CompareStructures(comparableId, comparedParams ?? "", etalonId, etalonParams ?? "", idRule ?? ""));
+                var result = (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().CompareStructures(comparableId, comparedParams ?? "", etalonId, etalonParams ?? "", idRule ?? ""));
                 return result;
             }
             catch (Exception exc)
@@ -135,7 +131,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectPrivilegesContract)_api.Contract<IMainSystemContract>()).GetVersionPrivilegesByStages(versionId, userId));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetVersionPrivilegesByStages(versionId, userId));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -158,7 +154,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IObjectPrivilegesContract)_api.Contract<IMainSystemContract>()).DeletePrivilegesByStages(Id);
+                _api.Contract<IMainSystemContract>().DeletePrivilegesByStages(Id);
             }
             catch (Exception exc)
             {
@@ -185,7 +181,7 @@ namespace Welletec.Plm.ServerApi
                 // Unboxing to int throws if the server returns null or a non-int value. In that
                 // case the method returns SetException<int>'s value, and the error outputs are
                 // filled.
-                var result = (int)UnwrapCustomResult(((IEffectivityContract)_api.Contract<IMainSystemContract>()).iiAddVersionEff(versionId, rootVersionId, effTypeId));
+                var result = (int)UnwrapCustomResult(_api.Contract<IMainSystemContract>().iiAddVersionEff(versionId, rootVersionId, effTypeId));
                 return result;
             }
             catch (Exception exc)
@@ -207,7 +203,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEffectivityContract)_api.Contract<IMainSystemContract>()).iiDelVersionFromEff(versionId, rootVersionId, effId);
+                _api.Contract<IMainSystemContract>().iiDelVersionFromEff(versionId, rootVersionId, effId);
             }
             catch (Exception exc)
             {
@@ -229,7 +225,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEffectivityContract)_api.Contract<IMainSystemContract>()).iiSetVersionEffContext(versionEffId, contextVersionId, rootVersionId);
+                _api.Contract<IMainSystemContract>().iiSetVersionEffContext(versionEffId, contextVersionId, rootVersionId);
             }
             catch (Exception exc)
             {
@@ -252,7 +248,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEffectivityContract)_api.Contract<IMainSystemContract>()).iiSetVersionEffAttrValue(versionEffId, attrName ?? "", attrValue ?? "", rootVersionId);
+                _api.Contract<IMainSystemContract>().iiSetVersionEffAttrValue(versionEffId, attrName ?? "", attrValue ?? "", rootVersionId);
             }
             catch (Exception exc)
             {
@@ -275,7 +271,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEffectivityContract)_api.Contract<IMainSystemContract>()).iiDelVersionEffAttrValue(versionEffId, attrName ?? "", rootVersionId);
+                _api.Contract<IMainSystemContract>().iiDelVersionEffAttrValue(versionEffId, attrName ?? "", rootVersionId);
             }
             catch (Exception exc)
             {
@@ -298,7 +294,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEditObjectContract)_api.Contract<IMainSystemContract>()).SetAttrDisplayValue(Id, attrName ?? "", attrDisplayName ?? "");
+                _api.Contract<IMainSystemContract>().SetAttrDisplayValue(Id, attrName ?? "", attrDisplayName ?? "");
             }
             catch (Exception exc)
             {
@@ -320,7 +316,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEditObjectContract)_api.Contract<IMainSystemContract>()).SetLinkAttrDisplayValue(linkId, attrName ?? "", attrDisplayName ?? "");
+                _api.Contract<IMainSystemContract>().SetLinkAttrDisplayValue(linkId, attrName ?? "", attrDisplayName ?? "");
             }
             catch (Exception exc)
             {
@@ -343,7 +339,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectPrivilegesContract)_api.Contract<IMainSystemContract>()).GetInfoAboutVersionsPrivileges3(versionIds ?? ""));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetInfoAboutVersionsPrivileges3(versionIds ?? ""));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -366,7 +362,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IIntegratorContract)_api.Contract<IMainSystemContract>()).RefreshDocumentData2(inIdVersion, inIdDocument, stLinkType ?? "", stFileName ?? "", stFullFilePath ?? "", stModelPath ?? "", inMode));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().RefreshDocumentData2(inIdVersion, inIdDocument, stLinkType ?? "", stFileName ?? "", stFullFilePath ?? "", stModelPath ?? "", inMode));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -389,7 +385,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IEditObjectContract)_api.Contract<IMainSystemContract>()).AddLinkEntry(linkId, cadKey ?? "", cadPlacement ?? "", boRepresentationKey ?? "", minQuantity, maxQuantity));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().AddLinkEntry(linkId, cadKey ?? "", cadPlacement ?? "", boRepresentationKey ?? "", minQuantity, maxQuantity));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -412,7 +408,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectInfoContract)_api.Contract<IMainSystemContract>()).GetLinksEntries(ComConvert.ToArray<int>(linkIds)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetLinksEntries(ComConvert.ToArray<int>(linkIds)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -435,7 +431,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IEditObjectContract)_api.Contract<IMainSystemContract>()).CreateLinkEntries(linkId));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().CreateLinkEntries(linkId));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -458,7 +454,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEditObjectContract)_api.Contract<IMainSystemContract>()).UpdateLinkEntry(linkEntryId, cadKey ?? "", cadPlacement ?? "", boRepresentationKey ?? "", minQuantity, maxQuantity);
+                _api.Contract<IMainSystemContract>().UpdateLinkEntry(linkEntryId, cadKey ?? "", cadPlacement ?? "", boRepresentationKey ?? "", minQuantity, maxQuantity);
             }
             catch (Exception exc)
             {
@@ -480,7 +476,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEditObjectContract)_api.Contract<IMainSystemContract>()).DeleteAllLinkEntries(linkId);
+                _api.Contract<IMainSystemContract>().DeleteAllLinkEntries(linkId);
             }
             catch (Exception exc)
             {
@@ -502,7 +498,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IEditObjectContract)_api.Contract<IMainSystemContract>()).DeleteLinkEntries(ComConvert.ToArray<int>(linkEntryIds)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().DeleteLinkEntries(ComConvert.ToArray<int>(linkEntryIds)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -525,7 +521,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IEditObjectContract)_api.Contract<IMainSystemContract>()).MoveLinkEntries(ComConvert.ToArray<int>(linkEntryIds), newLinkId));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().MoveLinkEntries(ComConvert.ToArray<int>(linkEntryIds), newLinkId));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -548,7 +544,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectInfoContract)_api.Contract<IMainSystemContract>()).GetRightsToDeleteVersions(ComConvert.ToArray<int>(versionIds)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetRightsToDeleteVersions(ComConvert.ToArray<int>(versionIds)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -571,7 +567,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectInfoContract)_api.Contract<IMainSystemContract>()).GetLinkEntriesAttributes(ComConvert.ToArray<int>(linkEntryIds)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetLinkEntriesAttributes(ComConvert.ToArray<int>(linkEntryIds)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -593,7 +589,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectInfoContract)_api.Contract<IMainSystemContract>()).GetLinkEntriesAttributesByLinks(ComConvert.ToArray<int>(linkIds)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetLinkEntriesAttributesByLinks(ComConvert.ToArray<int>(linkIds)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -616,7 +612,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEditObjectContract)_api.Contract<IMainSystemContract>()).SetLinkEntryAttributeValue(linkEntryId, attributeName ?? "", ComConvert.ToObject(attributeValue), unitId ?? "");
+                _api.Contract<IMainSystemContract>().SetLinkEntryAttributeValue(linkEntryId, attributeName ?? "", ComConvert.ToObject(attributeValue), unitId ?? "");
             }
             catch (Exception exc)
             {
@@ -639,7 +635,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEditObjectContract)_api.Contract<IMainSystemContract>()).DeleteLinkEntryAttributeValue(linkEntryId, attributeName ?? "");
+                _api.Contract<IMainSystemContract>().DeleteLinkEntryAttributeValue(linkEntryId, attributeName ?? "");
             }
             catch (Exception exc)
             {
@@ -662,7 +658,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IEditObjectContract)_api.Contract<IMainSystemContract>()).SetLinkEntryAttributeDisplayValue(linkEntryId, attributeName ?? "", attributeDisplayName ?? "");
+                _api.Contract<IMainSystemContract>().SetLinkEntryAttributeDisplayValue(linkEntryId, attributeName ?? "", attributeDisplayName ?? "");
             }
             catch (Exception exc)
             {
@@ -685,7 +681,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectInfoContract)_api.Contract<IMainSystemContract>()).GetLinkEntryImageAttributeValue(linkEntryId, attributeName ?? ""));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetLinkEntryImageAttributeValue(linkEntryId, attributeName ?? ""));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -708,7 +704,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IMainSystemConnectionContract)_api.Contract<IMainSystemContract>()).SetUnicode(isUnicode);
+                _api.Contract<IMainSystemContract>().SetUnicode(isUnicode);
             }
             catch (Exception exc)
             {
@@ -723,10 +719,10 @@ namespace Welletec.Plm.ServerApi
 
         /// <summary>
         /// This getter has no Init, no try block and no CompactMemory. Any exception from the
-        /// contract or the cast propagates straight to the caller instead of being turned into an
+        /// contract propagates straight to the caller instead of being turned into an
         /// error code.
         /// </summary>
-        bool IMainSystem.IsUnicode { get { return ((IMainSystemConnectionContract)_api.Contract<IMainSystemContract>()).IsUnicode; } }
+        bool IMainSystem.IsUnicode { get { return _api.Contract<IMainSystemContract>().IsUnicode; } }
 
         /// <summary>
         /// guids is converted to a string array. Unlike most of the array calls here, it is not
@@ -738,7 +734,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectInfoContract)_api.Contract<IMainSystemContract>()).GetInfoAboutVersionByGuid(ComConvert.ToArray<string>(guids)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetInfoAboutVersionByGuid(ComConvert.ToArray<string>(guids)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -761,7 +757,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IObjectInfoContract)_api.Contract<IMainSystemContract>()).GetInfoAboutLinks(ComConvert.ToArray<int>(links), mode));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetInfoAboutLinks(ComConvert.ToArray<int>(links), mode));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -785,7 +781,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = (string)UnwrapCustomResult(((IDistributedContract)_api.Contract<IMainSystemContract>()).StartTransferFilesTask(sourceVersionId, destinationVersionId, destinationAddress ?? "", destinationDatabase ?? "", destinationWebLoodsmanSessionId ?? "", destinationLogin ?? "", destinationPassword ?? "", sourceObjectState ?? "", destinationObjectState ?? ""));
+                var result = (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().StartTransferFilesTask(sourceVersionId, destinationVersionId, destinationAddress ?? "", destinationDatabase ?? "", destinationWebLoodsmanSessionId ?? "", destinationLogin ?? "", destinationPassword ?? "", sourceObjectState ?? "", destinationObjectState ?? ""));
                 return result;
             }
             catch (Exception exc)
@@ -808,7 +804,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = (string)UnwrapCustomResult(((IDistributedContract)_api.Contract<IMainSystemContract>()).GetStatusTransferFilesTask(jobId ?? ""));
+                var result = (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetStatusTransferFilesTask(jobId ?? ""));
                 return result;
             }
             catch (Exception exc)
@@ -830,7 +826,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IDistributedContract)_api.Contract<IMainSystemContract>()).CancelTransferFilesTask(jobId ?? "");
+                _api.Contract<IMainSystemContract>().CancelTransferFilesTask(jobId ?? "");
             }
             catch (Exception exc)
             {
@@ -853,7 +849,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IDistributedContract)_api.Contract<IMainSystemContract>()).GetDistributedPropsForObjects(ComConvert.ToArray<int>(ids)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetDistributedPropsForObjects(ComConvert.ToArray<int>(ids)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -876,7 +872,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IDistributedContract)_api.Contract<IMainSystemContract>()).SetObjectGuids(objectType, ComConvert.ToArray<object>(objectGuids)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().SetObjectGuids(objectType, ComConvert.ToArray<object>(objectGuids)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -893,7 +889,7 @@ namespace Welletec.Plm.ServerApi
         /// Like IsUnicode, this getter has no error wrapping, so an exception reaches the caller
         /// directly.
         /// </summary>
-        string IMainSystem.CurrentSession { get { return ((IMainSystemConnectionContract)_api.Contract<IMainSystemContract>()).CurrentSession; } }
+        string IMainSystem.CurrentSession { get { return _api.Contract<IMainSystemContract>().CurrentSession; } }
 
         /// <summary>
         /// The batch of entries is passed on as an object array. This method itself does not check
@@ -905,7 +901,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IEditObjectContract)_api.Contract<IMainSystemContract>()).AddLinkEntries2(ComConvert.ToArray<object>(linkEntriesArray)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().AddLinkEntries2(ComConvert.ToArray<object>(linkEntriesArray)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -927,7 +923,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IEditObjectContract)_api.Contract<IMainSystemContract>()).DeleteLinkEntries2(ComConvert.ToArray<int>(linkEntryIds)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().DeleteLinkEntries2(ComConvert.ToArray<int>(linkEntryIds)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -949,7 +945,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IEditObjectContract)_api.Contract<IMainSystemContract>()).UpdateLinkEntries2(ComConvert.ToArray<object>(linkEntriesArray)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().UpdateLinkEntries2(ComConvert.ToArray<object>(linkEntriesArray)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -972,7 +968,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IDistributedContract)_api.Contract<IMainSystemContract>()).SetIsOriginAndParticipantForObjects(ComConvert.ToArray<object>(objectList)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().SetIsOriginAndParticipantForObjects(ComConvert.ToArray<object>(objectList)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)
@@ -994,7 +990,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = UnwrapCustomResult(((IEditObjectContract)_api.Contract<IMainSystemContract>()).SetLinkEntryAttributeValues2(ComConvert.ToArray<object>(linkEntryAttrsArray)));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().SetLinkEntryAttributeValues2(ComConvert.ToArray<object>(linkEntryAttrsArray)));
                 return result ?? DBNull.Value;
             }
             catch (Exception exc)

@@ -28,7 +28,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IEditObjectContract)_api.Contract<IMainSystemContract>()).UpAttrValueForBo(
+                _api.Contract<IMainSystemContract>().UpAttrValueForBo(
 					stTypeName ?? "", stProductName ?? "", stVersionNumber ?? "",
 					stAttrName ?? "", ComConvert.ToObject(vaAttrValue), stIdUnit ?? "",
 					boDel, bindingRuleId, location ?? "");
@@ -54,7 +54,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IEditObjectContract)_api.Contract<IMainSystemContract>()).UpAttrValueForBoById(
+                _api.Contract<IMainSystemContract>().UpAttrValueForBoById(
 					versionId, attrName ?? "", ComConvert.ToObject(attrValue), unitId ?? "", delAttr,
 					bindingRuleId, location ?? "");
 			}
@@ -82,7 +82,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return (int)UnwrapCustomResult(
-					((IEditObjectContract)_api.Contract<IMainSystemContract>()).CreateAbsEntriesBorrows(
+                    _api.Contract<IMainSystemContract>().CreateAbsEntriesBorrows(
 					rootSourceVersionId, sourceLinkEntriesPaths ?? "", rootTargetVersionId,
 					targetLinkEntriesPath ?? "", linkName ?? "", mode, versionId, parentTargetVersionId));
 			}
@@ -105,7 +105,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return (int)UnwrapCustomResult(
-					((IEditObjectContract)_api.Contract<IMainSystemContract>()).ChangeAbsEntriesBorrows(
+                    _api.Contract<IMainSystemContract>().ChangeAbsEntriesBorrows(
 					rootTargetVersionId, ComConvert.ToArray<int>(targetLinkEntriesPath), borrowedVersionId,
 					parentTargetVersionId, linkName ?? "", ComConvert.ToArray<object>(sourseParams), mode));
 			}
@@ -127,7 +127,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return (int)UnwrapCustomResult(
-					((IEditObjectContract)_api.Contract<IMainSystemContract>()).
+                    _api.Contract<IMainSystemContract>().
 						CreateBoObject(type ?? "", location ?? "", manyToOneProduct ?? "", withLinks));
 			}
 			catch (Exception exception)
@@ -146,7 +146,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IDigitalSignatureContract)_api.Contract<IMainSystemContract>()).DelObjectSigner(versionId, userName ?? "", signRole ?? "");
+                _api.Contract<IMainSystemContract>().DelObjectSigner(versionId, userName ?? "", signRole ?? "");
 			}
 			catch (Exception exception)
 			{
@@ -164,7 +164,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IDigitalSignatureContract)_api.Contract<IMainSystemContract>()).DelFileSigner(fileId, userName ?? "", signRole ?? "");
+                _api.Contract<IMainSystemContract>().DelFileSigner(fileId, userName ?? "", signRole ?? "");
 			}
 			catch (Exception exception)
 			{
@@ -190,7 +190,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((IEditObjectContract)_api.Contract<IMainSystemContract>()).SetIndependentAttributes(
+                        _api.Contract<IMainSystemContract>().SetIndependentAttributes(
 							versionId, location ?? "", ComConvert.ToArray<string>(attributeNames))) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -213,7 +213,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((IObjectInfoContract)_api.Contract<IMainSystemContract>()).GetVersionsBOLocations(
+                        _api.Contract<IMainSystemContract>().GetVersionsBOLocations(
 							ComConvert.ToArray<int>(versionIds))) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -235,7 +235,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((IEditObjectContract)_api.Contract<IMainSystemContract>()).SetIndependentLinkAttributes(
+                        _api.Contract<IMainSystemContract>().SetIndependentLinkAttributes(
 							linkId, location ?? "", ComConvert.ToArray<string>(attributeNames))) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -258,7 +258,7 @@ namespace Welletec.Plm.ServerApi
 				// fallback is applied. A null from the server therefore reaches the caller as a
 				// null string.
 				return (string)UnwrapCustomResult(
-					((IIntegratorContract)_api.Contract<IMainSystemContract>()).GetIntegratorServiceUrl());
+                    _api.Contract<IMainSystemContract>().GetIntegratorServiceUrl());
 			}
 			catch (Exception exception)
 			{
@@ -278,7 +278,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				// Boolean results are unboxed with a cast. An unwrapped value that is not a bool
 				// throws inside the try, and the method returns through SetException<bool>.
-				return (bool)UnwrapCustomResult(((IBoReferenceContract)_api.Contract<IMainSystemContract>()).SendLoodsmanDocuments(versionId));
+				return (bool)UnwrapCustomResult(_api.Contract<IMainSystemContract>().SendLoodsmanDocuments(versionId));
 			}
 			catch (Exception exception)
 			{
@@ -304,7 +304,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return UnwrapCustomResult(
-						((IEffectivityContract)_api.Contract<IMainSystemContract>()).
+                        _api.Contract<IMainSystemContract>().
 							GetDynamicFullTree(versionId, versionConfId, ruleId, finalProductId,
 								ComConvert.ToArray<object>(quickParamValues), linkTypes ?? "", exactStructure,
 								includeRootRow, onlyPassedVersions, mode, options)) ?? DBNull.Value;
@@ -321,10 +321,10 @@ namespace Welletec.Plm.ServerApi
 
 		/// <summary>
 		/// Unlike the methods around it, this property has no error-code pair, no memory reset and
-		/// no compaction, so any exception from the contract lookup or cast reaches the COM caller
+		/// no compaction, so any exception from the contract lookup reaches the COM caller
 		/// directly rather than through errCode and errMsg.
 		/// </summary>
-		string IMainSystem.CurrentServerAddress => ((IMainSystemConnectionContract)_api.Contract<IMainSystemContract>()).CurrentServerAddress;
+		string IMainSystem.CurrentServerAddress => _api.Contract<IMainSystemContract>().CurrentServerAddress;
 
 		void IMainSystem.CalculateLinkEntryPlacement(object sourcePathIds, object targetPathIds,
 									 out object errCode, out object errMsg)
@@ -333,7 +333,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IEditObjectContract)_api.Contract<IMainSystemContract>()).CalculateLinkEntryPlacement(
+                _api.Contract<IMainSystemContract>().CalculateLinkEntryPlacement(
 					ComConvert.ToArray<int>(sourcePathIds), ComConvert.ToArray<int>(targetPathIds));
 			}
 			catch (Exception exception)
@@ -354,7 +354,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return UnwrapCustomResult(
-					((IBoReferenceContract)_api.Contract<IMainSystemContract>()).
+                    _api.Contract<IMainSystemContract>().
 						GetBOVersionsByLocation(objectLocation ?? "")) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -375,7 +375,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((IDigitalSignatureContract)_api.Contract<IMainSystemContract>()).EvaluateObjectSignSimple(
+                        _api.Contract<IMainSystemContract>().EvaluateObjectSignSimple(
 							objectId)) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -401,7 +401,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return UnwrapCustomResult(
-					((IDigitalSignatureContract)_api.Contract<IMainSystemContract>()).EvaluateObjectSignStrong(
+                    _api.Contract<IMainSystemContract>().EvaluateObjectSignStrong(
 						objectId, options, revocationMode, revocationFlag, verificationFlags)) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -421,7 +421,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return (bool)UnwrapCustomResult(
-						((IObjectInfoContract)_api.Contract<IMainSystemContract>()).IsAttributeIntegrated(type ?? "", attrName ?? ""));
+                        _api.Contract<IMainSystemContract>().IsAttributeIntegrated(type ?? "", attrName ?? ""));
 			}
 			catch (Exception exception)
 			{
@@ -439,7 +439,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				return (bool)UnwrapCustomResult(((IObjectInfoContract)_api.Contract<IMainSystemContract>()).IsLinkAttributeIntegrated(type ?? "", attrName ?? ""));
+				return (bool)UnwrapCustomResult(_api.Contract<IMainSystemContract>().IsLinkAttributeIntegrated(type ?? "", attrName ?? ""));
 			}
 			catch (Exception exception)
 			{
@@ -457,7 +457,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IEditObjectContract)_api.Contract<IMainSystemContract>()).ReplaceBoObject(oldVersionId, newVersionId);
+                _api.Contract<IMainSystemContract>().ReplaceBoObject(oldVersionId, newVersionId);
 			}
 			catch (Exception exception)
 			{
@@ -481,7 +481,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((IEditObjectContract)_api.Contract<IMainSystemContract>()).UpdateAttributeValuesForBo(
+                        _api.Contract<IMainSystemContract>().UpdateAttributeValuesForBo(
 							ComConvert.ToArray<object>(attributesArray))) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -502,7 +502,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((IEditObjectContract)_api.Contract<IMainSystemContract>()).UpdateLinkAttributeValuesForBo(
+                        _api.Contract<IMainSystemContract>().UpdateLinkAttributeValuesForBo(
 							ComConvert.ToArray<object>(attributesArray))) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -521,7 +521,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				return UnwrapCustomResult(((IDataExchangeContract)_api.Contract<IMainSystemContract>()).reImportObjectsBoRef(packageId)) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IMainSystemContract>().reImportObjectsBoRef(packageId)) ?? DBNull.Value;
 			}
 			catch (Exception exception)
 			{
@@ -539,7 +539,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				return (int)UnwrapCustomResult(((IDataExchangeContract)_api.Contract<IMainSystemContract>()).reImportReferenceObject(inPackageId, inIdVersion));
+				return (int)UnwrapCustomResult(_api.Contract<IMainSystemContract>().reImportReferenceObject(inPackageId, inIdVersion));
 			}
 			catch (Exception exception)
 			{
@@ -561,7 +561,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IDataExchangeContract)_api.Contract<IMainSystemContract>()).reSetVersionIds(packageId, ComConvert.ToArray<object>(versionIds));
+                _api.Contract<IMainSystemContract>().reSetVersionIds(packageId, ComConvert.ToArray<object>(versionIds));
 			}
 			catch (Exception exception)
 			{
@@ -579,7 +579,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((ISystemSettingsContract)_api.Contract<IMainSystemContract>()).SetSystemSettingName(oldName ?? "", newName ?? "");
+                _api.Contract<IMainSystemContract>().SetSystemSettingName(oldName ?? "", newName ?? "");
 			}
 			catch (Exception exception)
 			{
@@ -597,7 +597,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				return (bool)UnwrapCustomResult(((IBoReferenceContract)_api.Contract<IMainSystemContract>()).RemoveLoodsmanDocuments(versionId));
+				return (bool)UnwrapCustomResult(_api.Contract<IMainSystemContract>().RemoveLoodsmanDocuments(versionId));
 			}
 			catch (Exception exception)
 			{
@@ -624,7 +624,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((INotSupportedContract)_api.Contract<IWFSystemContract>()).
+                _api.Contract<IWFSystemContract>().
 					ConnectWorkFlowOnDb(stIPAddress ?? "", stUserName ?? "", stUserPassword ?? "");
 			}
 			catch (Exception exception)
@@ -638,9 +638,8 @@ namespace Welletec.Plm.ServerApi
 		}
 
 		/// <summary>
-		/// Workflow members reach their operations through IWFSystemContract, cast to the process,
-		/// route-item, notification, correspondence, auto-operation or org-structure contract. The
-		/// main-system members above use IMainSystemContract.
+		/// Workflow members reach their operations through IWFSystemContract. The main-system
+		/// members above use IMainSystemContract.
 		/// </summary>
 		object IWFSystem.GetUserListForRole(int inIdRole, out object errCode, out object errMsg)
 		{
@@ -648,7 +647,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				return UnwrapCustomResult(((IOrgStructureContract)_api.Contract<IWFSystemContract>()).GetUserListForRole(inIdRole)) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetUserListForRole(inIdRole)) ?? DBNull.Value;
 			}
 			catch (Exception exception)
 			{
@@ -666,7 +665,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				return UnwrapCustomResult(((IBPContract)_api.Contract<IWFSystemContract>()).GetInitialProcessList()) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetInitialProcessList()) ?? DBNull.Value;
 			}
 			catch (Exception exception)
 			{
@@ -686,7 +685,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return UnwrapCustomResult(
-					((IBPContract)_api.Contract<IWFSystemContract>()).
+                    _api.Contract<IWFSystemContract>().
 						CreateNewProcess(stDBName ?? "", inID_PDM_OBJECT, stRouteName ?? "")) ?? DBNull.Value;
 			}
 			catch (Exception exception)
@@ -705,7 +704,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				return UnwrapCustomResult(((IBPContract)_api.Contract<IWFSystemContract>()).GetXMLImageOnProcess(inID_Route, boCreateCheckOut)) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetXMLImageOnProcess(inID_Route, boCreateCheckOut)) ?? DBNull.Value;
 			}
 			catch (Exception exception)
 			{
@@ -723,7 +722,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				return UnwrapCustomResult(((IBPContract)_api.Contract<IWFSystemContract>()).SetXMLImageToProcess(inID_Route, stXML ?? "")) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IWFSystemContract>().SetXMLImageToProcess(inID_Route, stXML ?? "")) ?? DBNull.Value;
 			}
 			catch (Exception exception)
 			{
@@ -741,7 +740,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IBPContract)_api.Contract<IWFSystemContract>()).SaveXMLImageToProcess(inID_Route);
+                _api.Contract<IWFSystemContract>().SaveXMLImageToProcess(inID_Route);
 			}
 			catch (Exception exception)
 			{
@@ -760,7 +759,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return
-					UnwrapCustomResult(((IAutoOperationContract)_api.Contract<IWFSystemContract>()).GetAutoOperationList(inRegime)) ?? DBNull.Value;
+					UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetAutoOperationList(inRegime)) ?? DBNull.Value;
 			}
 			catch (Exception exception)
 			{
@@ -778,7 +777,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IBPContract)_api.Contract<IWFSystemContract>()).SetStateOfProcess(inID_Route, inStateBP);
+                _api.Contract<IWFSystemContract>().SetStateOfProcess(inID_Route, inStateBP);
 			}
 			catch (Exception exception)
 			{
@@ -798,7 +797,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((IRouteItemsContract)_api.Contract<IWFSystemContract>()).GetTaskListForActor(inIdActor, inRetMode)) ??
+                        _api.Contract<IWFSystemContract>().GetTaskListForActor(inIdActor, inRetMode)) ??
 					DBNull.Value;
 			}
 			catch (Exception exception)
@@ -818,7 +817,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((INotificationContract)_api.Contract<IWFSystemContract>()).SendMessageToParticipant(inID_Route, inID_Operation, stTypeLetter ?? "", stSubject ?? "", stMessageBody ?? "");
+                _api.Contract<IWFSystemContract>().SendMessageToParticipant(inID_Route, inID_Operation, stTypeLetter ?? "", stSubject ?? "", stMessageBody ?? "");
 			}
 			catch (Exception exception)
 			{
@@ -836,7 +835,7 @@ namespace Welletec.Plm.ServerApi
 			Init(out errCode, out errMsg);
 			try
 			{
-				((IRouteItemsContract)_api.Contract<IWFSystemContract>()).SetTaskState(inID_Route, inID_Operation, inStateTask, stMessageBody ?? "");
+                _api.Contract<IWFSystemContract>().SetTaskState(inID_Route, inID_Operation, inStateTask, stMessageBody ?? "");
 			}
 			catch (Exception exception)
 			{
@@ -861,7 +860,7 @@ namespace Welletec.Plm.ServerApi
 			try
 			{
 				return UnwrapCustomResult(
-						((ICorrespondenceContract)_api.Contract<IWFSystemContract>()).AttachLetterToProcess(
+                        _api.Contract<IWFSystemContract>().AttachLetterToProcess(
 							inID_Route, ComConvert.ToObject(inAutor_Role_ID), stMessageSubject ?? "",
 							ComConvert.ToObject(stMessageBody))) ?? DBNull.Value;
 			}
@@ -887,7 +886,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((ICorrespondenceContract)_api.Contract<IWFSystemContract>()).GetCorrespondenceList(inID_Route)) ??
+                        _api.Contract<IWFSystemContract>().GetCorrespondenceList(inID_Route)) ??
 					DBNull.Value;
 			}
 			catch (Exception exception)
@@ -908,7 +907,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				return
 					UnwrapCustomResult(
-						((IRouteItemsContract)_api.Contract<IWFSystemContract>()).GetRoleListIntoProcess(inID_Route)) ??
+                        _api.Contract<IWFSystemContract>().GetRoleListIntoProcess(inID_Route)) ??
 					DBNull.Value;
 			}
 			catch (Exception exception)

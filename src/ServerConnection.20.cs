@@ -442,9 +442,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                // The result is cast to object before UnwrapCustomResult. A value-typed result is
-                // therefore boxed, and the null-to-DBNull fallback then applies uniformly.
-                return UnwrapCustomResult((object)_api.Contract<IWFSystemContract>().GetStateOfProcess(inIdRoute)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetStateOfProcess(inIdRoute)) ?? DBNull.Value;
             } catch (Exception exc) {
                 return SetException<object>(exc, out errCode, out errMsg);
             } finally {
@@ -472,7 +470,7 @@ namespace Welletec.Plm.ServerApi {
                 // Null database and route names are sent as empty strings. The new process value
                 // returned by the contract reaches the caller through UnwrapCustomResult, or
                 // DBNull.Value when that yields null.
-                return UnwrapCustomResult((object)_api.Contract<IWFSystemContract>().CreateNewProcessBy(stDBName ?? string.Empty, inID_PDM_OBJECT,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().CreateNewProcessBy(stDBName ?? string.Empty, inID_PDM_OBJECT,
                     stRouteName ?? string.Empty, inIdBaseRoute)) ?? DBNull.Value;
             } catch (Exception exc) {
                 return SetException<object>(exc, out errCode, out errMsg);
@@ -485,7 +483,7 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                return UnwrapCustomResult((object)_api.Contract<IWFSystemContract>().GetItemState(inIdItem)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetItemState(inIdItem)) ?? DBNull.Value;
             } catch (Exception exc) {
                 return SetException<object>(exc, out errCode, out errMsg);
             } finally {
@@ -503,7 +501,7 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // inAddSignature is forwarded unchanged as an int. Any meaning for its values is
                 // decided by the contract.
-                return UnwrapCustomResult((object)_api.Contract<IWFSystemContract>().SetItemState(inIdItem, inState, inAddSignature)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().SetItemState(inIdItem, inState, inAddSignature)) ?? DBNull.Value;
             } catch (Exception exc) {
                 return SetException<object>(exc, out errCode, out errMsg);
             } finally {

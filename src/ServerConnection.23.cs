@@ -22,12 +22,9 @@ namespace Welletec.Plm.ServerApi
             // put there. Init is also outside the try, so an exception from Init reaches the COM
             // caller directly instead of being turned into errCode and errMsg.
             Init(out errCode, out errMsg);
-            // The explicit cast of the contract to IRouteItemsContract throws InvalidCastException
-            // if the contract does not implement it. That exception is caught below like any
-            // server failure.
             try
             {
-                ((IRouteItemsContract)_api.Contract<IWFSystemContract>()).SetStageExecutorSimple(inIdStage, ComConvert.ToObject(inIdUser),
+                _api.Contract<IWFSystemContract>().SetStageExecutorSimple(inIdStage, ComConvert.ToObject(inIdUser),
                     ComConvert.ToObject(inIdRole), inCheckAccess);
             }
             catch (Exception e)
@@ -58,7 +55,7 @@ namespace Welletec.Plm.ServerApi
                 // receives null for the path or function name. A null unwrapped result is returned
                 // as DBNull.Value, which COM interop marshals as a null variant instead of an
                 // empty one. Callers can therefore tell "no value" apart from a missing return.
-                return UnwrapCustomResult(((INotSupportedContract)_api.Contract<IWFSystemContract>()).ExecSPPlugin(inIdRoute, stDllPath ?? "", stFunctionName ?? "", ComConvert.ToObject(vaUserVar))) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().ExecSPPlugin(inIdRoute, stDllPath ?? "", stFunctionName ?? "", ComConvert.ToObject(vaUserVar))) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -88,7 +85,7 @@ namespace Welletec.Plm.ServerApi
                 // The result is unboxed with a direct (int) cast and has no DBNull fallback. If
                 // the server returns null or a non-int, the cast throws. The catch then reports
                 // it, and the return comes from SetException<int> instead of a task id.
-                return (int)UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suNewTask(parentId, childPos, topic ?? "",
+                return (int)UnwrapCustomResult(_api.Contract<IWFSystemContract>().suNewTask(parentId, childPos, topic ?? "",
                     ComConvert.ToObject(description), authorId, planDuration, planStartDate, planFinishDate,
                     ComConvert.ToObject(deadline), duration, ComConvert.ToObject(startDate),
                     ComConvert.ToObject(finishDate), priority, completion, taskState, calcDirection, beginRestriction, endRestriction));
@@ -116,7 +113,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suUpdateTask(taskId, topic ?? "", ComConvert.ToObject(description),
+                _api.Contract<IWFSystemContract>().suUpdateTask(taskId, topic ?? "", ComConvert.ToObject(description),
                     authorId, planDuration, planStartDate, planFinishDate, ComConvert.ToObject(deadline), priority, completion, calcDirection,
                     beginRestriction, endRestriction);
             }
@@ -137,7 +134,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The result is passed on as an object and may be DBNull.Value when the server
                 // returns nothing, for example after a delete that produces no result.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suDeleteTask(taskId, withSubTasks)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suDeleteTask(taskId, withSubTasks)) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -156,7 +153,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The same direct (int) cast as in suNewTask. A null or non-int result becomes a
                 // reported failure rather than a returned link id.
-                return (int)UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suNewLink(priorTaskId, succTaskId, linkType, lag, dtDateLag));
+                return (int)UnwrapCustomResult(_api.Contract<IWFSystemContract>().suNewLink(priorTaskId, succTaskId, linkType, lag, dtDateLag));
             }
             catch (Exception e)
             {
@@ -173,7 +170,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suUpdateLink(linkId, linkType, lag, dtDateLag);
+                _api.Contract<IWFSystemContract>().suUpdateLink(linkId, linkType, lag, dtDateLag);
             }
             catch (Exception e)
             {
@@ -190,7 +187,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suDeleteLink(linkId);
+                _api.Contract<IWFSystemContract>().suDeleteLink(linkId);
             }
             catch (Exception e)
             {
@@ -211,7 +208,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suSetWorker(taskId, workerId, isTrusted, workLoad, useWorkLoad);
+                _api.Contract<IWFSystemContract>().suSetWorker(taskId, workerId, isTrusted, workLoad, useWorkLoad);
             }
             catch (Exception e)
             {
@@ -228,7 +225,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suFireWorker(taskId, workerId);
+                _api.Contract<IWFSystemContract>().suFireWorker(taskId, workerId);
             }
             catch (Exception e)
             {
@@ -247,7 +244,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The worker list comes back as an untyped object, with DBNull.Value standing in
                 // for a null result.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetWorkers(taskId)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetWorkers(taskId)) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -266,7 +263,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // A null name becomes an empty string before it reaches the server, so the server
                 // sees "" rather than null.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suNewAttribute(name ?? "", attrType)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suNewAttribute(name ?? "", attrType)) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -283,7 +280,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suUpdateAttribute(attrId, name ?? "", attrType)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suUpdateAttribute(attrId, name ?? "", attrType)) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -300,7 +297,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suDeleteAttribute(attrId);
+                _api.Contract<IWFSystemContract>().suDeleteAttribute(attrId);
             }
             catch (Exception e)
             {
@@ -317,7 +314,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetAttributeList()) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetAttributeList()) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -336,7 +333,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // Value is a variant and is converted with ComConvert.ToObject. attrName gets the
                 // empty-string default, so a null name is sent as "".
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suNewAttributeValue(taskId, attrName ?? "",
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suNewAttributeValue(taskId, attrName ?? "",
                     ComConvert.ToObject(Value), valueType)) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -358,7 +355,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suUpdateAttributeValue(taskId, attrId, attrValueId, attrName ?? "",
+                _api.Contract<IWFSystemContract>().suUpdateAttributeValue(taskId, attrId, attrValueId, attrName ?? "",
                     ComConvert.ToObject(Value), valueType);
             }
             catch (Exception e)
@@ -376,7 +373,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suDeleteAttributeValue(attrValueId);
+                _api.Contract<IWFSystemContract>().suDeleteAttributeValue(attrValueId);
             }
             catch (Exception e)
             {
@@ -393,7 +390,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetAttributeValueList()) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetAttributeValueList()) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -413,7 +410,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // Both string arguments default to an empty string. The id is unboxed with (int)
                 // as in suNewTask, so a null result is reported as a failure.
-                return (int)UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suNewTaskAttachment(inIdTask, txtURL ?? "",
+                return (int)UnwrapCustomResult(_api.Contract<IWFSystemContract>().suNewTaskAttachment(inIdTask, txtURL ?? "",
                     stAttachmentName ?? "", inType, inIdObjects, inIdAttachmentType));
             }
             catch (Exception e)
@@ -431,7 +428,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suUpdateTaskAttachment(inIdTaskAttachment, stAttachmentName ?? "");
+                _api.Contract<IWFSystemContract>().suUpdateTaskAttachment(inIdTaskAttachment, stAttachmentName ?? "");
             }
             catch (Exception e)
             {
@@ -448,7 +445,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suDeleteTaskAttachment(inIdTaskAttachment);
+                _api.Contract<IWFSystemContract>().suDeleteTaskAttachment(inIdTaskAttachment);
             }
             catch (Exception e)
             {
@@ -465,7 +462,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetTaskAttachments(inIdTask)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetTaskAttachments(inIdTask)) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -485,7 +482,7 @@ namespace Welletec.Plm.ServerApi
                 // attrList arrives as a COM variant and is turned into a string array by
                 // ComConvert.ToArray<string>. What an absent or empty list means is decided by
                 // ComConvert and the server.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetTask(taskId, mode,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetTask(taskId, mode,
                     ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -506,7 +503,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suUpdateWBS(parentId, childId, childPos);
+                _api.Contract<IWFSystemContract>().suUpdateWBS(parentId, childId, childPos);
             }
             catch (Exception e)
             {
@@ -523,7 +520,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suSetTrust(taskId, workerId, isTrusted);
+                _api.Contract<IWFSystemContract>().suSetTrust(taskId, workerId, isTrusted);
             }
             catch (Exception e)
             {
@@ -540,7 +537,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suSetAuthor(taskId, authorId, subscribeAuthor);
+                _api.Contract<IWFSystemContract>().suSetAuthor(taskId, authorId, subscribeAuthor);
             }
             catch (Exception e)
             {
@@ -561,7 +558,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suSetSubscriber(taskId, subscriberId, isTrusted);
+                _api.Contract<IWFSystemContract>().suSetSubscriber(taskId, subscriberId, isTrusted);
             }
             catch (Exception e)
             {
@@ -578,7 +575,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suKickSubscriber(taskId, subscriberId);
+                _api.Contract<IWFSystemContract>().suKickSubscriber(taskId, subscriberId);
             }
             catch (Exception e)
             {
@@ -598,7 +595,7 @@ namespace Welletec.Plm.ServerApi
                 // Both lists are variants. The task ids go through ToArray<int> and the attribute
                 // names through ToArray<string>, so a list of the wrong element type fails inside
                 // the try and is reported through errCode.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetTasks(ComConvert.ToArray<int>(taskIdList), mode,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetTasks(ComConvert.ToArray<int>(taskIdList), mode,
                     ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -618,7 +615,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // direction, full and mode are plain ints forwarded unchanged. Their meaning
                 // belongs to the server contract.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetWBS(taskId, direction, full, mode,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetWBS(taskId, direction, full, mode,
                     ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -636,7 +633,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetLinks(taskId, direction, full, mode,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetLinks(taskId, direction, full, mode,
                     ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -654,7 +651,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetSubscribers(taskId)) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetSubscribers(taskId)) ?? DBNull.Value;
             }
             catch (Exception e)
             {
@@ -673,7 +670,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // stateList becomes an int array and attrList a string array before the call. The
                 // same conversion is used by the outgoing and subscribed variants that follow.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetIncomingTasks(userId,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetIncomingTasks(userId,
                     ComConvert.ToArray<int>(stateList), mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -691,7 +688,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetOutcomingTasks(userId,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetOutcomingTasks(userId,
                     ComConvert.ToArray<int>(stateList), mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -709,7 +706,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetSubscribedTasks(userId,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetSubscribedTasks(userId,
                     ComConvert.ToArray<int>(stateList), mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -728,7 +725,7 @@ namespace Welletec.Plm.ServerApi
             try
             {
                 // year is an int forwarded as is, with no validation here.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetArchivedTasks(userId, year,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetArchivedTasks(userId, year,
                     mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -746,7 +743,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetCancelledTasks(userId, year,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetCancelledTasks(userId, year,
                     mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -767,7 +764,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // rangeStart and rangeEnd are variants converted with ComConvert.ToObject, so
                 // their type is left for the server to interpret according to rangeParam.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetTasksEx(userId, userAspect,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetTasksEx(userId, userAspect,
                     ComConvert.ToArray<int>(stateList), rangeParam, ComConvert.ToObject(rangeStart), ComConvert.ToObject(rangeEnd), mode,
                     ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
@@ -790,7 +787,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISuprContract)_api.Contract<IWFSystemContract>()).suSetState(taskId, state, duration, Comment ?? "", TaskReference);
+                _api.Contract<IWFSystemContract>().suSetState(taskId, state, duration, Comment ?? "", TaskReference);
             }
             catch (Exception e)
             {
@@ -809,7 +806,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // This call goes through IRouteItemsContract, not ISuprContract, even though it
                 // lists tasks.
-                return UnwrapCustomResult(((IRouteItemsContract)_api.Contract<IWFSystemContract>()).GetTaskListForObject(inIdVersion,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().GetTaskListForObject(inIdVersion,
                     inProcessStateMask, inStageStateMode)) ?? DBNull.Value;
             }
             catch (Exception e)
@@ -829,7 +826,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // This is the multi-task form of suGetLinks. The task ids come in as a variant
                 // array and are converted with ToArray<int>.
-                return UnwrapCustomResult(((ISuprContract)_api.Contract<IWFSystemContract>()).suGetLinksAll(ComConvert.ToArray<int>(taskIdList), direction,
+                return UnwrapCustomResult(_api.Contract<IWFSystemContract>().suGetLinksAll(ComConvert.ToArray<int>(taskIdList), direction,
                     full, mode, ComConvert.ToArray<string>(attrList))) ?? DBNull.Value;
             }
             catch (Exception e)

@@ -20,11 +20,11 @@ namespace Welletec.Plm.ServerApi
             {
                 // The contract is fetched on every call rather than cached in a field, so each
                 // call picks up whatever IWFSystemContract instance _api currently hands out.
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // The COM variant holding the state list is turned into an int array before the
                 // call; a variant that ComConvert.ToArray cannot convert throws here and is
                 // reported through errCode and errMsg instead of escaping to the COM caller.
-                var result = contract.suGetPlanList((int) userId, (short) initiatorRole, (short) executorRole, (short) subscriberRole, (int[]) Welletec.Plm.ServerApi.ComConvert.ToArray<int>(stateList), (int) showArchive, (int) mode);
+                var result = contract.suGetPlanList(userId, initiatorRole, executorRole, subscriberRole, Welletec.Plm.ServerApi.ComConvert.ToArray<int>(stateList), showArchive, mode);
                 // A null result becomes DBNull.Value so that a COM client receives an empty
                 // variant it can test for, rather than a null reference.
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
@@ -53,8 +53,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                contract.suChangeTaskKind((int) taskId, (int) taskKind);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                contract.suChangeTaskKind(taskId, taskKind);
             }
             catch (System.Exception exc)
             {
@@ -75,8 +75,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                contract.suSetPlanArchive((int) taskId, (bool) extract);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                contract.suSetPlanArchive(taskId, extract);
             }
             catch (System.Exception exc)
             {
@@ -95,8 +95,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                contract.SetSubFlowAutoCompletion((int) stageId, (bool) autoCompletion);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                contract.SetSubFlowAutoCompletion(stageId, autoCompletion);
             }
             catch (System.Exception exc)
             {
@@ -115,11 +115,11 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // An empty or unconvertible bpIds variant is handled entirely by
                 // ComConvert.ToArray; no length or null check is made here before the ids reach
                 // the server.
-                var result = contract.GetBPAttachedObjects2((int[]) Welletec.Plm.ServerApi.ComConvert.ToArray<int>(bpIds));
+                var result = contract.GetBPAttachedObjects2(Welletec.Plm.ServerApi.ComConvert.ToArray<int>(bpIds));
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -139,11 +139,11 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // The documents arrive as a single COM variant and are passed on as an object
                 // array; their element types are not checked here and are left for the server
                 // contract to validate.
-                var result = contract.AddBPDocuments((int) inIdRoute, (object[]) Welletec.Plm.ServerApi.ComConvert.ToArray<object>(docs));
+                var result = contract.AddBPDocuments(inIdRoute, Welletec.Plm.ServerApi.ComConvert.ToArray<object>(docs));
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -163,10 +163,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // The objects are forwarded as an untyped object array in the same way as
                 // AddBPDocuments, so any per-element validation happens on the server side.
-                var result = contract.AddStageDocuments((int) inIdStage, (object[]) Welletec.Plm.ServerApi.ComConvert.ToArray<object>(objs));
+                var result = contract.AddStageDocuments(inIdStage, Welletec.Plm.ServerApi.ComConvert.ToArray<object>(objs));
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -186,8 +186,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                System.Int32 result = contract.MoveBPEventHandler((int) operId, (int) newEventOrder);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                System.Int32 result = contract.MoveBPEventHandler(operId, newEventOrder);
                 // The cast back to Int32 assumes UnwrapCustomResult returns a boxed int for an int
                 // input; any other type would throw InvalidCastException, which the catch below
                 // turns into an error code.
@@ -213,8 +213,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                System.Int32 result = contract.MoveStageEventHandler((int) operId, (int) newEventOrder);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                System.Int32 result = contract.MoveStageEventHandler(operId, newEventOrder);
                 // This unwrap and cast follows the same rule as MoveBPEventHandler: the returned
                 // value has to stay a boxed int, otherwise the cast fails and the call reports an
                 // error.
@@ -237,11 +237,11 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // Attach and detach take the same pair of stage and business process ids; the
                 // order of the arguments must match the contract signature, because both are plain
                 // ints and swapping them would still compile.
-                contract.AttachBProcIntoStage((int) idStage, (int) idBProc);
+                contract.AttachBProcIntoStage(idStage, idBProc);
             }
             catch (System.Exception exc)
             {
@@ -260,8 +260,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                contract.DetachBProcFromStage((int) idStage, (int) idBProc);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                contract.DetachBProcFromStage(idStage, idBProc);
             }
             catch (System.Exception exc)
             {
@@ -280,8 +280,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetAttachBProcessesIntoStage((int) idStage);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetAttachBProcessesIntoStage(idStage);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -301,8 +301,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetAttachStagesIntoBProcess((int) idBproc);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetAttachStagesIntoBProcess(idBproc);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -322,8 +322,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetCompletedTaskListForActor((int) inIdActor);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetCompletedTaskListForActor(inIdActor);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -343,8 +343,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetConditionOperations((int) condId);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetConditionOperations(condId);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -364,8 +364,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                System.Int32 result = contract.CreateCondition((int) bProcId);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                System.Int32 result = contract.CreateCondition(bProcId);
                 // The new condition id comes back through UnwrapCustomResult; if that call changes
                 // the value's type, the cast fails and the caller gets an error code instead of an
                 // id.
@@ -388,10 +388,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // A null variables string from COM is replaced with an empty string, so the
                 // contract never receives null for this argument.
-                System.Int32 result = contract.AddConditionOperation((int) condId, (int) operDescrId, variables ?? "");
+                System.Int32 result = contract.AddConditionOperation(condId, operDescrId, variables ?? "");
                 return (System.Int32) this.UnwrapCustomResult(result);
             }
             catch (System.Exception exc)
@@ -411,8 +411,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                System.Int32 result = contract.MoveConditionOperation((int) condOperId, (int) operOrder);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                System.Int32 result = contract.MoveConditionOperation(condOperId, operOrder);
                 return (System.Int32) this.UnwrapCustomResult(result);
             }
             catch (System.Exception exc)
@@ -432,8 +432,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                contract.DelConditionOperation((int) condOperId);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                contract.DelConditionOperation(condOperId);
             }
             catch (System.Exception exc)
             {
@@ -452,10 +452,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // Null variables become an empty string here as well, so an update with no
                 // variables sends an empty string rather than null.
-                contract.UpdConditionOperation((int) condOperId, (int) operDescrId, variables ?? "");
+                contract.UpdConditionOperation(condOperId, operDescrId, variables ?? "");
             }
             catch (System.Exception exc)
             {
@@ -474,8 +474,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetStageAttachedObjectKinds((int[]) Welletec.Plm.ServerApi.ComConvert.ToArray<int>(stageIds));
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetStageAttachedObjectKinds(Welletec.Plm.ServerApi.ComConvert.ToArray<int>(stageIds));
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -495,10 +495,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // A null description is replaced with an empty string, so clearing a description
                 // through COM sends an empty string to the server.
-                contract.UpdTBPStructItemDescription((int) itemId, (int) itemType, description ?? "");
+                contract.UpdTBPStructItemDescription(itemId, itemType, description ?? "");
             }
             catch (System.Exception exc)
             {
@@ -517,8 +517,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetInfoAboutMultiTask((int) stageId);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetInfoAboutMultiTask(stageId);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -538,8 +538,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetMultiTaskWorkers((int) stageId);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetMultiTaskWorkers(stageId);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -559,11 +559,11 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // The user, position and sign role ids are passed through ComConvert.ToObject
                 // rather than cast to int, so a caller can leave any of them unset as an empty or
                 // null variant and that state reaches the contract in converted form.
-                System.Int32 result = contract.AddMultiTaskWorker((int) stageId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(positionId), Welletec.Plm.ServerApi.ComConvert.ToObject(signRoleId));
+                System.Int32 result = contract.AddMultiTaskWorker(stageId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(positionId), Welletec.Plm.ServerApi.ComConvert.ToObject(signRoleId));
                 return (System.Int32) this.UnwrapCustomResult(result);
             }
             catch (System.Exception exc)
@@ -583,8 +583,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                contract.DelMultiTaskWorker((int) workerId);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                contract.DelMultiTaskWorker(workerId);
             }
             catch (System.Exception exc)
             {
@@ -603,11 +603,11 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // User and position go through ComConvert.ToObject in the same way as in
                 // AddMultiTaskWorker, so either one may be sent as an empty variant instead of an
                 // int.
-                contract.SetMultiTaskWorkerUserPosition((int) workerId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(positionId));
+                contract.SetMultiTaskWorkerUserPosition(workerId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(positionId));
             }
             catch (System.Exception exc)
             {
@@ -626,10 +626,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // The sign role is converted with ComConvert.ToObject, so it may be passed as an
                 // empty variant rather than an integer id.
-                contract.SetMultiTaskWorkerSignRole((int) workerId, Welletec.Plm.ServerApi.ComConvert.ToObject(signRoleId));
+                contract.SetMultiTaskWorkerSignRole(workerId, Welletec.Plm.ServerApi.ComConvert.ToObject(signRoleId));
             }
             catch (System.Exception exc)
             {
@@ -648,10 +648,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // A null resolution is replaced with an empty string, so a decision recorded
                 // without a resolution text sends an empty string to the server.
-                contract.SetMultiTaskWorkerDecision((int) workerId, (int) decision, resolution ?? "");
+                contract.SetMultiTaskWorkerDecision(workerId, decision, resolution ?? "");
             }
             catch (System.Exception exc)
             {
@@ -670,8 +670,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                System.Int32 result = contract.GetMultiTaskDecisionResult((int) stageId);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                System.Int32 result = contract.GetMultiTaskDecisionResult(stageId);
                 // The decision result travels through the same unwrap-and-cast path as the other
                 // int results, so on error the returned int holds no meaning and errCode must be
                 // checked.
@@ -694,13 +694,13 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // Arguments are passed by position into a long list of ints; control, isActive,
                 // checkBPStart, quorum, quorumUnit and appointerWorkers are all ints, so
                 // reordering them would still compile while sending wrong values. timeLimit,
                 // planEnd and timeConstraint go through ComConvert.ToObject so that a caller can
                 // leave them empty, and a null task becomes an empty string.
-                System.Int32 result = contract.CreateMultiTask((int) bpId, task ?? "", Welletec.Plm.ServerApi.ComConvert.ToObject(timeLimit), Welletec.Plm.ServerApi.ComConvert.ToObject(planEnd), (int) control, (int) isActive, Welletec.Plm.ServerApi.ComConvert.ToObject(timeConstraint), (int) checkBPStart, (int) quorum, (int) quorumUnit, (bool) rejectImmediate, (int) appointerWorkers);
+                System.Int32 result = contract.CreateMultiTask(bpId, task ?? "", Welletec.Plm.ServerApi.ComConvert.ToObject(timeLimit), Welletec.Plm.ServerApi.ComConvert.ToObject(planEnd), control, isActive, Welletec.Plm.ServerApi.ComConvert.ToObject(timeConstraint), checkBPStart, quorum, quorumUnit, rejectImmediate, appointerWorkers);
                 return (System.Int32) this.UnwrapCustomResult(result);
             }
             catch (System.Exception exc)
@@ -720,11 +720,11 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // This argument list mirrors CreateMultiTask but starts with stageId instead of
                 // bpId and ends with an extra checkAccess flag; any change to one signature has to
                 // be matched in the other, keeping the positions in line.
-                contract.UpdateMultiTask((int) stageId, task ?? "", Welletec.Plm.ServerApi.ComConvert.ToObject(timeLimit), Welletec.Plm.ServerApi.ComConvert.ToObject(planEnd), (int) control, (int) isActive, Welletec.Plm.ServerApi.ComConvert.ToObject(timeConstraint), (int) checkBPStart, (int) quorum, (int) quorumUnit, (bool) rejectImmediate, (int) appointerWorkers, (bool) checkAccess);
+                contract.UpdateMultiTask(stageId, task ?? "", Welletec.Plm.ServerApi.ComConvert.ToObject(timeLimit), Welletec.Plm.ServerApi.ComConvert.ToObject(planEnd), control, isActive, Welletec.Plm.ServerApi.ComConvert.ToObject(timeConstraint), checkBPStart, quorum, quorumUnit, rejectImmediate, appointerWorkers, checkAccess);
             }
             catch (System.Exception exc)
             {
@@ -743,11 +743,11 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // The stage ids go through the same variant-to-int-array conversion as the other
                 // batch lookups, so an unconvertible variant shows up as an error code rather than
                 // an empty result.
-                var result = contract.GetInfoAboutStages((int[]) Welletec.Plm.ServerApi.ComConvert.ToArray<int>(stageIds));
+                var result = contract.GetInfoAboutStages(Welletec.Plm.ServerApi.ComConvert.ToArray<int>(stageIds));
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -767,8 +767,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetInfoAboutMultiTaskWorker((int) workerId);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetInfoAboutMultiTaskWorker(workerId);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -788,7 +788,7 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 var result = contract.GetPersonalCalendars();
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
@@ -809,11 +809,11 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // dateBegin and dateEnd are converted with ComConvert.ToObject so that either
                 // bound may be left empty, and null filter strings are sent as empty strings,
                 // never as null.
-                var result = contract.GetTaskList((int[]) Welletec.Plm.ServerApi.ComConvert.ToArray<int>(stageIds), Welletec.Plm.ServerApi.ComConvert.ToObject(dateBegin), Welletec.Plm.ServerApi.ComConvert.ToObject(dateEnd), stageStates ?? "", bpStates ?? "", workers ?? "");
+                var result = contract.GetTaskList(Welletec.Plm.ServerApi.ComConvert.ToArray<int>(stageIds), Welletec.Plm.ServerApi.ComConvert.ToObject(dateBegin), Welletec.Plm.ServerApi.ComConvert.ToObject(dateEnd), stageStates ?? "", bpStates ?? "", workers ?? "");
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -833,10 +833,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // This is AddMultiTaskWorker with two extra flags that are forwarded unchanged;
                 // the optional ids follow the same ToObject conversion rule.
-                System.Int32 result = contract.AddMultiTaskWorkerEx((int) stageId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(positionId), Welletec.Plm.ServerApi.ComConvert.ToObject(signRoleId), (bool) checkAppointerWorkers, (bool) checkSignRole);
+                System.Int32 result = contract.AddMultiTaskWorkerEx(stageId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(positionId), Welletec.Plm.ServerApi.ComConvert.ToObject(signRoleId), checkAppointerWorkers, checkSignRole);
                 return (System.Int32) this.UnwrapCustomResult(result);
             }
             catch (System.Exception exc)
@@ -856,8 +856,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetInfoAboutContainers((int) bpId, (int) mode);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetInfoAboutContainers(bpId, mode);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -877,8 +877,8 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
-                var result = contract.GetRouteTree((int) bpId, (int) mode);
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
+                var result = contract.GetRouteTree(bpId, mode);
                 return this.UnwrapCustomResult(result) ?? System.DBNull.Value;
             }
             catch (System.Exception exc)
@@ -898,12 +898,12 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // checkAccess is an int here, whereas UpdateMultiTask takes a bool, so callers
                 // have to pass a number for this method. userId, roleId and userGroupId are
                 // converted with ComConvert.ToObject, so any of them may be left as an empty
                 // variant.
-                contract.SetStageExecutorSimpleEx((int) stageId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(roleId), (int) checkAccess, Welletec.Plm.ServerApi.ComConvert.ToObject(userGroupId));
+                contract.SetStageExecutorSimpleEx(stageId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(roleId), checkAccess, Welletec.Plm.ServerApi.ComConvert.ToObject(userGroupId));
             }
             catch (System.Exception exc)
             {
@@ -922,10 +922,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // This matches AddMultiTaskWorkerEx plus a userGroupId, which is converted with
                 // ComConvert.ToObject like the other optional ids.
-                System.Int32 result = contract.AddMultiTaskWorkerEx2((int) stageId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(positionId), Welletec.Plm.ServerApi.ComConvert.ToObject(signRoleId), (bool) checkAppointerWorkers, (bool) checkSignRole, Welletec.Plm.ServerApi.ComConvert.ToObject(userGroupId));
+                System.Int32 result = contract.AddMultiTaskWorkerEx2(stageId, Welletec.Plm.ServerApi.ComConvert.ToObject(userId), Welletec.Plm.ServerApi.ComConvert.ToObject(positionId), Welletec.Plm.ServerApi.ComConvert.ToObject(signRoleId), checkAppointerWorkers, checkSignRole, Welletec.Plm.ServerApi.ComConvert.ToObject(userGroupId));
                 return (System.Int32) this.UnwrapCustomResult(result);
             }
             catch (System.Exception exc)
@@ -945,10 +945,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // parentContainerId is a plain int with no empty-variant form, so a caller cannot
                 // leave it unset; a null containerTask is sent as an empty string.
-                System.Int32 result = contract.CreateBPContainer((int) bpId, containerTask ?? "", (int) parentContainerId);
+                System.Int32 result = contract.CreateBPContainer(bpId, containerTask ?? "", parentContainerId);
                 return (System.Int32) this.UnwrapCustomResult(result);
             }
             catch (System.Exception exc)
@@ -968,10 +968,10 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                var contract = ((Welletec.Plm.AppServer.Contracts.IWFSystemContract)_api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>());
+                var contract = _api.Contract<Welletec.Plm.AppServer.Contracts.IWFSystemContract>();
                 // Deletion returns nothing, so an id that the server rejects is reported only
                 // through errCode and errMsg.
-                contract.DeleteBPContainer((int) containerId);
+                contract.DeleteBPContainer(containerId);
             }
             catch (System.Exception exc)
             {

@@ -158,7 +158,7 @@ namespace Welletec.Plm.ServerApi
                 // The result is boxed so it can go through UnwrapCustomResult, then unboxed back
                 // to int. If the unwrapped value is null or not an int, the cast throws inside
                 // try. That failure is reported through errCode and errMsg instead of escaping.
-                return (int) UnwrapCustomResult((object) _api.Contract<IWFSystemContract>().CreateAutoOperation(name ?? "", type, isAllowed, handlerId ?? "", script ?? "", isFinishing));
+                return (int) UnwrapCustomResult(_api.Contract<IWFSystemContract>().CreateAutoOperation(name ?? "", type, isAllowed, handlerId ?? "", script ?? "", isFinishing));
             }
             catch (Exception ex)
             {
@@ -313,9 +313,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                // The result is cast to object so the ?? DBNull.Value fallback applies even though
-                // the contract call is strongly typed.
-                return UnwrapCustomResult((object) _api.Contract<IConfigServerContract>().ConnectToDBEx(stDBName ?? "", stUser ?? "", stPasswd ?? "")) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().ConnectToDBEx(stDBName ?? "", stUser ?? "", stPasswd ?? "")) ?? DBNull.Value;
             }
             catch (Exception ex)
             {
@@ -337,7 +335,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                return UnwrapCustomResult((object) _api.Contract<IConfigServerContract>().GetDBList()) ?? DBNull.Value;
+                return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetDBList()) ?? DBNull.Value;
             }
             catch (Exception ex)
             {

@@ -29,7 +29,7 @@ namespace Welletec.Plm.ServerApi
                 // the contract, so the contract never receives null for a string argument from
                 // this class. A caller that passes null and a caller that passes an empty string
                 // are therefore treated the same.
-                object result = (object)_api.Contract<IConfigServerContract>().UnMapPDMAttr(stType ?? String.Empty, stAttr ?? String.Empty);
+                object result = _api.Contract<IConfigServerContract>().UnMapPDMAttr(stType ?? String.Empty, stAttr ?? String.Empty);
                 // When UnwrapCustomResult yields null, DBNull.Value is returned instead. COM
                 // interop marshals DBNull as a VARIANT of type VT_NULL, so script clients see Null
                 // rather than Empty or Nothing. Every method here applies the same substitution,
@@ -57,9 +57,6 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                // The typed local and the (object) casts used in other methods both hand the same
-                // declared type, object, to UnwrapCustomResult. Changing one style to the other
-                // does not change which overload is chosen.
                 var result = _api.Contract<IConfigServerContract>().GetTools();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
@@ -98,7 +95,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().AddMeasure(stGUID ?? String.Empty, stDisplay ?? String.Empty);
+                object result = _api.Contract<IConfigServerContract>().AddMeasure(stGUID ?? String.Empty, stDisplay ?? String.Empty);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -117,7 +114,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().EditMeasure(inId, stGUID ?? String.Empty, stDisplay ?? String.Empty);
+                object result = _api.Contract<IConfigServerContract>().EditMeasure(inId, stGUID ?? String.Empty, stDisplay ?? String.Empty);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -136,7 +133,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().DelMeasure(inId);
+                object result = _api.Contract<IConfigServerContract>().DelMeasure(inId);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -337,7 +334,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().AddAttrDetermination_Names(stType ?? String.Empty, stAttr ?? String.Empty, stDocument ?? String.Empty);
+                object result = _api.Contract<IConfigServerContract>().AddAttrDetermination_Names(stType ?? String.Empty, stAttr ?? String.Empty, stDocument ?? String.Empty);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -356,7 +353,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().AddLinkDetermination_Names(stParent ?? String.Empty, stChild ?? String.Empty, stLink ?? String.Empty, stDocument ?? String.Empty);
+                object result = _api.Contract<IConfigServerContract>().AddLinkDetermination_Names(stParent ?? String.Empty, stChild ?? String.Empty, stLink ?? String.Empty, stDocument ?? String.Empty);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -398,7 +395,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The result is wrapped like the others. If the contract returns nothing, the
                 // caller receives Null, and any failure shows up only through errCode and errMsg.
-                object result = (object)_api.Contract<IConfigServerContract>().ClearDbData();
+                object result = _api.Contract<IConfigServerContract>().ClearDbData();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -417,7 +414,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().ClearDbMetaData();
+                object result = _api.Contract<IConfigServerContract>().ClearDbMetaData();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -476,7 +473,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The script text is forwarded as given. A null script becomes an empty string
                 // before it reaches the contract.
-                object result = (object)_api.Contract<IConfigServerContract>().ExecSQLScript(Script ?? String.Empty);
+                object result = _api.Contract<IConfigServerContract>().ExecSQLScript(Script ?? String.Empty);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -653,7 +650,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // boContent is a VARIANT, so it goes through ComConvert.ToObject, while
                 // inIdCondGroup is a plain int and is passed straight through.
-                object result = (object)_api.Contract<IConfigServerContract>().NewProxy(stName ?? String.Empty, stModule ?? String.Empty, inIdCondGroup, ComConvert.ToObject(boContent));
+                object result = _api.Contract<IConfigServerContract>().NewProxy(stName ?? String.Empty, stModule ?? String.Empty, inIdCondGroup, ComConvert.ToObject(boContent));
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -672,7 +669,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().UpdateProxy(inId, stName ?? String.Empty, stModule ?? String.Empty, inIdCondGroup, ComConvert.ToObject(boContent));
+                object result = _api.Contract<IConfigServerContract>().UpdateProxy(inId, stName ?? String.Empty, stModule ?? String.Empty, inIdCondGroup, ComConvert.ToObject(boContent));
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -691,7 +688,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().DelProxy(inId);
+                object result = _api.Contract<IConfigServerContract>().DelProxy(inId);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -712,7 +709,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // Only boContent needs conversion. The numeric arguments are typed ints, and the
                 // strings are null-coalesced.
-                object result = (object)_api.Contract<IConfigServerContract>().NewTranslator(inIdProxy, stName ?? String.Empty, stDescription ?? String.Empty, inDirection, inLanguage, ComConvert.ToObject(boContent));
+                object result = _api.Contract<IConfigServerContract>().NewTranslator(inIdProxy, stName ?? String.Empty, stDescription ?? String.Empty, inDirection, inLanguage, ComConvert.ToObject(boContent));
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -731,7 +728,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().UpdateTranslator(inId, stName ?? String.Empty, stDescription ?? String.Empty, inDirection, inLanguage, ComConvert.ToObject(boContent));
+                object result = _api.Contract<IConfigServerContract>().UpdateTranslator(inId, stName ?? String.Empty, stDescription ?? String.Empty, inDirection, inLanguage, ComConvert.ToObject(boContent));
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -750,7 +747,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().DelTranslator(inId);
+                object result = _api.Contract<IConfigServerContract>().DelTranslator(inId);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -772,7 +769,7 @@ namespace Welletec.Plm.ServerApi
                 // inIdProxy and inIdDocument are typed ints, while the parent, translator and
                 // condition-group ids are VARIANTs and are converted. Keep this split aligned with
                 // the COM interface declaration.
-                object result = (object)_api.Contract<IConfigServerContract>().AddUseCase(inIdProxy, inIdDocument, ComConvert.ToObject(inIdParent), stDescription ?? String.Empty, ComConvert.ToObject(inInTrans), ComConvert.ToObject(inOutTrans), stExtensions ?? String.Empty, ComConvert.ToObject(inIdCondGroup));
+                object result = _api.Contract<IConfigServerContract>().AddUseCase(inIdProxy, inIdDocument, ComConvert.ToObject(inIdParent), stDescription ?? String.Empty, ComConvert.ToObject(inInTrans), ComConvert.ToObject(inOutTrans), stExtensions ?? String.Empty, ComConvert.ToObject(inIdCondGroup));
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -793,7 +790,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The conversions mirror AddUseCase, except that the first argument is the
                 // use-case id rather than a proxy id.
-                object result = (object)_api.Contract<IConfigServerContract>().UpdateUseCase(inId, inIdDocument, ComConvert.ToObject(inIdParent), stDescription ?? String.Empty, ComConvert.ToObject(inInTrans), ComConvert.ToObject(inOutTrans), stExtensions ?? String.Empty, ComConvert.ToObject(inIdCondGroup));
+                object result = _api.Contract<IConfigServerContract>().UpdateUseCase(inId, inIdDocument, ComConvert.ToObject(inIdParent), stDescription ?? String.Empty, ComConvert.ToObject(inInTrans), ComConvert.ToObject(inOutTrans), stExtensions ?? String.Empty, ComConvert.ToObject(inIdCondGroup));
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -812,7 +809,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().DelUseCase(inId);
+                object result = _api.Contract<IConfigServerContract>().DelUseCase(inId);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -833,7 +830,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // This call takes no arguments, so only the result wrapping and the error outputs
                 // apply here.
-                object result = (object)_api.Contract<IConfigServerContract>().NewCondGroup();
+                object result = _api.Contract<IConfigServerContract>().NewCondGroup();
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)
@@ -852,7 +849,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                object result = (object)_api.Contract<IConfigServerContract>().ClearCondGroup(inId);
+                object result = _api.Contract<IConfigServerContract>().ClearCondGroup(inId);
                 return UnwrapCustomResult(result) ?? DBNull.Value;
             }
             catch (Exception ex)

@@ -28,10 +28,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                // The configuration contract is cast to the narrower interface that declares this
-                // operation. If the cast fails, it throws InvalidCastException, and the catch
-                // block below reports it as an error.
-                var res = ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetInfoAboutDepartment(id_dep);
                 // A null from the unwrap step becomes DBNull.Value, which COM interop marshals as
                 // a null variant. An empty result therefore reaches the caller as Null, never as
@@ -59,7 +56,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetInfoAboutPosition(role_id);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -84,7 +81,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .UpdUser(USER_NAME ?? "", NEW_USER_NAME ?? "", NEW_IDENT ?? "", FULL_NAME ?? "", USER_DIR ?? "", FILE_DIR ?? "", EMail ?? "",
                         OSUser, Phone ?? "", SKYPE ?? "", IM ?? "", WebPage ?? "", NOTE ?? "", PROFILE ?? "");
             }
@@ -106,7 +103,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .SetUserStatus(ACTOR_ID, status);
             }
             catch (Exception ex)
@@ -128,7 +125,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetUserStatus(ACTOR_ID);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -148,7 +145,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .SetUserMainPosition(ACTOR_ID, position);
             }
             catch (Exception ex)
@@ -167,7 +164,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetUserPositions(ACTOR_ID);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -190,11 +187,9 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetUserAvatar(ACTOR_ID);
-                // The result is cast to object, so the call binds to the form of
-                // UnwrapCustomResult that takes object, whatever the static type of res is.
-                return UnwrapCustomResult((object)res) ?? DBNull.Value;
+                return UnwrapCustomResult(res) ?? DBNull.Value;
             }
             catch (Exception ex)
             {
@@ -216,7 +211,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .SetUserAvatar(ACTOR_ID, ComConvert.ToArray<byte>(photo));
             }
             catch (Exception ex)
@@ -241,7 +236,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DelDepartment(inId_Dep);
             }
             catch (Exception ex)
@@ -260,7 +255,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DelRole(inIdRole);
             }
             catch (Exception ex)
@@ -283,7 +278,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .AddPostMember(UID, role_id);
             }
             catch (Exception ex)
@@ -302,7 +297,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IOrgStructureContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DropPostMember(UID, role_id);
             }
             catch (Exception ex)
@@ -328,7 +323,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetInfoAboutCalendar(inIdCalendar);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -348,7 +343,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetExceptionList(inIdCalendar);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -372,11 +367,9 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .CreateCalendar(inIdUser);
-                // The object cast here has the same purpose as in GetUserAvatar: it selects the
-                // object-taking unwrap.
-                return UnwrapCustomResult((object)res) ?? DBNull.Value;
+                return UnwrapCustomResult(res) ?? DBNull.Value;
             }
             catch (Exception ex)
             {
@@ -398,7 +391,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .UpdateCalendar(inIdCalendar, inWeekTable, boUseBase);
             }
             catch (Exception ex)
@@ -417,7 +410,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DeleteCalendar(inIdCalendar);
             }
             catch (Exception ex)
@@ -436,9 +429,9 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetUserCalendar(inIdUser);
-                return UnwrapCustomResult((object)res) ?? DBNull.Value;
+                return UnwrapCustomResult(res) ?? DBNull.Value;
             }
             catch (Exception ex)
             {
@@ -460,9 +453,9 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .InsExceptionDay(inIdCalendar, inDay, inMonth, inYear, isWorking);
-                return UnwrapCustomResult((object)res) ?? DBNull.Value;
+                return UnwrapCustomResult(res) ?? DBNull.Value;
             }
             catch (Exception ex)
             {
@@ -483,7 +476,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .UpdExceptionDay(inIdException, inIsWorking, inYear);
             }
             catch (Exception ex)
@@ -502,7 +495,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DeleteExceptionDay(inIdException);
             }
             catch (Exception ex)
@@ -521,7 +514,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((ICalendarContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetCalendarLog(inIdCalendar);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -548,7 +541,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetAttrLinks(inId);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -575,7 +568,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((Welletec.Plm.AppServer.Contracts.ConfigServer.IReportContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetRepProcList();
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -603,7 +596,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .AddObligateStateTransSignRole(inIdTrans, stSignRole ?? "");
             }
             catch (Exception ex)
@@ -626,7 +619,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DelObligateTypeStateSignRole(inIdTrans, stSignRole ?? "");
             }
             catch (Exception ex)
@@ -645,7 +638,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .AddAllowedTypeStateSignRole(stTypeName ?? "", stStateName ?? "", stSignRole ?? "");
             }
             catch (Exception ex)
@@ -664,7 +657,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DelAllowedTypeStateSignRole(stTypeName ?? "", stStateName ?? "", stSignRole ?? "");
             }
             catch (Exception ex)
@@ -687,7 +680,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .UpdStateTransition(stTypeName ?? "", stPrevState ?? "", stNextState ?? "", inTransSignRole);
             }
             catch (Exception ex)
@@ -706,7 +699,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetObligateStateTransSignRoles(inIdStateTrans);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -726,7 +719,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetObligateTypeSignRoles(inIdType);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -746,7 +739,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetAllowedTypeStateSignRolesList(inIdType, inIdState);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -770,7 +763,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IConfMetaDataContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .ChangeSignRoleIsSingle(inIdRole, isSingle);
             }
             catch (Exception ex)
@@ -793,7 +786,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IConnectionContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .SetSignSettings(stProperty ?? "", stValue ?? "");
             }
             catch (Exception ex)
@@ -816,7 +809,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IConnectionContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetDbProperties(inGroup);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -844,7 +837,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IInputTemplatesContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .AddTypesLinkAttrTemplate(PARENT_NAME ?? "", CHILD_NAME ?? "", LINK_NAME ?? "", ATTR_NAME ?? "", TEMPLATE_NAME ?? "", IS_ACTIVE);
             }
             catch (Exception ex)
@@ -867,7 +860,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((IInputTemplatesContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DelTypesLinkAttrTemplate(PARENT_NAME ?? "", CHILD_NAME ?? "", LINK_NAME ?? "", ATTR_NAME ?? "", TEMPLATE_NAME ?? "");
             }
             catch (Exception ex)
@@ -886,7 +879,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((IInputTemplatesContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetTypeLinkAttrTemplates(ID_TYPE_LINKS, ID_ATTRIBUTE);
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -913,7 +906,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var res = ((ISequenceContract)_api.Contract<IConfigServerContract>())
+                var res = _api.Contract<IConfigServerContract>()
                     .GetSequences(ComConvert.ToObject(vaNumeratorId));
                 return UnwrapCustomResult(res) ?? DBNull.Value;
             }
@@ -936,7 +929,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISequenceContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .InsSequence(stName ?? "", stFormat ?? "", inIncrement, inMinValue, inMaxValue, inIsCycled, out inNewId);
             }
             catch (Exception ex)
@@ -962,7 +955,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISequenceContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .UpdateSequence(inId, stName ?? "", stFormat ?? "", inIncrement, inMinValue, inMaxValue, inIsCycled);
             }
             catch (Exception ex)
@@ -981,7 +974,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISequenceContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .DropSequence(inId);
             }
             catch (Exception ex)
@@ -1002,7 +995,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                ((ISequenceContract)_api.Contract<IConfigServerContract>())
+                _api.Contract<IConfigServerContract>()
                     .ResetSequence(inId);
             }
             catch (Exception ex)

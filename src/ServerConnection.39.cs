@@ -26,7 +26,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IExternalObjectsContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).EnableIndependentIntegrationWithPolynom(typeName ?? "");
+				_api.Contract<IConfigServerContract>().EnableIndependentIntegrationWithPolynom(typeName ?? "");
 			}
 			catch (Exception ex)
 			{
@@ -49,7 +49,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IExternalObjectsContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).DisableIndependentIntegrationWithPolynom(typeName ?? "");
+				_api.Contract<IConfigServerContract>().DisableIndependentIntegrationWithPolynom(typeName ?? "");
 			}
 			catch (Exception ex)
 			{
@@ -74,7 +74,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				// A null result becomes DBNull.Value, which COM interop hands to the caller as a
 				// null variant rather than an empty reference.
-				return UnwrapCustomResult(((IViewParamsContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).GetTypesViewParams(typeIds ?? "")) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetTypesViewParams(typeIds ?? "")) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -98,7 +98,7 @@ namespace Welletec.Plm.ServerApi
 				// The cast to int sits inside try. If the unwrapped result is not a boxed int, the
 				// InvalidCastException is reported through the error outputs like any server
 				// failure.
-				return (int)UnwrapCustomResult(((IExternalObjectsContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).IntegrateTypeWithPolynomEx(typeName ?? "", associationType, allowNonBOObjects));
+				return (int)UnwrapCustomResult(_api.Contract<IConfigServerContract>().IntegrateTypeWithPolynomEx(typeName ?? "", associationType, allowNonBOObjects));
 			}
 			catch (Exception ex)
 			{
@@ -117,7 +117,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IConfMetaDataContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).AllowDeleteInheritedElements(allow);
+				_api.Contract<IConfigServerContract>().AllowDeleteInheritedElements(allow);
 			}
 			catch (Exception ex)
 			{
@@ -138,9 +138,9 @@ namespace Welletec.Plm.ServerApi
 		{
 			get
 			{
-				// The contract is fetched as IConfigServerContract and then cast to the narrower
-				// interface. If that cast fails, nothing here catches it.
-				return ((IConfMetaDataContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).CanDeleteInheritedElements;
+				// The contract is fetched as IConfigServerContract. If that fails, nothing here
+				// catches it.
+				return _api.Contract<IConfigServerContract>().CanDeleteInheritedElements;
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				// A string result is cast but not replaced with DBNull, so a null from the server
 				// reaches the caller as a null string.
-				return (string)UnwrapCustomResult(((IExternalObjectsContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).GetTypesAssociations());
+				return (string)UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetTypesAssociations());
 			}
 			catch (Exception ex)
 			{
@@ -176,7 +176,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IMeasuresContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).SetAttrMeasurementDefaultUnit(attributeName ?? "", measureCode ?? "", defaultUnitCode ?? "");
+				_api.Contract<IConfigServerContract>().SetAttrMeasurementDefaultUnit(attributeName ?? "", measureCode ?? "", defaultUnitCode ?? "");
 			}
 			catch (Exception ex)
 			{
@@ -195,7 +195,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IMeasuresContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).SetLinkMeasurementDefaultUnit(parentTypeName ?? "", childTypeName ?? "", linkName ?? "", measureCode ?? "", defaultUnitCode ?? "");
+				_api.Contract<IConfigServerContract>().SetLinkMeasurementDefaultUnit(parentTypeName ?? "", childTypeName ?? "", linkName ?? "", measureCode ?? "", defaultUnitCode ?? "");
 			}
 			catch (Exception ex)
 			{
@@ -214,7 +214,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IMeasuresContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).SetOverrideTypeAndAttributeMeasurementDefaultUnit(typeName ?? "", attributeName ?? "", measureCode ?? "", defaultUnitCode ?? "");
+				_api.Contract<IConfigServerContract>().SetOverrideTypeAndAttributeMeasurementDefaultUnit(typeName ?? "", attributeName ?? "", measureCode ?? "", defaultUnitCode ?? "");
 			}
 			catch (Exception ex)
 			{
@@ -237,7 +237,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IMeasuresContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).SetOverrideTypesLinkAttrMeasurementDefaultUnit(typeAndTypeId, attributeName ?? "", measureCode ?? "", defaultUnitCode ?? "");
+				_api.Contract<IConfigServerContract>().SetOverrideTypesLinkAttrMeasurementDefaultUnit(typeAndTypeId, attributeName ?? "", measureCode ?? "", defaultUnitCode ?? "");
 			}
 			catch (Exception ex)
 			{
@@ -258,7 +258,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				// The measure GUID is passed as text and not validated here. Null is sent as an
 				// empty string.
-				return UnwrapCustomResult(((IMeasuresContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).GetMeasureUnits(measureGuid ?? "")) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IConfigServerContract>().GetMeasureUnits(measureGuid ?? "")) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -280,7 +280,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IConfMetaDataContract)LoodsmanClientExtensions.Contract<IConfigServerContract>(_api)).UpdateLinkOrder(name ?? "", newOrder);
+				_api.Contract<IConfigServerContract>().UpdateLinkOrder(name ?? "", newOrder);
 			}
 			catch (Exception ex)
 			{
@@ -306,7 +306,7 @@ namespace Welletec.Plm.ServerApi
 				// The contract is resolved as IServerAutomationContract here, not
 				// IConfigServerContract, because report and script calls belong to the automation
 				// interface.
-				return (int)UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_RegisterByScriptAndReportTemplate(name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, ComConvert.ToObject(scriptContent), scriptContentFileName ?? "", scriptName ?? "", scriptDescription ?? "", scriptExecuteFilePath ?? "", scriptTypeId, scriptExecuteCommand ?? "", scriptExecuteArguments ?? "", ComConvert.ToObject(scriptBuildType), ComConvert.ToObject(isInjectiveLib), ComConvert.ToObject(scriptPreBuildCommands), ComConvert.ToObject(scriptEncodingId), ComConvert.ToObject(serverTemplateContent), serverTemplateContentFileName ?? "", serverTemplateName ?? "", serverTemplateDescription ?? ""));
+				return (int)UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_RegisterByScriptAndReportTemplate(name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, ComConvert.ToObject(scriptContent), scriptContentFileName ?? "", scriptName ?? "", scriptDescription ?? "", scriptExecuteFilePath ?? "", scriptTypeId, scriptExecuteCommand ?? "", scriptExecuteArguments ?? "", ComConvert.ToObject(scriptBuildType), ComConvert.ToObject(isInjectiveLib), ComConvert.ToObject(scriptPreBuildCommands), ComConvert.ToObject(scriptEncodingId), ComConvert.ToObject(serverTemplateContent), serverTemplateContentFileName ?? "", serverTemplateName ?? "", serverTemplateDescription ?? ""));
 			}
 			catch (Exception ex)
 			{
@@ -329,7 +329,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return (int)UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_RegisterByScriptAndReportTemplateId(name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, ComConvert.ToObject(scriptContent), scriptContentFileName ?? "", scriptName ?? "", scriptDescription ?? "", scriptExecuteFilePath ?? "", scriptTypeId, scriptExecuteCommand ?? "", scriptExecuteArguments ?? "", ComConvert.ToObject(scriptBuildType), ComConvert.ToObject(isInjectiveLib), ComConvert.ToObject(scriptPreBuildCommands), ComConvert.ToObject(scriptEncodingId), archiveGuid ?? ""));
+				return (int)UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_RegisterByScriptAndReportTemplateId(name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, ComConvert.ToObject(scriptContent), scriptContentFileName ?? "", scriptName ?? "", scriptDescription ?? "", scriptExecuteFilePath ?? "", scriptTypeId, scriptExecuteCommand ?? "", scriptExecuteArguments ?? "", ComConvert.ToObject(scriptBuildType), ComConvert.ToObject(isInjectiveLib), ComConvert.ToObject(scriptPreBuildCommands), ComConvert.ToObject(scriptEncodingId), archiveGuid ?? ""));
 			}
 			catch (Exception ex)
 			{
@@ -352,7 +352,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return (int)UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_RegisterByScriptIdAndReportTemplate(name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, ComConvert.ToObject(serverTemplateContent), serverTemplateContentFileName ?? "", serverTemplateName ?? "", serverTemplateDescription ?? "", scriptGuid ?? ""));
+				return (int)UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_RegisterByScriptIdAndReportTemplate(name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, ComConvert.ToObject(serverTemplateContent), serverTemplateContentFileName ?? "", serverTemplateName ?? "", serverTemplateDescription ?? "", scriptGuid ?? ""));
 			}
 			catch (Exception ex)
 			{
@@ -375,7 +375,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return (int)UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_RegisterByScriptIdAndReportTemplateId(name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, archiveGuid ?? "", scriptGuid ?? ""));
+				return (int)UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_RegisterByScriptIdAndReportTemplateId(name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, archiveGuid ?? "", scriptGuid ?? ""));
 			}
 			catch (Exception ex)
 			{
@@ -398,7 +398,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_Update(id, name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, archiveGuid ?? "", scriptGuid ?? "");
+				_api.Contract<IServerAutomationContract>().Reports_Update(id, name ?? "", description ?? "", ComConvert.ToObject(folderId), usageType, archiveGuid ?? "", scriptGuid ?? "");
 			}
 			catch (Exception ex)
 			{
@@ -417,7 +417,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_Delete(id);
+				_api.Contract<IServerAutomationContract>().Reports_Delete(id);
 			}
 			catch (Exception ex)
 			{
@@ -436,7 +436,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_GetAll()) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_GetAll()) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -455,7 +455,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_GetById(id)) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_GetById(id)) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -474,7 +474,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_GetExportFormatsByServerReportId(id)) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_GetExportFormatsByServerReportId(id)) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -498,7 +498,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_GenerateServerReport(id, ComConvert.ToObject(exportFormat), serverAddress ?? "", sessionGuid ?? "", databaseName ?? "", userLogin ?? "", userPassword ?? "", userData ?? "", ComConvert.ToObject(runScriptTimeOut), isExclusiveRun)) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_GenerateServerReport(id, ComConvert.ToObject(exportFormat), serverAddress ?? "", sessionGuid ?? "", databaseName ?? "", userLogin ?? "", userPassword ?? "", userData ?? "", ComConvert.ToObject(runScriptTimeOut), isExclusiveRun)) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -524,7 +524,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				// objectIds, reportParameters, confRule and customData are opaque strings here.
 				// They are forwarded unparsed, with null sent as empty.
-				return (string)UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_PreviewServerReportUnsafe(id, objectIds ?? "", reportParameters ?? "", confRule ?? "", customData ?? "", ComConvert.ToObject(runScriptTimeOut), isExclusiveRun));
+				return (string)UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_PreviewServerReportUnsafe(id, objectIds ?? "", reportParameters ?? "", confRule ?? "", customData ?? "", ComConvert.ToObject(runScriptTimeOut), isExclusiveRun));
 			}
 			catch (Exception ex)
 			{
@@ -547,7 +547,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IServerReportsContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Reports_GenerateServerReportUnsafe(id, ComConvert.ToObject(exportFormat), objectIds ?? "", reportParameters ?? "", confRule ?? "", customData ?? "", ComConvert.ToObject(runScriptTimeOut), isExclusiveRun)) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Reports_GenerateServerReportUnsafe(id, ComConvert.ToObject(exportFormat), objectIds ?? "", reportParameters ?? "", confRule ?? "", customData ?? "", ComConvert.ToObject(runScriptTimeOut), isExclusiveRun)) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -566,7 +566,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_GetEncodings()) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Scripts_GetEncodings()) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -589,7 +589,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return (int)UnwrapCustomResult(((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_RegisterType(name ?? "", description ?? "", extension ?? "", executeCommand ?? "", executeArguments ?? "", scriptBuildType, isInjectiveLib, ComConvert.ToObject(preBuildCommands), scriptEncodingId, scriptWorkArea));
+				return (int)UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Scripts_RegisterType(name ?? "", description ?? "", extension ?? "", executeCommand ?? "", executeArguments ?? "", scriptBuildType, isInjectiveLib, ComConvert.ToObject(preBuildCommands), scriptEncodingId, scriptWorkArea));
 			}
 			catch (Exception ex)
 			{
@@ -612,7 +612,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_UpdateType(scriptTypeId, newName ?? "", newDescription ?? "", newExtension ?? "", newExecuteCommand ?? "", newExecuteArguments ?? "", newScriptBuildType, newIsInjectiveLib, ComConvert.ToObject(newPreBuildCommands), ComConvert.ToObject(newScriptEncodingId), newScriptWorkArea);
+				_api.Contract<IServerAutomationContract>().Scripts_UpdateType(scriptTypeId, newName ?? "", newDescription ?? "", newExtension ?? "", newExecuteCommand ?? "", newExecuteArguments ?? "", newScriptBuildType, newIsInjectiveLib, ComConvert.ToObject(newPreBuildCommands), ComConvert.ToObject(newScriptEncodingId), newScriptWorkArea);
 			}
 			catch (Exception ex)
 			{
@@ -631,7 +631,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_DeleteType(id);
+				_api.Contract<IServerAutomationContract>().Scripts_DeleteType(id);
 			}
 			catch (Exception ex)
 			{
@@ -650,7 +650,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_GetAllTypes()) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Scripts_GetAllTypes()) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -669,7 +669,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_GetTypeById(id)) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Scripts_GetTypeById(id)) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{
@@ -692,7 +692,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return (int)UnwrapCustomResult(((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_Register(ComConvert.ToObject(content), contentFileName ?? "", name ?? "", description ?? "", executeFilePath ?? "", typeId, executeCommand ?? "", executeArguments ?? "", ComConvert.ToObject(scriptBuildType), ComConvert.ToObject(isInjectiveLib), ComConvert.ToObject(preBuildCommands), ComConvert.ToObject(scriptEncodingId)));
+				return (int)UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Scripts_Register(ComConvert.ToObject(content), contentFileName ?? "", name ?? "", description ?? "", executeFilePath ?? "", typeId, executeCommand ?? "", executeArguments ?? "", ComConvert.ToObject(scriptBuildType), ComConvert.ToObject(isInjectiveLib), ComConvert.ToObject(preBuildCommands), ComConvert.ToObject(scriptEncodingId)));
 			}
 			catch (Exception ex)
 			{
@@ -717,7 +717,7 @@ namespace Welletec.Plm.ServerApi
 			{
 				// A null string result is returned as null, not DBNull.Value, and a non-string
 				// result is reported through the error outputs as a cast failure.
-				return (string)UnwrapCustomResult(((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_Replace(id, ComConvert.ToObject(newContent), newContentFileName ?? "", newName ?? "", newDescription ?? "", newTypeId, newExecuteFilePath ?? "", newExecuteCommand ?? "", newExecuteArguments ?? "", ComConvert.ToObject(newScriptBuildType), ComConvert.ToObject(newIsInjectiveLib), ComConvert.ToObject(newPreBuildCommands), ComConvert.ToObject(newScriptEncodingId)));
+				return (string)UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Scripts_Replace(id, ComConvert.ToObject(newContent), newContentFileName ?? "", newName ?? "", newDescription ?? "", newTypeId, newExecuteFilePath ?? "", newExecuteCommand ?? "", newExecuteArguments ?? "", ComConvert.ToObject(newScriptBuildType), ComConvert.ToObject(newIsInjectiveLib), ComConvert.ToObject(newPreBuildCommands), ComConvert.ToObject(newScriptEncodingId)));
 			}
 			catch (Exception ex)
 			{
@@ -739,7 +739,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_Update(id, newName ?? "", newDescription ?? "", newExecuteCommand ?? "", newExecuteArguments ?? "", ComConvert.ToObject(newScriptBuildType), ComConvert.ToObject(newIsInjectiveLib), ComConvert.ToObject(newPreBuildCommands), ComConvert.ToObject(newScriptEncodingId));
+				_api.Contract<IServerAutomationContract>().Scripts_Update(id, newName ?? "", newDescription ?? "", newExecuteCommand ?? "", newExecuteArguments ?? "", ComConvert.ToObject(newScriptBuildType), ComConvert.ToObject(newIsInjectiveLib), ComConvert.ToObject(newPreBuildCommands), ComConvert.ToObject(newScriptEncodingId));
 			}
 			catch (Exception ex)
 			{
@@ -758,7 +758,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_Delete(id);
+				_api.Contract<IServerAutomationContract>().Scripts_Delete(id);
 			}
 			catch (Exception ex)
 			{
@@ -777,7 +777,7 @@ namespace Welletec.Plm.ServerApi
 
 			try
 			{
-				return UnwrapCustomResult(((IGlobalScriptServiceContract)LoodsmanClientExtensions.Contract<IServerAutomationContract>(_api)).Scripts_GetAll()) ?? DBNull.Value;
+				return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().Scripts_GetAll()) ?? DBNull.Value;
 			}
 			catch (Exception ex)
 			{

@@ -41,7 +41,7 @@ namespace Welletec.Plm.ServerApi
                 // one.
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetPublicationResult(
                                 pubId,
                                 versionId))
@@ -74,7 +74,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetSubscriptionResult(
                                 subId,
                                 versionId))
@@ -101,7 +101,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetPubObjectProperties(
                                 pubId,
                                 versionId))
@@ -129,7 +129,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetPublicationFiles(
                                 pubId,
                                 docId))
@@ -155,7 +155,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .AddPubSelectionRule(
                         pubId,
                         xmlScheme ?? "");
@@ -181,7 +181,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .AddPubFormingRule(
                         pubId,
                         DocList ?? "",
@@ -213,7 +213,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .DelPublicationRule(
                         pubId);
 
@@ -240,7 +240,7 @@ namespace Welletec.Plm.ServerApi
                 // block then returns default(int), which is zero, together with the error pair.
                 // Callers must check errCode rather than treat zero as a valid id.
                 return (int) UnwrapCustomResult(
-                    ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                    _api.Contract<IMainSystemContract>()
                             .AddSubscription(
                                 subName ?? ""));
             }
@@ -264,7 +264,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .DelSubscription(
                         subId);
 
@@ -287,7 +287,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .AddSubsMember(
                         subId,
                         memId);
@@ -310,7 +310,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .DelSubsMember(
                         subId,
                         memId);
@@ -333,7 +333,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .AddSubsPubRules(
                         subId,
                         pubId);
@@ -356,7 +356,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .DelSubsPubRules(
                         subId,
                         pubId);
@@ -384,7 +384,7 @@ namespace Welletec.Plm.ServerApi
                 // On success the new schedule id comes back from the server. Any failure,
                 // including a failed cast of the result, yields zero plus errCode and errMsg.
                 return (int) UnwrapCustomResult(
-                    ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                    _api.Contract<IMainSystemContract>()
                             .AddSubsPeriod(
                                 ToObject(subId), 
                                 sheduleType, 
@@ -416,7 +416,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .SetSubsProperties(
                         subId, 
                         name ?? "", 
@@ -442,7 +442,7 @@ namespace Welletec.Plm.ServerApi
             try
             {
                 return (int) UnwrapCustomResult(
-                    ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                    _api.Contract<IMainSystemContract>()
                             .AddPublicationRule(name ?? ""));
             }
             catch (Exception ex)
@@ -466,7 +466,7 @@ namespace Welletec.Plm.ServerApi
             try
             {
                 return (int) UnwrapCustomResult(
-                    ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                    _api.Contract<IMainSystemContract>()
                             .AddPublicationRuleFromPattern(name ?? "", pubId));
             }
             catch (Exception ex)
@@ -490,7 +490,7 @@ namespace Welletec.Plm.ServerApi
             try
             {
                 return (int) UnwrapCustomResult(
-                    ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                    _api.Contract<IMainSystemContract>()
                             .AddSimpleSubscription(
                                 objIds ?? "", 
                                 pubName ?? "", 
@@ -519,7 +519,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .SetPubProperties(
                         pubId, 
                         name ?? "", 
@@ -545,7 +545,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetPubRulesSubs(
                                 pubId))
                     ?? DBNull.Value;
@@ -571,7 +571,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetSubscription(
                                 subId))
                     ?? DBNull.Value;
@@ -596,7 +596,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .UpdateSubsPeriod(
                         idShedule, 
                         startTime, 
@@ -626,7 +626,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .DelSubsPeriod(
                         idShedule);
 
@@ -650,7 +650,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetSubsObjectProperties(
                                 subId, 
                                 versionId))
@@ -677,7 +677,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetSubscriptionFiles(
                                 subId, 
                                 docId))
@@ -705,7 +705,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetPacketObjects(
                                 memName ?? "", 
                                 dateB, 
@@ -735,7 +735,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetPacketFiles(
                                 memName ?? "", 
                                 dateB, 
@@ -766,8 +766,8 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IMainSystemConnectionContract)
-                            (_api.Contract<IMainSystemContract>()))
+
+                            _api.Contract<IMainSystemContract>()
                                 .GetConnectionOptions())
                     ?? DBNull.Value;
             }
@@ -793,7 +793,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetObjectHistory(
                                 versionGuid ?? ""))
                     ?? DBNull.Value;
@@ -820,7 +820,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetFileHistory(
                                 fileGuid ?? ""))
                     ?? DBNull.Value;
@@ -847,7 +847,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetCurrentMember())
                     ?? DBNull.Value;
             }
@@ -873,7 +873,7 @@ namespace Welletec.Plm.ServerApi
             try
             {
                 return (int)(UnwrapCustomResult(
-                        ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .UsingSync()));
             }
             catch (Exception ex)
@@ -899,8 +899,8 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IObjectPrivilegesContract)
-                            (_api.Contract<IMainSystemContract>()))
+
+                            _api.Contract<IMainSystemContract>()
                                 .GetPrivilegesForObjects(stIds ?? "", mode))
                     ?? DBNull.Value;
             }
@@ -923,7 +923,7 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((IReplicationContract)(_api.Contract<IMainSystemContract>()))
+                _api.Contract<IMainSystemContract>()
                     .SetRightsOwner(
                         subId, 
                         memId, 
@@ -950,7 +950,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IFileContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetChangedFileVersions(
                                 name ?? "", 
                                 localname ?? ""))
@@ -977,7 +977,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IFileContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetTempFile(
                                 name ?? "", 
                                 localname ?? ""))
@@ -1005,7 +1005,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IMetaDataContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetStatePrevStates(idType, idState))
                     ?? DBNull.Value;
             }
@@ -1030,7 +1030,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IMetaDataContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetStateNextStates(idType, idState))
                     ?? DBNull.Value;
             }
@@ -1057,7 +1057,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IFileContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .CheckFileNameEx(
                                 fileName ?? "", 
                                 localname ?? ""))
@@ -1085,8 +1085,8 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IObjectPrivilegesContract)
-                            (_api.Contract<IMainSystemContract>()))
+
+                            _api.Contract<IMainSystemContract>()
                                 .GrantRightsForObjects(
                                     ToArray<object>(objects)))
                     ?? DBNull.Value;
@@ -1112,8 +1112,8 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IObjectPrivilegesContract)
-                            (_api.Contract<IMainSystemContract>()))
+
+                            _api.Contract<IMainSystemContract>()
                                 .RevokeRightsForObjects(
                                     ToArray<object>(objects)))
                     ?? DBNull.Value;
@@ -1140,9 +1140,9 @@ namespace Welletec.Plm.ServerApi
             
             try
             {
-                ((IMainSystemNotSupportedContract)
-                    (_api.Contract<IMainSystemContract>()))
-                        .BatchUpdateInsert(
+
+                _api.Contract<IMainSystemContract>()
+                    .BatchUpdateInsert(
                             actionType,
                             ToObject(actions));
 
@@ -1172,8 +1172,8 @@ namespace Welletec.Plm.ServerApi
                 // therefore set again in the catch block below.
                 return
                     UnwrapCustomResult(
-                        ((IMainSystemNotSupportedContract)
-                            (_api.Contract<IMainSystemContract>()))
+
+                            _api.Contract<IMainSystemContract>()
                                 .BatchUpdateExec(out errorCount))
                     ?? DBNull.Value;
             }
@@ -1204,7 +1204,7 @@ namespace Welletec.Plm.ServerApi
             {
                 return
                     UnwrapCustomResult(
-                        ((IMetaDataContract)(_api.Contract<IMainSystemContract>()))
+                        _api.Contract<IMainSystemContract>()
                             .GetDocumentViewerClass(docType ?? ""))
                     ?? DBNull.Value;
             }
@@ -1228,9 +1228,9 @@ namespace Welletec.Plm.ServerApi
            
             try
             {
-                ((ISecondaryViewContract)
-                    (_api.Contract<IMainSystemContract>()))
-                        .SaveSecondaryView(
+
+                _api.Contract<IMainSystemContract>()
+                    .SaveSecondaryView(
                             docId, 
                             fileName ?? "");
 
@@ -1252,9 +1252,9 @@ namespace Welletec.Plm.ServerApi
 
             try
             {
-                ((ISecondaryViewContract)
-                    (_api.Contract<IMainSystemContract>()))
-                        .SaveAnnotationFile(
+
+                _api.Contract<IMainSystemContract>()
+                    .SaveAnnotationFile(
                             docId, 
                             fileName ?? "");
 

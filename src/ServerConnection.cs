@@ -82,9 +82,7 @@ namespace Welletec.Plm.ServerApi
         private void SetException(Exception exception, out object errCode, out object errMsg)
         {
             var appServerException = exception as AppServerException;
-            // The cast to object makes both branches of the conditional the same type, so the
-            // value is boxed into errCode.
-            errCode = appServerException != null ? appServerException.Code : (object)AppServerExceptionCode.Generic;
+            errCode = appServerException != null ? appServerException.Code : AppServerExceptionCode.Generic;
             errMsg = exception.Message;
         }
 

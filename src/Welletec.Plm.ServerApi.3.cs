@@ -531,7 +531,7 @@ namespace Welletec.Plm.ServerApi {
                     dbName,
                     userName,
                     password};
-            return ((object)(this.Invoke(m, i)));
+            return this.Invoke(m, i);
         }
         // The property name and value are both sent as strings. Any conversion of the value
         // happens on the server.
