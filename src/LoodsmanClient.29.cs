@@ -104,7 +104,7 @@ namespace Welletec.Plm.ServerApi
             object[] _args = new object[] { inIdFirst, inIdSecond, stStages, stMsg };
             // The call is made only for its side effect and for any error it raises. The returned
             // value is discarded.
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -133,7 +133,7 @@ namespace Welletec.Plm.ServerApi
             object[] _args = new object[] { inIdStage, inIdVersion, inCheckAccess };
             // For void actions the result is ignored. A failure can surface only as an exception
             // thrown by Invoke.
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -153,7 +153,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/SetStageActuatedSimple";
             object[] _args = new object[] { inIdStage, inActuated, inCheckAccess };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -177,7 +177,7 @@ namespace Welletec.Plm.ServerApi
             // signature.
             const string action = "IRouteItemsContract/TransformStageToSubProcessSimple";
             object[] _args = new object[] { inIdStage, vaIdTBP };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -201,7 +201,7 @@ namespace Welletec.Plm.ServerApi
             // The order stage, user, role, access flag must match the contract. Both middle values
             // are untyped, so a swap would not be caught at compile time.
             object[] _args = new object[] { inIdStage, inIdUser, inIdRole, inCheckAccess };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -226,8 +226,7 @@ namespace Welletec.Plm.ServerApi
             // The mask and mode are forwarded verbatim. Their bit meanings are defined by the
             // server.
             object[] _args = new object[] { inIdVersion, inProcessStateMask, inStageStateMode };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult IRouteItemsContract.GetRouteTasks(int routeId, int mode)
@@ -246,8 +245,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetRouteTasks";
             object[] _args = new object[] { routeId, mode };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         // The three dates are object so that null can be sent for any of them. DateTime values are
@@ -270,7 +268,7 @@ namespace Welletec.Plm.ServerApi
             // The date arguments go out in the order task-send, start, end. Reordering them would
             // silently shift the dates between fields.
             object[] _args = new object[] { stageId, dtTaskSend, dtStart, dtEnd };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -291,7 +289,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/SetStageSignRole";
             object[] _args = new object[] { inIdStage, inSignRole };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -312,7 +310,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/SetStageAssignOwner";
             object[] _args = new object[] { inIdStage, biAssignOwner };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -332,8 +330,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetAttachTaskListByObject";
             object[] _args = new object[] { idObject };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         // The variable value is sent as a string. Typed values must be converted by the caller,
@@ -354,7 +351,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/SetRouteItemVariable";
             object[] _args = new object[] { itemId, varName, varValue };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -376,7 +373,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/SetRouteItemBlobVariable";
             object[] _args = new object[] { itemId, value };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -398,8 +395,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetRouteItemVariables";
             object[] _args = new object[] { itemId };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         string IRouteItemsContract.GetRouteItemVariable(int itemId, string varName)
@@ -420,8 +416,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetRouteItemVariable";
             object[] _args = new object[] { itemId, varName };
-            var _result = (string)Invoke(action, _args);
-            return _result;
+            return (string)Invoke(action, _args);
         }
 
         // The blob variable comes back as a TableResult rather than a byte array, even though
@@ -442,8 +437,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetRouteItemBlobVariable";
             object[] _args = new object[] { itemId };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         // Attribute values are sent as strings keyed by name. checkAccess is forwarded as an int.
@@ -463,7 +457,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/SetStageAttrValue";
             object[] _args = new object[] { stageId, attrName, attrValue, checkAccess };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -483,7 +477,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/DelStageAttrValue";
             object[] _args = new object[] { stageId, attrName, checkAccess };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -503,8 +497,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetStageAttrValues";
             object[] _args = new object[] { stageId };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         // Both id arrays are sent whole in one call, as two elements of the argument array. Null
@@ -527,8 +520,7 @@ namespace Welletec.Plm.ServerApi
             // Each array becomes a single element of the argument array, so the outer array always
             // has length 2 regardless of how many ids are passed.
             object[] _args = new object[] { stageIds, attrIds };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         // The autoCompletion bool is boxed and sent as is, unlike most flags in this contract,
@@ -549,7 +541,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/SetSubFlowAutoCompletion";
             object[] _args = new object[] { stageId, autoCompletion };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -571,7 +563,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/AttachBProcIntoStage";
             object[] _args = new object[] { idStage, idBProc };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -591,7 +583,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/DetachBProcFromStage";
             object[] _args = new object[] { idStage, idBProc };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -611,8 +603,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetAttachBProcessesIntoStage";
             object[] _args = new object[] { idStage };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         // This is the reverse lookup of GetAttachBProcessesIntoStage: it returns the stages for
@@ -633,8 +624,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetAttachStagesIntoBProcess";
             object[] _args = new object[] { idBproc };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult IRouteItemsContract.GetConditionOperations(int condId)
@@ -653,8 +643,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetConditionOperations";
             object[] _args = new object[] { condId };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         int IRouteItemsContract.CreateCondition(int bProcId)
@@ -676,8 +665,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/CreateCondition";
             object[] _args = new object[] { bProcId };
-            var _result = (int)Invoke(action, _args);
-            return _result;
+            return (int)Invoke(action, _args);
         }
 
         // The returned int comes from the server, which is the only source of the new operation's
@@ -698,8 +686,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/AddConditionOperation";
             object[] _args = new object[] { condId, operDescrId, variables };
-            var _result = (int)Invoke(action, _args);
-            return _result;
+            return (int)Invoke(action, _args);
         }
 
         // operOrder is forwarded unchanged. The client does no bounds or duplicate-position check.
@@ -719,8 +706,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/MoveConditionOperation";
             object[] _args = new object[] { condOperId, operOrder };
-            var _result = (int)Invoke(action, _args);
-            return _result;
+            return (int)Invoke(action, _args);
         }
 
         void IRouteItemsContract.DelConditionOperation(int condOperId)
@@ -739,7 +725,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/DelConditionOperation";
             object[] _args = new object[] { condOperId };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -759,7 +745,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/UpdConditionOperation";
             object[] _args = new object[] { condOperId, operDescrId, variables };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -780,8 +766,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetStageAttachedObjectKinds";
             object[] _args = new object[] { stageIds };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         // itemType tells the server which kind of structure item itemId refers to. A mismatched
@@ -802,7 +787,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/UpdTBPStructItemDescription";
             object[] _args = new object[] { itemId, itemType, description };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -822,8 +807,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetInfoAboutMultiTask";
             object[] _args = new object[] { stageId };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult IRouteItemsContract.GetMultiTaskWorkers(int stageId)
@@ -842,8 +826,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/GetMultiTaskWorkers";
             object[] _args = new object[] { stageId };
-            var _result = (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
-            return _result;
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(action, _args);
         }
 
         // The user, position and sign role are object, so any of them may be null. The int result
@@ -866,8 +849,7 @@ namespace Welletec.Plm.ServerApi
             // The positional order stage, user, position, sign role must match the contract. The
             // three untyped values cannot be caught if swapped.
             object[] _args = new object[] { stageId, userId, positionId, signRoleId };
-            var _result = (int)Invoke(action, _args);
-            return _result;
+            return (int)Invoke(action, _args);
         }
 
         // This is the same as AddMultiTaskWorker, plus two bool switches that are forwarded to the
@@ -890,8 +872,7 @@ namespace Welletec.Plm.ServerApi
             // The two bools are appended after the four values shared with AddMultiTaskWorker, in
             // the order checkAppointerWorkers, then checkSignRole.
             object[] _args = new object[] { stageId, userId, positionId, signRoleId, checkAppointerWorkers, checkSignRole };
-            var _result = (int)Invoke(action, _args);
-            return _result;
+            return (int)Invoke(action, _args);
         }
 
         // workerId is the id returned by AddMultiTaskWorker or AddMultiTaskWorkerEx, not a user
@@ -912,7 +893,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/DelMultiTaskWorker";
             object[] _args = new object[] { workerId };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 
@@ -934,7 +915,7 @@ namespace Welletec.Plm.ServerApi
         {
             const string action = "IRouteItemsContract/SetMultiTaskWorkerUserPosition";
             object[] _args = new object[] { workerId, userId, positionId };
-            var _result = Invoke(action, _args);
+            Invoke(action, _args);
             return ;
         }
 

@@ -128,8 +128,7 @@ namespace Welletec.Plm.ServerApi
             parameters[1] = stMeasure;
             // The untyped result is returned as received, with no cast, so any value, including
             // null, passes straight through.
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object IMeasuresContract.DelLinkMeasurement(string stParent, string stChild, string stLink, string stMeasure)
@@ -152,8 +151,7 @@ namespace Welletec.Plm.ServerApi
             parameters[1] = stChild;
             parameters[2] = stLink;
             parameters[3] = stMeasure;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object IMeasuresContract.DelMeasure(int inId)
@@ -175,8 +173,7 @@ namespace Welletec.Plm.ServerApi
             // The int is boxed into the object array. The value is passed as is, with no check for
             // zero or negative ids.
             parameters[0] = inId;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object IMeasuresContract.EditMeasure(int inId, string stGUID, string stDisplay)
@@ -198,8 +195,7 @@ namespace Welletec.Plm.ServerApi
             parameters[0] = inId;
             parameters[1] = stGUID;
             parameters[2] = stDisplay;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetMeasures()
@@ -223,8 +219,7 @@ namespace Welletec.Plm.ServerApi
             // TableResult. A null result casts without error, so callers may get null instead of
             // an empty table. Because this happens inside the wrapper's try, a cast failure is
             // also passed through UnwrapException.
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetTypeTypeEntitys(int inIdParent, int inIdChild, string stLinkName)
@@ -248,8 +243,7 @@ namespace Welletec.Plm.ServerApi
             parameters[0] = inIdParent;
             parameters[1] = inIdChild;
             parameters[2] = stLinkName;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetAttrEntitys(int inIdAttr)
@@ -269,8 +263,7 @@ namespace Welletec.Plm.ServerApi
             string action = "IMeasuresContract/GetAttrEntitys";
             object[] parameters = new object[1];
             parameters[0] = inIdAttr;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetFromBO_Nature()
@@ -289,8 +282,7 @@ namespace Welletec.Plm.ServerApi
         {
             string action = "IMeasuresContract/GetFromBO_Nature";
             object[] parameters = new object[0];
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetFromBO_Unit()
@@ -309,8 +301,7 @@ namespace Welletec.Plm.ServerApi
         {
             string action = "IMeasuresContract/GetFromBO_Unit";
             object[] parameters = new object[0];
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetUnit(string unitId)
@@ -330,8 +321,7 @@ namespace Welletec.Plm.ServerApi
             string action = "IMeasuresContract/GetUnit";
             object[] parameters = new object[1];
             parameters[0] = unitId;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetUnits()
@@ -350,8 +340,7 @@ namespace Welletec.Plm.ServerApi
         {
             string action = "IMeasuresContract/GetUnits";
             object[] parameters = new object[0];
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetMeasureUnits(string measureGuid)
@@ -371,8 +360,7 @@ namespace Welletec.Plm.ServerApi
             string action = "IMeasuresContract/GetMeasureUnits";
             object[] parameters = new object[1];
             parameters[0] = measureGuid;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult IMeasuresContract.GetUnitsByDesignation(string designation)
@@ -392,8 +380,7 @@ namespace Welletec.Plm.ServerApi
             string action = "IMeasuresContract/GetUnitsByDesignation";
             object[] parameters = new object[1];
             parameters[0] = designation;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         // The return type is object, so the converted value is not typed as double here. Callers
@@ -418,8 +405,7 @@ namespace Welletec.Plm.ServerApi
             parameters[1] = unitIdTo;
             // The double is boxed as is. NaN and infinity values are not filtered before sending.
             parameters[2] = value;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object IMeasuresContract.CheckPolynomHealth()
@@ -438,8 +424,7 @@ namespace Welletec.Plm.ServerApi
         {
             string action = "IMeasuresContract/CheckPolynomHealth";
             object[] parameters = new object[0];
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         void IMeasuresContract.SetAttrMeasurementDefaultUnit(string attributeName, string measureCode, string defaultUnitCode)
@@ -565,8 +550,7 @@ namespace Welletec.Plm.ServerApi
             string action = "INotSupportedContract/GetAttrGroups";
             object[] parameters = new object[1];
             parameters[0] = inIdAttr;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.GetGroupAttrs(int inIdGroup)
@@ -586,8 +570,7 @@ namespace Welletec.Plm.ServerApi
             string action = "INotSupportedContract/GetGroupAttrs";
             object[] parameters = new object[1];
             parameters[0] = inIdGroup;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.GetGroupStates(int inIdGroup)
@@ -607,8 +590,7 @@ namespace Welletec.Plm.ServerApi
             string action = "INotSupportedContract/GetGroupStates";
             object[] parameters = new object[1];
             parameters[0] = inIdGroup;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.GetGroupTypes(int inIdGroup, bool boIsDoc)
@@ -630,8 +612,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[2];
             parameters[0] = inIdGroup;
             parameters[1] = boIsDoc;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.GetStateGroups(int inIdState)
@@ -651,8 +632,7 @@ namespace Welletec.Plm.ServerApi
             string action = "INotSupportedContract/GetStateGroups";
             object[] parameters = new object[1];
             parameters[0] = inIdState;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         TableResult Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.GetTypeGroups(int inIdType)
@@ -672,8 +652,7 @@ namespace Welletec.Plm.ServerApi
             string action = "INotSupportedContract/GetTypeGroups";
             object[] parameters = new object[1];
             parameters[0] = inIdType;
-            TableResult resultAsTableResult = (TableResult)Invoke(action, parameters);
-            return resultAsTableResult;
+            return (TableResult)Invoke(action, parameters);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.GrantRightsForAttr(string stGroup, string stAttr, int inAccess)
@@ -696,8 +675,7 @@ namespace Welletec.Plm.ServerApi
             parameters[0] = stGroup;
             parameters[1] = stAttr;
             parameters[2] = inAccess;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.GrantRightsForState(string stGroup, string stState, int inDefAccess, int inMaxAccess, bool biCanCreate)
@@ -725,8 +703,7 @@ namespace Welletec.Plm.ServerApi
             parameters[2] = inDefAccess;
             parameters[3] = inMaxAccess;
             parameters[4] = biCanCreate;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.GrantRightsForType(string stGroup, string stType, int inDefAccess, int inMaxAccess, bool biCanCreate)
@@ -752,8 +729,7 @@ namespace Welletec.Plm.ServerApi
             parameters[2] = inDefAccess;
             parameters[3] = inMaxAccess;
             parameters[4] = biCanCreate;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.RevokeRightsForAttr(string stGroup, string stAttr)
@@ -775,8 +751,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[2];
             parameters[0] = stGroup;
             parameters[1] = stAttr;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.RevokeRightsForState(string stGroup, string stState)
@@ -797,8 +772,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[2];
             parameters[0] = stGroup;
             parameters[1] = stState;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.RevokeRightsForType(string stGroup, string stType)
@@ -819,8 +793,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[2];
             parameters[0] = stGroup;
             parameters[1] = stType;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.INotSupportedContract.UpdateReport(object inId, string stName, string stProcName, object stParams)
@@ -845,8 +818,7 @@ namespace Welletec.Plm.ServerApi
             parameters[1] = stName;
             parameters[2] = stProcName;
             parameters[3] = stParams;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         #endregion
@@ -945,8 +917,7 @@ namespace Welletec.Plm.ServerApi
             object[] parameters = new object[2];
             parameters[0] = stGroup;
             parameters[1] = stUser;
-            object resultAsObject = Invoke(action, parameters);
-            return resultAsObject;
+            return Invoke(action, parameters);
         }
 
         object Welletec.Plm.AppServer.Contracts.ConfigServer.IOrgStructureContract.CreateUser(out object inReturnCode, out object stErrorMessage, string UserName, string Pwd, string FullName, string UserDir, string FileDir, string EMail, int OSUser)

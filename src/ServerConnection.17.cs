@@ -108,8 +108,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The direct cast to string throws InvalidCastException if the unwrapped result is
                 // of another type. That exception is caught below and reported as an error.
-                var result = (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().CompareStructures(comparableId, comparedParams ?? "", etalonId, etalonParams ?? "", idRule ?? ""));
-                return result;
+                return (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().CompareStructures(comparableId, comparedParams ?? "", etalonId, etalonParams ?? "", idRule ?? ""));
             }
             catch (Exception exc)
             {
@@ -181,8 +180,7 @@ namespace Welletec.Plm.ServerApi
                 // Unboxing to int throws if the server returns null or a non-int value. In that
                 // case the method returns SetException<int>'s value, and the error outputs are
                 // filled.
-                var result = (int)UnwrapCustomResult(_api.Contract<IMainSystemContract>().iiAddVersionEff(versionId, rootVersionId, effTypeId));
-                return result;
+                return (int)UnwrapCustomResult(_api.Contract<IMainSystemContract>().iiAddVersionEff(versionId, rootVersionId, effTypeId));
             }
             catch (Exception exc)
             {
@@ -781,8 +779,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().StartTransferFilesTask(sourceVersionId, destinationVersionId, destinationAddress ?? "", destinationDatabase ?? "", destinationWebLoodsmanSessionId ?? "", destinationLogin ?? "", destinationPassword ?? "", sourceObjectState ?? "", destinationObjectState ?? ""));
-                return result;
+                return (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().StartTransferFilesTask(sourceVersionId, destinationVersionId, destinationAddress ?? "", destinationDatabase ?? "", destinationWebLoodsmanSessionId ?? "", destinationLogin ?? "", destinationPassword ?? "", sourceObjectState ?? "", destinationObjectState ?? ""));
             }
             catch (Exception exc)
             {
@@ -804,8 +801,7 @@ namespace Welletec.Plm.ServerApi
             Init(out errCode, out errMsg);
             try
             {
-                var result = (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetStatusTransferFilesTask(jobId ?? ""));
-                return result;
+                return (string)UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetStatusTransferFilesTask(jobId ?? ""));
             }
             catch (Exception exc)
             {

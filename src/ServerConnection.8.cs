@@ -307,11 +307,9 @@ namespace Welletec.Plm.ServerApi
             this.Init(out errCode, out errMsg);
             try
             {
-                // The unwrapped result is unboxed to int and returned unchanged. The local is only
-                // a holding variable, and its value is not checked against anything before
-                // returning.
-                int errorCode = (int)this.UnwrapCustomResult(this._api.Contract<IMainSystemContract>().reCreateExportPackage(packageName ?? string.Empty, packageType ?? string.Empty, fromDepartment ?? string.Empty, toDepartment ?? string.Empty, comment ?? string.Empty));
-                return errorCode;
+                // The unwrapped result is unboxed to int and returned unchanged. Its value is not
+                // checked against anything before returning.
+                return (int)this.UnwrapCustomResult(this._api.Contract<IMainSystemContract>().reCreateExportPackage(packageName ?? string.Empty, packageType ?? string.Empty, fromDepartment ?? string.Empty, toDepartment ?? string.Empty, comment ?? string.Empty));
             }
             catch (Exception ex)
             {
@@ -778,8 +776,7 @@ namespace Welletec.Plm.ServerApi
             {
                 // The id comes from the unwrapped server result. A null or non-int result makes
                 // the unboxing throw, and SetException<int> then supplies the return value.
-                int ruleId = (int)this.UnwrapCustomResult(this._api.Contract<IMainSystemContract>().reCreateExportRule(ruleName ?? string.Empty, isGroup));
-                return ruleId;
+                return (int)this.UnwrapCustomResult(this._api.Contract<IMainSystemContract>().reCreateExportRule(ruleName ?? string.Empty, isGroup));
             }
             catch (Exception ex)
             {

@@ -38,8 +38,7 @@ namespace Welletec.Plm.ServerApi {
             // This is an unboxing cast, so the server result must be a boxed int. A null or any
             // other type, even a long, throws here, and the entry method then passes that through
             // UnwrapException.
-            var result = (int)Invoke(apiPath, _p_);
-            return result;
+            return (int)Invoke(apiPath, _p_);
         }
 
         object IDisplayOptionsContract.UpdateProfile(string stName, string stNewName) {
@@ -57,8 +56,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IDisplayOptionsContract_UpdateProfile(string stName, string stNewName)  {
             var apiPath = "IDisplayOptionsContract/UpdateProfile";
             object[] _p_ = { stName, stNewName };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         object IDisplayOptionsContract.DelProfile(string stName) {
@@ -72,8 +70,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IDisplayOptionsContract_DelProfile(string stName)  {
             var apiPath = "IDisplayOptionsContract/DelProfile";
             object[] _p_ = { stName };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         void IDisplayOptionsContract.ResetProfileMetaFiles(int profileId) {
@@ -123,8 +120,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IDisplayOptionsContract_GetProfileMetaFiles(int profileId)  {
             var apiPath = "IDisplayOptionsContract/GetProfileMetaFiles";
             object[] _p_ = { profileId };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -145,8 +141,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual int IDisplayOptionsContract_AddProfileMetaFile(int profileId, string key, string source, string target, byte[] content)  {
             var apiPath = "IDisplayOptionsContract/AddProfileMetaFile";
             object[] _p_ = { profileId, key, source, target, content };
-            var result = (int)Invoke(apiPath, _p_);
-            return result;
+            return (int)Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -192,8 +187,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IDisplayOptionsContract_GetProfileUsers(int profileId)  {
             var apiPath = "IDisplayOptionsContract/GetProfileUsers";
             object[] _p_ = { profileId };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         byte[] IDisplayOptionsContract.GetProfileMetaFileContent(int metafileId) {
@@ -211,8 +205,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual byte[] IDisplayOptionsContract_GetProfileMetaFileContent(int metafileId)  {
             var apiPath = "IDisplayOptionsContract/GetProfileMetaFileContent";
             object[] _p_ = { metafileId };
-            var result = (byte[])Invoke(apiPath, _p_);
-            return result;
+            return (byte[])Invoke(apiPath, _p_);
         }
         #endregion IDisplayOptionsContract
 
@@ -237,8 +230,7 @@ namespace Welletec.Plm.ServerApi {
             // to reach the matching server operation.
             var apiPath = "IEventHandlerContract/Config_DeleteEventHandler";
             object[] _p_ = { inEhId };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -257,8 +249,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IEventHandlerContract_DeleteHandler(int inHandlerId)  {
             var apiPath = "IEventHandlerContract/DeleteHandler";
             object[] _p_ = { inHandlerId };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         TableResult IEventHandlerContract.GetEventHandlersList() {
@@ -274,8 +265,7 @@ namespace Welletec.Plm.ServerApi {
             // The empty array is still passed to Invoke. Parameterless operations send zero
             // positional arguments rather than null.
             object[] _p_ = {  };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         TableResult IEventHandlerContract.GetEventHandlersListAll() {
@@ -293,8 +283,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IEventHandlerContract_GetEventHandlersListAll()  {
             var apiPath = "IEventHandlerContract/GetEventHandlersListAll";
             object[] _p_ = {  };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         TableResult IEventHandlerContract.GetEventsList() {
@@ -308,8 +297,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IEventHandlerContract_GetEventsList()  {
             var apiPath = "IEventHandlerContract/GetEventsList";
             object[] _p_ = {  };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         TableResult IEventHandlerContract.GetHandlerContent(int inHandlerId) {
@@ -323,8 +311,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IEventHandlerContract_GetHandlerContent(int inHandlerId)  {
             var apiPath = "IEventHandlerContract/GetHandlerContent";
             object[] _p_ = { inHandlerId };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         TableResult IEventHandlerContract.GetHandlersList() {
@@ -338,8 +325,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IEventHandlerContract_GetHandlersList()  {
             var apiPath = "IEventHandlerContract/GetHandlersList";
             object[] _p_ = {  };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -359,8 +345,7 @@ namespace Welletec.Plm.ServerApi {
             // The order is event, handler, timeout, status. UpdateEventHandler uses the same order
             // with inEhId put in front.
             object[] _p_ = { inEventId, inHandlerId, inTimeOut, inStatus };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -382,8 +367,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IEventHandlerContract_NewHandler(string stHandlerName, string stFileName, DateTime dtLastModified, string stCLSID, object imFileContent)  {
             var apiPath = "IEventHandlerContract/NewHandler";
             object[] _p_ = { stHandlerName, stFileName, dtLastModified, stCLSID, imFileContent };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         object IEventHandlerContract.UpdateEventHandler(int inEhId, int inEventId, int inHandlerId, int inTimeOut, sbyte inStatus) {
@@ -397,8 +381,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IEventHandlerContract_UpdateEventHandler(int inEhId, int inEventId, int inHandlerId, int inTimeOut, sbyte inStatus)  {
             var apiPath = "IEventHandlerContract/UpdateEventHandler";
             object[] _p_ = { inEhId, inEventId, inHandlerId, inTimeOut, inStatus };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -416,8 +399,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IEventHandlerContract_UpdateHandler(int inHandlerId, string stHandlerName, string stFileName, DateTime dtLastModified, string stCLSID, object imFileContent)  {
             var apiPath = "IEventHandlerContract/UpdateHandler";
             object[] _p_ = { inHandlerId, stHandlerName, stFileName, dtLastModified, stCLSID, imFileContent };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -435,8 +417,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IEventHandlerContract_UpdateHandlerName(int inHandlerId, string stHandlerName)  {
             var apiPath = "IEventHandlerContract/UpdateHandlerName";
             object[] _p_ = { inHandlerId, stHandlerName };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
         #endregion IEventHandlerContract
 
@@ -458,8 +439,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IExternalObjectsContract_UnBindServerFromType(int bindId)  {
             var apiPath = "IExternalObjectsContract/UnBindServerFromType";
             object[] _p_ = { bindId };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -477,8 +457,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IExternalObjectsContract_UnMapPDMAttr(string stType, string stAttr)  {
             var apiPath = "IExternalObjectsContract/UnMapPDMAttr";
             object[] _p_ = { stType, stAttr };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -498,8 +477,7 @@ namespace Welletec.Plm.ServerApi {
             // The parameters are positional: type, server, business-object class, product source.
             // BindServerToType2 appends stateSource as the fifth slot.
             object[] _p_ = { stType, stServer, boClass, productSource };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         void IExternalObjectsContract.BindServerToType2(string stType, string stServer, string boClass, string productSource, string stateSource) {
@@ -527,8 +505,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IExternalObjectsContract_DelBOServer(string stName)  {
             var apiPath = "IExternalObjectsContract/DelBOServer";
             object[] _p_ = { stName };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         TableResult IExternalObjectsContract.GetBOServers() {
@@ -542,8 +519,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IExternalObjectsContract_GetBOServers()  {
             var apiPath = "IExternalObjectsContract/GetBOServers";
             object[] _p_ = {  };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         TableResult IExternalObjectsContract.GetTypesBO() {
@@ -557,8 +533,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IExternalObjectsContract_GetTypesBO()  {
             var apiPath = "IExternalObjectsContract/GetTypesBO";
             object[] _p_ = {  };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -576,8 +551,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IExternalObjectsContract_UpdateServerToTypeBound(int bindId, string boClass, string productSource)  {
             var apiPath = "IExternalObjectsContract/UpdateServerToTypeBound";
             object[] _p_ = { bindId, boClass, productSource };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -614,8 +588,7 @@ namespace Welletec.Plm.ServerApi {
             var apiPath = "IExternalObjectsContract/UpdateBOServer";
             // connectionString is sent as plain argument data in this array.
             object[] _p_ = { stName, stNewName, stServer, stClient, stVersion, inOptions, connectionString };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         object IExternalObjectsContract.NewBOServer(string stName, string stServer, string stClient, string stVersion, int inOptions, string connectionString) {
@@ -629,8 +602,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IExternalObjectsContract_NewBOServer(string stName, string stServer, string stClient, string stVersion, int inOptions, string connectionString)  {
             var apiPath = "IExternalObjectsContract/NewBOServer";
             object[] _p_ = { stName, stServer, stClient, stVersion, inOptions, connectionString };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         object IExternalObjectsContract.MapPDMAttrToBOAttr(string stType, string stAttr, string stObject) {
@@ -644,8 +616,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IExternalObjectsContract_MapPDMAttrToBOAttr(string stType, string stAttr, string stObject)  {
             var apiPath = "IExternalObjectsContract/MapPDMAttrToBOAttr";
             object[] _p_ = { stType, stAttr, stObject };
-            var result = Invoke(apiPath, _p_);
-            return result;
+            return Invoke(apiPath, _p_);
         }
 
         /// <summary>
@@ -713,8 +684,7 @@ namespace Welletec.Plm.ServerApi {
         protected virtual TableResult IExternalObjectsContract_GetTypeStateBOStates(string stType, string state)  {
             var apiPath = "IExternalObjectsContract/GetTypeStateBOStates";
             object[] _p_ = { stType, state };
-            TableResult result = (TableResult)Invoke(apiPath, _p_);
-            return result;
+            return (TableResult)Invoke(apiPath, _p_);
         }
 
         /// <summary>
