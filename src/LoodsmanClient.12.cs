@@ -38,13 +38,13 @@ namespace Welletec.Plm.ServerApi
         {
             // Routes are built as "<contract interface>/<operation>". The string must match the
             // server-side name exactly, since nothing here checks it.
-            string url = "IFileContract/MoveFileToCache";
+            string methodName = "IFileContract/MoveFileToCache";
             // Arguments go by position, in the same order as the parameters. The server binds them
             // by index, so reordering parameters means reordering this array too.
             object[] arguments = new object[] { fileName, localname};
             // Unboxing to int throws NullReferenceException if Invoke returns null rather than a
             // boxed int.
-            var result = (int)Invoke(url, arguments);
+            var result = (int)Invoke(methodName, arguments);
 
             return result;
         }
@@ -62,12 +62,12 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IFileContract_ClearTempUserDir()
         {
-            string url = "IFileContract/ClearTempUserDir";
+            string methodName = "IFileContract/ClearTempUserDir";
             // Operations with no parameters still send an empty array, not null.
             object[] arguments = new object[] {};
             // The return value of Invoke is ignored for void operations. Only an exception signals
             // failure.
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
         }
         PdmProjectFile IFileContract.RegisterFile(int documentId, FilePath localFilePath, FileProperties properties)
         {
@@ -83,9 +83,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual PdmProjectFile IFileContract_RegisterFile(int documentId, FilePath localFilePath, FileProperties properties)
         {
-            string url = "IFileContract/RegisterFile";
+            string methodName = "IFileContract/RegisterFile";
             object[] arguments = new object[] { documentId, localFilePath, properties};
-            var result = (PdmProjectFile)Invoke(url, arguments);
+            var result = (PdmProjectFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -103,9 +103,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual PdmFile IFileContract_GetProperties(int documentId, FilePath localFilePath)
         {
-            string url = "IFileContract/GetProperties";
+            string methodName = "IFileContract/GetProperties";
             object[] arguments = new object[] { documentId, localFilePath};
-            var result = (PdmFile)Invoke(url, arguments);
+            var result = (PdmFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -125,9 +125,9 @@ namespace Welletec.Plm.ServerApi
         {
             // GetProperties is overloaded on the interface, so each overload gets its own route
             // suffix. The server tells them apart by this string, not by argument count or types.
-            string url = "IFileContract/GetPropertiesByFileId";
+            string methodName = "IFileContract/GetPropertiesByFileId";
             object[] arguments = new object[] { fileId};
-            var result = (PdmFile)Invoke(url, arguments);
+            var result = (PdmFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -147,9 +147,9 @@ namespace Welletec.Plm.ServerApi
         {
             // The three GetStatus overloads map to distinct routes, _Single_Id, _Single and
             // _Multiple. Renaming one breaks only that overload.
-            string url = "IFileContract/GetStatus_Single_Id";
+            string methodName = "IFileContract/GetStatus_Single_Id";
             object[] arguments = new object[] { fileId};
-            var result = (PdmProjectFile)Invoke(url, arguments);
+            var result = (PdmProjectFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -167,9 +167,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual PdmProjectFile IFileContract_GetStatus_Single(int documentId, FilePath localFilePath)
         {
-            string url = "IFileContract/GetStatus_Single";
+            string methodName = "IFileContract/GetStatus_Single";
             object[] arguments = new object[] { documentId, localFilePath};
-            var result = (PdmProjectFile)Invoke(url, arguments);
+            var result = (PdmProjectFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -187,11 +187,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual List<PdmProjectFile> IFileContract_GetStatus_Multiple(FilePath localPath)
         {
-            string url = "IFileContract/GetStatus_Multiple";
+            string methodName = "IFileContract/GetStatus_Multiple";
             object[] arguments = new object[] { localPath};
             // The result is cast to List<PdmProjectFile>, so Invoke must return exactly that list
             // type. Another collection type would throw InvalidCastException here.
-            var result = (List<PdmProjectFile>)Invoke(url, arguments);
+            var result = (List<PdmProjectFile>)Invoke(methodName, arguments);
 
             return result;
         }
@@ -209,9 +209,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IFileContract_ClearWorkFileStatus(int fileId)
         {
-            string url = "IFileContract/ClearWorkFileStatus";
+            string methodName = "IFileContract/ClearWorkFileStatus";
             object[] arguments = new object[] { fileId};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
         }
         PdmFile IFileContract.GetTempStatus(int fileId)
         {
@@ -229,9 +229,9 @@ namespace Welletec.Plm.ServerApi
         {
             // GetTempStatus overloads are split into _ById, _Single and _Multiple routes in the
             // same way as GetStatus.
-            string url = "IFileContract/GetTempStatus_ById";
+            string methodName = "IFileContract/GetTempStatus_ById";
             object[] arguments = new object[] { fileId};
-            var result = (PdmFile)Invoke(url, arguments);
+            var result = (PdmFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -249,9 +249,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual PdmFile IFileContract_GetTempStatus_Single(int documentId, FilePath localFilePath)
         {
-            string url = "IFileContract/GetTempStatus_Single";
+            string methodName = "IFileContract/GetTempStatus_Single";
             object[] arguments = new object[] { documentId, localFilePath};
-            var result = (PdmFile)Invoke(url, arguments);
+            var result = (PdmFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -269,10 +269,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual List<PdmFile> IFileContract_GetTempStatus_Multiple(FilePath filePath)
         {
-            string url = "IFileContract/GetTempStatus_Multiple";
+            string methodName = "IFileContract/GetTempStatus_Multiple";
             object[] arguments = new object[] { filePath};
             // The same exact-type rule applies: the reply must be a List<PdmFile>.
-            var result = (List<PdmFile>)Invoke(url, arguments);
+            var result = (List<PdmFile>)Invoke(methodName, arguments);
 
             return result;
         }
@@ -290,9 +290,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IFileContract_ClearTempFileStatus(int fileId)
         {
-            string url = "IFileContract/ClearTempFileStatus";
+            string methodName = "IFileContract/ClearTempFileStatus";
             object[] arguments = new object[] { fileId};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
         }
         void IFileContract.ClearTempFilesStatus(int[] fileIds)
         {
@@ -308,11 +308,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IFileContract_ClearTempFilesStatus(int[] fileIds)
         {
-            string url = "IFileContract/ClearTempFilesStatus";
+            string methodName = "IFileContract/ClearTempFilesStatus";
             // The whole int array goes as one element, not spread into separate arguments. A null
             // array is sent as a null element.
             object[] arguments = new object[] { fileIds};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
         }
         PdmProjectFile IFileContract.EnsureInProject(int documentId, FilePath localFilePath)
         {
@@ -328,9 +328,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual PdmProjectFile IFileContract_EnsureInProject(int documentId, FilePath localFilePath)
         {
-            string url = "IFileContract/EnsureInProject";
+            string methodName = "IFileContract/EnsureInProject";
             object[] arguments = new object[] { documentId, localFilePath};
-            var result = (PdmProjectFile)Invoke(url, arguments);
+            var result = (PdmProjectFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -350,9 +350,9 @@ namespace Welletec.Plm.ServerApi
         {
             // Both Update overloads need separate routes, _Properties and _Full, because they
             // share one interface name.
-            string url = "IFileContract/Update_Properties";
+            string methodName = "IFileContract/Update_Properties";
             object[] arguments = new object[] { documentId, localFilePath, newProperties};
-            var result = (PdmProjectFile)Invoke(url, arguments);
+            var result = (PdmProjectFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -370,9 +370,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual PdmProjectFile IFileContract_Update_Full(PdmProjectFile file)
         {
-            string url = "IFileContract/Update_Full";
+            string methodName = "IFileContract/Update_Full";
             object[] arguments = new object[] { file};
-            var result = (PdmProjectFile)Invoke(url, arguments);
+            var result = (PdmProjectFile)Invoke(methodName, arguments);
 
             return result;
         }
@@ -393,11 +393,11 @@ namespace Welletec.Plm.ServerApi
             // An out parameter must be assigned before it can be read, so null is stored first and
             // sent as the placeholder for the server to fill.
             projectFile = null;
-            string url = "IFileContract/Delete";
+            string methodName = "IFileContract/Delete";
             object[] arguments = new object[] { documentId, localFilePath, projectFile};
             // Unboxing to bool throws if Invoke returns null, and the wrapper then passes that
             // exception to UnwrapException like any server error.
-            var result = (bool)Invoke(url, arguments);
+            var result = (bool)Invoke(methodName, arguments);
             // Invoke is expected to write the server's output value back into the argument array,
             // so the out value is read from slot 2, the position projectFile holds in the array
             // above. Adding or reordering arguments must move this index with it, or the caller
@@ -423,9 +423,9 @@ namespace Welletec.Plm.ServerApi
             // Seeded with null so the out parameter is definitely assigned and can occupy its slot
             // in the argument array.
             originalFile = null;
-            string url = "IFileContract/Rename";
+            string methodName = "IFileContract/Rename";
             object[] arguments = new object[] { documentId, oldFilePath, newFilePath, originalFile};
-            var result = (PdmProjectFile)Invoke(url, arguments);
+            var result = (PdmProjectFile)Invoke(methodName, arguments);
             // The out value comes back in slot 3, the position originalFile holds in the argument
             // array. This index must match that position.
             originalFile = (PdmProjectFile)arguments[3];
@@ -446,9 +446,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IIntegratorContract_SetFileStatus(int inIdLink, int inIdFile, int inIdUseCase, int inStatus)
         {
-            string url = "IIntegratorContract/SetFileStatus";
+            string methodName = "IIntegratorContract/SetFileStatus";
             object[] arguments = new object[] { inIdLink, inIdFile, inIdUseCase, inStatus};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
         }
         TableResult IIntegratorContract.GetFileStatus(int inIdLink, int inIdFile, int inIdUseCase)
         {
@@ -464,10 +464,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IIntegratorContract_GetFileStatus(int inIdLink, int inIdFile, int inIdUseCase)
         {
-            string url = "IIntegratorContract/GetFileStatus";
+            string methodName = "IIntegratorContract/GetFileStatus";
             object[] arguments = new object[] { inIdLink, inIdFile, inIdUseCase};
             // TableResult replies are passed to the caller as they arrive, with no check for null.
-            var result = (TableResult)Invoke(url, arguments);
+            var result = (TableResult)Invoke(methodName, arguments);
 
             return result;
         }
@@ -485,9 +485,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IIntegratorContract_GetOpenedFiles(int inStatus)
         {
-            string url = "IIntegratorContract/GetOpenedFiles";
+            string methodName = "IIntegratorContract/GetOpenedFiles";
             object[] arguments = new object[] { inStatus};
-            var result = (TableResult)Invoke(url, arguments);
+            var result = (TableResult)Invoke(methodName, arguments);
 
             return result;
         }
@@ -505,9 +505,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IIntegratorContract_GetEditedDocuments(string stCheckOutName, string stDBName)
         {
-            string url = "IIntegratorContract/GetEditedDocuments";
+            string methodName = "IIntegratorContract/GetEditedDocuments";
             object[] arguments = new object[] { stCheckOutName, stDBName};
-            var result = (TableResult)Invoke(url, arguments);
+            var result = (TableResult)Invoke(methodName, arguments);
 
             return result;
         }
@@ -525,11 +525,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual byte[] IIntegratorContract_GetDataByMask(int inObj, byte[] vaMask)
         {
-            string url = "IIntegratorContract/GetDataByMask";
+            string methodName = "IIntegratorContract/GetDataByMask";
             object[] arguments = new object[] { inObj, vaMask};
             // The byte array result is cast directly. A null reply gives a null array with no
             // exception.
-            var result = (byte[])Invoke(url, arguments);
+            var result = (byte[])Invoke(methodName, arguments);
 
             return result;
         }
@@ -547,9 +547,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IIntegratorContract_RefreshDocumentData(int inIdVersion, int inIdDocument, string stLinkType, string stFileName, string stFullFilePath, object vaData, int inMode)
         {
-            string url = "IIntegratorContract/RefreshDocumentData";
+            string methodName = "IIntegratorContract/RefreshDocumentData";
             object[] arguments = new object[] { inIdVersion, inIdDocument, stLinkType, stFileName, stFullFilePath, vaData, inMode};
-            var result = (TableResult)Invoke(url, arguments);
+            var result = (TableResult)Invoke(methodName, arguments);
 
             return result;
         }
@@ -567,9 +567,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IIntegratorContract_RefreshDocumentData2(int inIdVersion, int inIdDocument, string stLinkType, string stFileName, string stFullFilePath, string stModelPath, int inMode)
         {
-            string url = "IIntegratorContract/RefreshDocumentData2";
+            string methodName = "IIntegratorContract/RefreshDocumentData2";
             object[] arguments = new object[] { inIdVersion, inIdDocument, stLinkType, stFileName, stFullFilePath, stModelPath, inMode};
-            var result = (TableResult)Invoke(url, arguments);
+            var result = (TableResult)Invoke(methodName, arguments);
 
             return result;
         }
@@ -589,11 +589,11 @@ namespace Welletec.Plm.ServerApi
         {
             // This third RefreshDocumentData overload takes the _New route, so its wider argument
             // list never collides with the seven-argument route.
-            string url = "IIntegratorContract/RefreshDocumentData_New";
+            string methodName = "IIntegratorContract/RefreshDocumentData_New";
             // The dictionary is passed as one argument. How its FilePath keys are serialized
             // depends on Invoke.
             object[] arguments = new object[] { inIdVersion, inIdDocument, stLinkType, stFileName, stFullFilePath, vaData, inMode, filesMetadata, stStoragePath};
-            var result = (TableResult)Invoke(url, arguments);
+            var result = (TableResult)Invoke(methodName, arguments);
 
             return result;
         }
@@ -611,11 +611,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual string IIntegratorContract_GetIntegratorServiceUrl()
         {
-            string url = "IIntegratorContract/GetIntegratorServiceUrl";
+            string methodName = "IIntegratorContract/GetIntegratorServiceUrl";
             object[] arguments = new object[] { };
             // A null reply from the server comes back as a null string. The reference cast does
             // not fail on null.
-            var result = (string)Invoke(url, arguments);
+            var result = (string)Invoke(methodName, arguments);
 
             return result;
         }
@@ -637,9 +637,9 @@ namespace Welletec.Plm.ServerApi
             // they travel as placeholders in the argument array.
             stNoLocalProperties = null;
             stLocalProperties = null;
-            string url = "IInternalContract/GetPropertyList";
+            string methodName = "IInternalContract/GetPropertyList";
             object[] arguments = new object[] { stNoLocalProperties, stLocalProperties};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
             // Both outputs are read back by position after Invoke returns: slot 0 and slot 1 match
             // the order the placeholders were placed in the array. If Invoke throws, these lines
             // never run and the outs stay null.
@@ -660,9 +660,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IInternalContract_SetProperty(string stName, string stValue)
         {
-            string url = "IInternalContract/SetProperty";
+            string methodName = "IInternalContract/SetProperty";
             object[] arguments = new object[] { stName, stValue};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
         }
         TableResult IInternalContract.GetEvents(DateTime dtStartTime, DateTime dtFinishTime)
         {
@@ -678,11 +678,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IInternalContract_GetEvents(DateTime dtStartTime, DateTime dtFinishTime)
         {
-            string url = "IInternalContract/GetEvents";
+            string methodName = "IInternalContract/GetEvents";
             // DateTime values are boxed into the array. Their kind, local or UTC, goes along
             // unchanged.
             object[] arguments = new object[] { dtStartTime, dtFinishTime};
-            var result = (TableResult)Invoke(url, arguments);
+            var result = (TableResult)Invoke(methodName, arguments);
 
             return result;
         }
@@ -703,11 +703,11 @@ namespace Welletec.Plm.ServerApi
             // Null placeholder for the output value, required before the out parameter can be
             // placed in the argument array.
             stPNGContent = null;
-            string url = "IInternalContract/BMPToPNG";
+            string methodName = "IInternalContract/BMPToPNG";
             // The input string, the output placeholder and the color share one array, so their
             // order fixes the slot where the output is read.
             object[] arguments = new object[] { stBMPContent, stPNGContent, inBGColor};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
             // The PNG output is read from slot 1, between the BMP input and the background color.
             // Keep this index in step with the array layout.
             stPNGContent = arguments[1];
@@ -726,9 +726,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IInternalContract_WriteLog(int inIdVersion, int inOpCode, string stComments)
         {
-            string url = "IInternalContract/WriteLog";
+            string methodName = "IInternalContract/WriteLog";
             object[] arguments = new object[] { inIdVersion, inOpCode, stComments};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
         }
         void IInternalContract.iiChangeStates(int IdChange, int idOldVersion, string oldVersionState)
         {
@@ -744,11 +744,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IInternalContract_iiChangeStates(int IdChange, int idOldVersion, string oldVersionState)
         {
-            string url = "IInternalContract/iiChangeStates";
+            string methodName = "IInternalContract/iiChangeStates";
             // The parameter names keep their spelling as declared. Only their position in the
             // array matters to the route.
             object[] arguments = new object[] { IdChange, idOldVersion, oldVersionState};
-            Invoke(url, arguments);
+            Invoke(methodName, arguments);
         }
     }
 }

@@ -10,13 +10,13 @@ namespace Welletec.Plm.ServerApi
         // arguments go in the order parentType, childType, linkType, mode, and the server reads
         // them by that order.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetLinkAttrForTypes2(string parentType, string childType, string linkType, int mode) {
-            string inValue = "IMetaDataContract/GetLinkAttrForTypes2";
+            string methodName = "IMetaDataContract/GetLinkAttrForTypes2";
             object[] paramsValue = new object[] {
                     parentType,
                     childType,
                     linkType,
                     mode};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         // Every explicit interface member below follows this same shape. The call goes through the
         // protected virtual member so a subclass can override the transport for one operation,
@@ -40,10 +40,10 @@ namespace Welletec.Plm.ServerApi
         // either part or reordering the array changes what the server receives, because nothing
         // else ties them to its signature.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetDocumentViewerClass(string docType) {
-            string inValue = "IMetaDataContract/GetDocumentViewerClass";
+            string methodName = "IMetaDataContract/GetDocumentViewerClass";
             object[] paramsValue = new object[] {
                     docType};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetDBPropertiesEx(int mode) {
@@ -56,10 +56,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetDBPropertiesEx(int mode) {
-            string inValue = "IMetaDataContract/GetDBPropertiesEx";
+            string methodName = "IMetaDataContract/GetDBPropertiesEx";
             object[] paramsValue = new object[] {
                     mode};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetObligateStateTransSignRoles(int inIdStateTrans) {
@@ -72,10 +72,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetObligateStateTransSignRoles(int inIdStateTrans) {
-            string inValue = "IMetaDataContract/GetObligateStateTransSignRoles";
+            string methodName = "IMetaDataContract/GetObligateStateTransSignRoles";
             object[] paramsValue = new object[] {
                     inIdStateTrans};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetStateTransitions() {
@@ -90,13 +90,13 @@ namespace Welletec.Plm.ServerApi
         // With no arguments the array is still sent, empty rather than null, so the request keeps
         // the same shape as every other call.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetStateTransitions() {
-            string inValue = "IMetaDataContract/GetStateTransitions";
+            string methodName = "IMetaDataContract/GetStateTransitions";
             object[] paramsValue = new object[] {
             };
             // The reply is cast straight to TableResult. A null reply passes through as null, but
             // a reply of any other type raises InvalidCastException, which the interface wrapper
             // then hands to UnwrapException.
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetTypeLinkAttrTemplates(string parentType, string childType, string linkType, string attribute) {
@@ -109,13 +109,13 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetTypeLinkAttrTemplates(string parentType, string childType, string linkType, string attribute) {
-            string inValue = "IMetaDataContract/GetTypeLinkAttrTemplates";
+            string methodName = "IMetaDataContract/GetTypeLinkAttrTemplates";
             object[] paramsValue = new object[] {
                     parentType,
                     childType,
                     linkType,
                     attribute};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetDocCodes(int typeId) {
@@ -128,10 +128,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetDocCodes(int typeId) {
-            string inValue = "IMetaDataContract/GetDocCodes";
+            string methodName = "IMetaDataContract/GetDocCodes";
             object[] paramsValue = new object[] {
                     typeId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetProxyUseCasesAndRules(int proxyId, int parentTypeId, int docTypeId, int command) {
@@ -144,13 +144,13 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetProxyUseCasesAndRules(int proxyId, int parentTypeId, int docTypeId, int command) {
-            string inValue = "IMetaDataContract/GetProxyUseCasesAndRules";
+            string methodName = "IMetaDataContract/GetProxyUseCasesAndRules";
             object[] paramsValue = new object[] {
                     proxyId,
                     parentTypeId,
                     docTypeId,
                     command};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetTypesSort(int typeId, int linkId) {
@@ -163,11 +163,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetTypesSort(int typeId, int linkId) {
-            string inValue = "IMetaDataContract/GetTypesSort";
+            string methodName = "IMetaDataContract/GetTypesSort";
             object[] paramsValue = new object[] {
                     typeId,
                     linkId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetTypeInputTemplates(int typeId) {
@@ -180,10 +180,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetTypeInputTemplates(int typeId) {
-            string inValue = "IMetaDataContract/GetTypeInputTemplates";
+            string methodName = "IMetaDataContract/GetTypeInputTemplates";
             object[] paramsValue = new object[] {
                     typeId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetLinkAttrInputTemplates() {
@@ -197,10 +197,10 @@ namespace Welletec.Plm.ServerApi
         
         // No arguments, so an empty array is sent, as in GetStateTransitions.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetLinkAttrInputTemplates() {
-            string inValue = "IMetaDataContract/GetLinkAttrInputTemplates";
+            string methodName = "IMetaDataContract/GetLinkAttrInputTemplates";
             object[] paramsValue = new object[] {
             };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetAllTypeAttrs(int documentMode, int abstractMode) {
@@ -213,11 +213,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetAllTypeAttrs(int documentMode, int abstractMode) {
-            string inValue = "IMetaDataContract/GetAllTypeAttrs";
+            string methodName = "IMetaDataContract/GetAllTypeAttrs";
             object[] paramsValue = new object[] {
                     documentMode,
                     abstractMode};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IMetaDataContract.GetAllTypeLinkAttrs(int linkTypeMode, int abstractMode) {
@@ -230,11 +230,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IMetaDataContract_GetAllTypeLinkAttrs(int linkTypeMode, int abstractMode) {
-            string inValue = "IMetaDataContract/GetAllTypeLinkAttrs";
+            string methodName = "IMetaDataContract/GetAllTypeLinkAttrs";
             object[] paramsValue = new object[] {
                     linkTypeMode,
                     abstractMode};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         int Welletec.Plm.AppServer.Contracts.INoteContract.CreateNote(int ObjectCode, int ObjectID, int ParentNoteID, string Attachments, string Text) {
@@ -249,14 +249,14 @@ namespace Welletec.Plm.ServerApi
         // The cast to int unboxes the reply. A null reply, or a boxed value of another numeric
         // type, throws here instead of being converted.
         protected virtual int INoteContract_CreateNote(int ObjectCode, int ObjectID, int ParentNoteID, string Attachments, string Text) {
-            string inValue = "INoteContract/CreateNote";
+            string methodName = "INoteContract/CreateNote";
             object[] paramsValue = new object[] {
                     ObjectCode,
                     ObjectID,
                     ParentNoteID,
                     Attachments,
                     Text};
-            return ((int)(this.Invoke(inValue, paramsValue)));
+            return ((int)(this.Invoke(methodName, paramsValue)));
         }
         
         int Welletec.Plm.AppServer.Contracts.INoteContract.CreateNoteExt(int ObjectCode, int ObjectID, int ParentNoteID, string Attachments, string Text, bool notifySubscribers, int[] subscribers) {
@@ -272,7 +272,7 @@ namespace Welletec.Plm.ServerApi
         // notifySubscribers and subscribers are sent as separate values, and the shown code does
         // not check that they agree.
         protected virtual int INoteContract_CreateNoteExt(int ObjectCode, int ObjectID, int ParentNoteID, string Attachments, string Text, bool notifySubscribers, int[] subscribers) {
-            string inValue = "INoteContract/CreateNoteExt";
+            string methodName = "INoteContract/CreateNoteExt";
             object[] paramsValue = new object[] {
                     ObjectCode,
                     ObjectID,
@@ -281,7 +281,7 @@ namespace Welletec.Plm.ServerApi
                     Text,
                     notifySubscribers,
                     subscribers};
-            return ((int)(this.Invoke(inValue, paramsValue)));
+            return ((int)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.INoteContract.GetNotes(int ObjectCode, int ObjectID) {
@@ -294,11 +294,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INoteContract_GetNotes(int ObjectCode, int ObjectID) {
-            string inValue = "INoteContract/GetNotes";
+            string methodName = "INoteContract/GetNotes";
             object[] paramsValue = new object[] {
                     ObjectCode,
                     ObjectID};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.UpdateNote(int NoteID, string Text, string Attachments) {
@@ -313,14 +313,14 @@ namespace Welletec.Plm.ServerApi
         // The argument order here is NoteID, Text, Attachments. This differs from CreateNote,
         // where Attachments comes before Text, so the two must not be aligned by copying.
         protected virtual void INoteContract_UpdateNote(int NoteID, string Text, string Attachments) {
-            string inValue = "INoteContract/UpdateNote";
+            string methodName = "INoteContract/UpdateNote";
             object[] paramsValue = new object[] {
                     NoteID,
                     Text,
                     Attachments};
             // Void operations ignore whatever the server returns. Only a thrown exception reports
             // failure.
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.DeleteNote(int NoteID) {
@@ -333,10 +333,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual void INoteContract_DeleteNote(int NoteID) {
-            string inValue = "INoteContract/DeleteNote";
+            string methodName = "INoteContract/DeleteNote";
             object[] paramsValue = new object[] {
                     NoteID};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.CloseNote(int idNote) {
@@ -349,10 +349,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual void INoteContract_CloseNote(int idNote) {
-            string inValue = "INoteContract/CloseNote";
+            string methodName = "INoteContract/CloseNote";
             object[] paramsValue = new object[] {
                     idNote};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.UpdateNoteState(int idNote, int state) {
@@ -365,11 +365,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual void INoteContract_UpdateNoteState(int idNote, int state) {
-            string inValue = "INoteContract/UpdateNoteState";
+            string methodName = "INoteContract/UpdateNoteState";
             object[] paramsValue = new object[] {
                     idNote,
                     state};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.SetNoteNotifySetting(int idNote, bool notifySubscribers) {
@@ -382,11 +382,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual void INoteContract_SetNoteNotifySetting(int idNote, bool notifySubscribers) {
-            string inValue = "INoteContract/SetNoteNotifySetting";
+            string methodName = "INoteContract/SetNoteNotifySetting";
             object[] paramsValue = new object[] {
                     idNote,
                     notifySubscribers};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.AddNoteSubscriber(int idNote, int idUser) {
@@ -399,11 +399,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual void INoteContract_AddNoteSubscriber(int idNote, int idUser) {
-            string inValue = "INoteContract/AddNoteSubscriber";
+            string methodName = "INoteContract/AddNoteSubscriber";
             object[] paramsValue = new object[] {
                     idNote,
                     idUser};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.DeleteNoteSubscriber(int idNote, int idUser) {
@@ -416,11 +416,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual void INoteContract_DeleteNoteSubscriber(int idNote, int idUser) {
-            string inValue = "INoteContract/DeleteNoteSubscriber";
+            string methodName = "INoteContract/DeleteNoteSubscriber";
             object[] paramsValue = new object[] {
                     idNote,
                     idUser};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.INoteContract.GetNoteSubscribers(int idNote) {
@@ -433,10 +433,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INoteContract_GetNoteSubscribers(int idNote) {
-            string inValue = "INoteContract/GetNoteSubscribers";
+            string methodName = "INoteContract/GetNoteSubscribers";
             object[] paramsValue = new object[] {
                     idNote};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.SetNoteImage(int idNote, int idAltView, byte[] image) {
@@ -451,12 +451,12 @@ namespace Welletec.Plm.ServerApi
         // The image bytes are placed in the argument array as they are, so the caller must not
         // change the buffer until Invoke returns.
         protected virtual void INoteContract_SetNoteImage(int idNote, int idAltView, byte[] image) {
-            string inValue = "INoteContract/SetNoteImage";
+            string methodName = "INoteContract/SetNoteImage";
             object[] paramsValue = new object[] {
                     idNote,
                     idAltView,
                     image};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.INoteContract.GetAdditionalInfoForObjects(int[] objectIds, int objectCode, int[] states, int mode) {
@@ -472,13 +472,13 @@ namespace Welletec.Plm.ServerApi
         // still compiles, because both are int[], but the server would read them in the wrong
         // roles.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INoteContract_GetAdditionalInfoForObjects(int[] objectIds, int objectCode, int[] states, int mode) {
-            string inValue = "INoteContract/GetAdditionalInfoForObjects";
+            string methodName = "INoteContract/GetAdditionalInfoForObjects";
             object[] paramsValue = new object[] {
                     objectIds,
                     objectCode,
                     states,
                     mode};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         int Welletec.Plm.AppServer.Contracts.INoteContract.InsUpdNote(string guid, int objectCode, int objectId, string parentNoteGuid, string attachment, string text, System.DateTime dateOfCreate, System.DateTime lastChangeDate, object closingDate, object decisionDate, int state, string authorName, string authorFullName, string userWorkedName, string userWorkedFullName, bool notifySubscribers, byte[] image, int altViewNumber, int annotationNumber, int[] subscribers) {
@@ -494,7 +494,7 @@ namespace Welletec.Plm.ServerApi
         // share a type (string, DateTime, int), so a swap compiles without error and silently
         // sends the wrong field.
         protected virtual int INoteContract_InsUpdNote(string guid, int objectCode, int objectId, string parentNoteGuid, string attachment, string text, System.DateTime dateOfCreate, System.DateTime lastChangeDate, object closingDate, object decisionDate, int state, string authorName, string authorFullName, string userWorkedName, string userWorkedFullName, bool notifySubscribers, byte[] image, int altViewNumber, int annotationNumber, int[] subscribers) {
-            string inValue = "INoteContract/InsUpdNote";
+            string methodName = "INoteContract/InsUpdNote";
             object[] paramsValue = new object[] {
                     guid,
                     objectCode,
@@ -518,7 +518,7 @@ namespace Welletec.Plm.ServerApi
                     subscribers};
             // The int result is unboxed with a cast, so a null reply throws InvalidCastException
             // or NullReferenceException rather than giving 0.
-            return ((int)(this.Invoke(inValue, paramsValue)));
+            return ((int)(this.Invoke(methodName, paramsValue)));
         }
         
         int Welletec.Plm.AppServer.Contracts.INoteContract.UploadNoteAttachment(int noteId, byte[] attachment, string fileName, string fileExtension) {
@@ -533,13 +533,13 @@ namespace Welletec.Plm.ServerApi
         // The attachment bytes, fileName and fileExtension go as separate arguments. The name is
         // not split or checked here.
         protected virtual int INoteContract_UploadNoteAttachment(int noteId, byte[] attachment, string fileName, string fileExtension) {
-            string inValue = "INoteContract/UploadNoteAttachment";
+            string methodName = "INoteContract/UploadNoteAttachment";
             object[] paramsValue = new object[] {
                     noteId,
                     attachment,
                     fileName,
                     fileExtension};
-            return ((int)(this.Invoke(inValue, paramsValue)));
+            return ((int)(this.Invoke(methodName, paramsValue)));
         }
         
         void Welletec.Plm.AppServer.Contracts.INoteContract.DeleteNoteAttachment(int attachmentId) {
@@ -552,10 +552,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual void INoteContract_DeleteNoteAttachment(int attachmentId) {
-            string inValue = "INoteContract/DeleteNoteAttachment";
+            string methodName = "INoteContract/DeleteNoteAttachment";
             object[] paramsValue = new object[] {
                     attachmentId};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.INoteContract.GetNoteAttachmentsList(int noteId) {
@@ -568,10 +568,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INoteContract_GetNoteAttachmentsList(int noteId) {
-            string inValue = "INoteContract/GetNoteAttachmentsList";
+            string methodName = "INoteContract/GetNoteAttachmentsList";
             object[] paramsValue = new object[] {
                     noteId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.INoteContract.GetNotesAttachmentsList(int[] noteIds) {
@@ -584,10 +584,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INoteContract_GetNotesAttachmentsList(int[] noteIds) {
-            string inValue = "INoteContract/GetNotesAttachmentsList";
+            string methodName = "INoteContract/GetNotesAttachmentsList";
             object[] paramsValue = new object[] {
                     noteIds};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         byte[] Welletec.Plm.AppServer.Contracts.INoteContract.GetNoteAttachmentBody(int attachmentId) {
@@ -602,10 +602,10 @@ namespace Welletec.Plm.ServerApi
         // The reply is cast to byte[]. A null reply passes through as null, so callers must handle
         // a missing body themselves.
         protected virtual byte[] INoteContract_GetNoteAttachmentBody(int attachmentId) {
-            string inValue = "INoteContract/GetNoteAttachmentBody";
+            string methodName = "INoteContract/GetNoteAttachmentBody";
             object[] paramsValue = new object[] {
                     attachmentId};
-            return ((byte[])(this.Invoke(inValue, paramsValue)));
+            return ((byte[])(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.ISubscriptionContract.GetSubscribes(int inIdVersion, bool boOnlyStandart) {
@@ -618,11 +618,11 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISubscriptionContract_GetSubscribes(int inIdVersion, bool boOnlyStandart) {
-            string inValue = "ISubscriptionContract/GetSubscribes";
+            string methodName = "ISubscriptionContract/GetSubscribes";
             object[] paramsValue = new object[] {
                     inIdVersion,
                     boOnlyStandart};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.ISubscriptionContract.GetSubscribedObjects(bool boOnlyStandart) {
@@ -635,10 +635,10 @@ namespace Welletec.Plm.ServerApi
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISubscriptionContract_GetSubscribedObjects(bool boOnlyStandart) {
-            string inValue = "ISubscriptionContract/GetSubscribedObjects";
+            string methodName = "ISubscriptionContract/GetSubscribedObjects";
             object[] paramsValue = new object[] {
                     boOnlyStandart};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         object Welletec.Plm.AppServer.Contracts.ISubscriptionContract.Subscribe(int inIdVersion, int inDeliveryType, string stEventCodes) {
@@ -653,12 +653,12 @@ namespace Welletec.Plm.ServerApi
         // Unlike the other calls, the reply is returned uncast as object. Its runtime type is
         // whatever Invoke produced, so callers must check it before use.
         protected virtual object ISubscriptionContract_Subscribe(int inIdVersion, int inDeliveryType, string stEventCodes) {
-            string inValue = "ISubscriptionContract/Subscribe";
+            string methodName = "ISubscriptionContract/Subscribe";
             object[] paramsValue = new object[] {
                     inIdVersion,
                     inDeliveryType,
                     stEventCodes};
-            return this.Invoke(inValue, paramsValue);
+            return this.Invoke(methodName, paramsValue);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.ISubscriptionContract.SubscribeObjects(int[] ids, int deliveryType, string events) {
@@ -673,12 +673,12 @@ namespace Welletec.Plm.ServerApi
         // ids is sent as one array in a single request, and the TableResult reply is returned as
         // is.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISubscriptionContract_SubscribeObjects(int[] ids, int deliveryType, string events) {
-            string inValue = "ISubscriptionContract/SubscribeObjects";
+            string methodName = "ISubscriptionContract/SubscribeObjects";
             object[] paramsValue = new object[] {
                     ids,
                     deliveryType,
                     events};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.ISubscriptionContract.GetNotifies(int inDeliveryType, bool boClearNotifies) {
@@ -693,11 +693,11 @@ namespace Welletec.Plm.ServerApi
         // boClearNotifies is forwarded as received. Any clearing it asks for happens on the server
         // as part of this same request.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISubscriptionContract_GetNotifies(int inDeliveryType, bool boClearNotifies) {
-            string inValue = "ISubscriptionContract/GetNotifies";
+            string methodName = "ISubscriptionContract/GetNotifies";
             object[] paramsValue = new object[] {
                     inDeliveryType,
                     boClearNotifies};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, paramsValue)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, paramsValue)));
         }
         
         void Welletec.Plm.AppServer.Contracts.ISubscriptionContract.ClearNotifies(int inDeliveryType) {
@@ -711,10 +711,10 @@ namespace Welletec.Plm.ServerApi
         
         // Only the delivery type is sent.
         protected virtual void ISubscriptionContract_ClearNotifies(int inDeliveryType) {
-            string inValue = "ISubscriptionContract/ClearNotifies";
+            string methodName = "ISubscriptionContract/ClearNotifies";
             object[] paramsValue = new object[] {
                     inDeliveryType};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
         
         void Welletec.Plm.AppServer.Contracts.ISubscriptionContract.ClearSubscription(int inIdVersion) {
@@ -728,10 +728,10 @@ namespace Welletec.Plm.ServerApi
         
         // Only the version id is sent.
         protected virtual void ISubscriptionContract_ClearSubscription(int inIdVersion) {
-            string inValue = "ISubscriptionContract/ClearSubscription";
+            string methodName = "ISubscriptionContract/ClearSubscription";
             object[] paramsValue = new object[] {
                     inIdVersion};
-            this.Invoke(inValue, paramsValue);
+            this.Invoke(methodName, paramsValue);
         }
     }
 }

@@ -40,10 +40,10 @@ namespace Welletec.Plm.ServerApi
             string method = "ISecondaryViewContract/ISecondaryViewContract_GetRoot";
             // Arguments go over positionally, so the array order must match the server operation's
             // parameter order.
-            object[] prms = new object[] {documentId};
+            object[] parameters = new object[] {documentId};
             // A result of another type fails this cast with InvalidCastException, which the
             // caller's catch then passes through UnwrapException.
-            return (PdmSecondaryViewFile) Invoke(method, prms);
+            return (PdmSecondaryViewFile) Invoke(method, parameters);
         }
 
         PdmSecondaryViewFile ISecondaryViewContract.GetAnnotation(int documentId)
@@ -61,8 +61,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual PdmSecondaryViewFile ISecondaryViewContract_ISecondaryViewContract_GetAnnotation(int documentId)
         {
             string method = "ISecondaryViewContract/ISecondaryViewContract_GetAnnotation";
-            object[] prms = new object[] {documentId};
-            return (PdmSecondaryViewFile) Invoke(method, prms);
+            object[] parameters = new object[] {documentId};
+            return (PdmSecondaryViewFile) Invoke(method, parameters);
         }
 
         PdmSecondaryViewFile ISecondaryViewContract.GetRevision(int revisionId)
@@ -80,8 +80,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual PdmSecondaryViewFile ISecondaryViewContract_ISecondaryViewContract_GetRevision(int revisionId)
         {
             string method = "ISecondaryViewContract/ISecondaryViewContract_GetRevision";
-            object[] prms = new object[] {revisionId};
-            return (PdmSecondaryViewFile) Invoke(method, prms);
+            object[] parameters = new object[] {revisionId};
+            return (PdmSecondaryViewFile) Invoke(method, parameters);
         }
 
         void ISecondaryViewContract.SaveSecondaryView(PdmSecondaryViewFile file)
@@ -101,10 +101,10 @@ namespace Welletec.Plm.ServerApi
             // The server operation carries an _Internal suffix that the interface member does not.
             // The suffix is part of the route and must stay.
             string method = "ISecondaryViewContract/SaveSecondaryView_Internal";
-            object[] prms = new object[] {file};
+            object[] parameters = new object[] {file};
             // The result of Invoke is discarded for void operations. Only an exception signals
             // failure.
-            Invoke(method, prms);
+            Invoke(method, parameters);
         }
 
         int ISecondaryViewContract.SaveMarkedSecondaryView(PdmSecondaryViewFile file, string pattern)
@@ -123,11 +123,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual int ISecondaryViewContract_SaveMarkedSecondaryView_Internal(PdmSecondaryViewFile file, string pattern)
         {
             string method = "ISecondaryViewContract/SaveMarkedSecondaryView_Internal";
-            object[] prms = new object[] {file, pattern};
+            object[] parameters = new object[] {file, pattern};
             // Unboxing to int throws if Invoke returns null or a boxed value of another numeric
             // type. For example, a boxed long does not unbox to int. Either failure surfaces
             // through UnwrapException.
-            return (int) Invoke(method, prms);
+            return (int) Invoke(method, parameters);
         }
 
         void ISecondaryViewContract.SaveAnnotationFile(PdmSecondaryViewFile file)
@@ -145,8 +145,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ISecondaryViewContract_SaveAnnotationFile_Internal(PdmSecondaryViewFile file)
         {
             string method = "ISecondaryViewContract/SaveAnnotationFile_Internal";
-            object[] prms = new object[] {file};
-            Invoke(method, prms);
+            object[] parameters = new object[] {file};
+            Invoke(method, parameters);
         }
 
         void ISecondaryViewContract.UpdateAnnotationFile(PdmSecondaryViewFile file)
@@ -164,8 +164,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ISecondaryViewContract_UpdateAnnotationFile_Internal(PdmSecondaryViewFile file)
         {
             string method = "ISecondaryViewContract/UpdateAnnotationFile_Internal";
-            object[] prms = new object[] {file};
-            Invoke(method, prms);
+            object[] parameters = new object[] {file};
+            Invoke(method, parameters);
         }
 
         void ISecondaryViewContract.DeleteAnnotation(int documentId)
@@ -183,8 +183,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ISecondaryViewContract_DeleteAnnotation(int documentId)
         {
             string method = "ISecondaryViewContract/DeleteAnnotation";
-            object[] prms = new object[] {documentId};
-            Invoke(method, prms);
+            object[] parameters = new object[] {documentId};
+            Invoke(method, parameters);
         }
 
         void ISecondaryViewContract.DeleteSecondaryView(int documentId)
@@ -202,8 +202,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ISecondaryViewContract_DeleteSecondaryView(int documentId)
         {
             string method = "ISecondaryViewContract/DeleteSecondaryView";
-            object[] prms = new object[] {documentId};
-            Invoke(method, prms);
+            object[] parameters = new object[] {documentId};
+            Invoke(method, parameters);
         }
 
         void ISecondaryViewContract.DeleteSecondaryViewRevision(int documentId, int revisionId)
@@ -221,8 +221,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ISecondaryViewContract_DeleteSecondaryViewRevision(int documentId, int revisionId)
         {
             string method = "ISecondaryViewContract/DeleteSecondaryViewRevision";
-            object[] prms = new object[] {documentId, revisionId};
-            Invoke(method, prms);
+            object[] parameters = new object[] {documentId, revisionId};
+            Invoke(method, parameters);
         }
 
         PdmSecondaryViewFile ISecondaryViewContract.GetLinkSecondaryView(int linkId)
@@ -240,8 +240,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual PdmSecondaryViewFile ISecondaryViewContract_GetLinkSecondaryView(int linkId)
         {
             string method = "ISecondaryViewContract/GetLinkSecondaryView";
-            object[] prms = new object[] {linkId};
-            return (PdmSecondaryViewFile) Invoke(method, prms);
+            object[] parameters = new object[] {linkId};
+            return (PdmSecondaryViewFile) Invoke(method, parameters);
         }
 
         PdmSecondaryViewFile ISecondaryViewContract.GetLinkSecondaryViewById(int inId)
@@ -261,8 +261,8 @@ namespace Welletec.Plm.ServerApi
             string method = "ISecondaryViewContract/ISecondaryViewContract_GetLinkSecondaryViewById";
             // This route repeats the contract prefix in the operation name, like GetRoot, while
             // GetLinkSecondaryView above does not. Each string must be kept exactly as written.
-            object[] prms = new object[] {inId};
-            return (PdmSecondaryViewFile) Invoke(method, prms);
+            object[] parameters = new object[] {inId};
+            return (PdmSecondaryViewFile) Invoke(method, parameters);
         }
 
         PdmSecondaryViewFile ISecondaryViewContract.GetBoPresentation(int versionId, string presentation)
@@ -282,8 +282,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual PdmSecondaryViewFile ISecondaryViewContract_ISecondaryViewContract_GetBoPresentation(int versionId, string presentation)
         {
             string method = "ISecondaryViewContract/ISecondaryViewContract_GetBoPresentation";
-            object[] prms = new object[] {versionId, presentation};
-            return (PdmSecondaryViewFile) Invoke(method, prms);
+            object[] parameters = new object[] {versionId, presentation};
+            return (PdmSecondaryViewFile) Invoke(method, parameters);
         }
 
         PdmSecondaryViewFile ISecondaryViewContract.GetBoPresentation(int inId)
@@ -305,8 +305,8 @@ namespace Welletec.Plm.ServerApi
             // The _ById suffix is what tells this call apart from the two-argument
             // GetBoPresentation on the server side.
             string method = "ISecondaryViewContract/ISecondaryViewContract_GetBoPresentation_ById";
-            object[] prms = new object[] {inId};
-            return (PdmSecondaryViewFile) Invoke(method, prms);
+            object[] parameters = new object[] {inId};
+            return (PdmSecondaryViewFile) Invoke(method, parameters);
         }
 
         int ISecondaryViewContract.InsUpdAltView(int docId, string filename, int altViewNumb, int annotationNumb, System.DateTime dateOfCreate, string authorName, string authorFullName, string state, string pattern)
@@ -329,8 +329,8 @@ namespace Welletec.Plm.ServerApi
             // The nine arguments are sent in this exact order. Moving one, for example swapping
             // altViewNumb and annotationNumb, would still compile because both are int, yet it
             // would pass the wrong values.
-            object[] prms = new object[] {docId, filename, altViewNumb, annotationNumb, dateOfCreate, authorName, authorFullName, state, pattern};
-            return (int) Invoke(method, prms);
+            object[] parameters = new object[] {docId, filename, altViewNumb, annotationNumb, dateOfCreate, authorName, authorFullName, state, pattern};
+            return (int) Invoke(method, parameters);
         }
 
         int ISecondaryViewContract.InsUpdAltView(PdmSecondaryViewFile file, int altViewNumb, int annotationNumb, System.DateTime dateOfCreate, string authorName, string authorFullName, string state, string pattern)
@@ -352,8 +352,8 @@ namespace Welletec.Plm.ServerApi
             string method = "ISecondaryViewContract/InsUpdAltView_Internal";
             // The order here mirrors the nine-argument overload with file in place of docId and
             // filename. The two arrays must stay aligned with their own server operations.
-            object[] prms = new object[] {file, altViewNumb, annotationNumb, dateOfCreate, authorName, authorFullName, state, pattern};
-            return (int) Invoke(method, prms);
+            object[] parameters = new object[] {file, altViewNumb, annotationNumb, dateOfCreate, authorName, authorFullName, state, pattern};
+            return (int) Invoke(method, parameters);
         }
 
         void IUserPropertyContract.SetUserProperty(string AttrName, byte[] PropertyValue)
@@ -373,8 +373,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IUserPropertyContract_SetUserProperty(string AttrName, byte[] PropertyValue)
         {
             string method = "IUserPropertyContract/SetUserProperty";
-            object[] prms = new object[] {AttrName, PropertyValue};
-            Invoke(method, prms);
+            object[] parameters = new object[] {AttrName, PropertyValue};
+            Invoke(method, parameters);
         }
 
         byte[] IUserPropertyContract.GetUserProperty(string name)
@@ -392,10 +392,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual byte[] IUserPropertyContract_GetUserProperty(string name)
         {
             string method = "IUserPropertyContract/GetUserProperty";
-            object[] prms = new object[] {name};
+            object[] parameters = new object[] {name};
             // The result is cast to byte[]. A null result passes the cast and reaches the caller
             // as null.
-            return (byte[]) Invoke(method, prms);
+            return (byte[]) Invoke(method, parameters);
         }
 
         void IUserPropertyContract.DelUserProperty(string AttrName)
@@ -413,8 +413,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IUserPropertyContract_DelUserProperty(string AttrName)
         {
             string method = "IUserPropertyContract/DelUserProperty";
-            object[] prms = new object[] {AttrName};
-            Invoke(method, prms);
+            object[] parameters = new object[] {AttrName};
+            Invoke(method, parameters);
         }
 
         void IUserSetContract.NewUserSet(string stUserSet, string stDBName, string stParentUserSet)
@@ -432,8 +432,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IUserSetContract_NewUserSet(string stUserSet, string stDBName, string stParentUserSet)
         {
             string method = "IUserSetContract/NewUserSet";
-            object[] prms = new object[] {stUserSet, stDBName, stParentUserSet};
-            Invoke(method, prms);
+            object[] parameters = new object[] {stUserSet, stDBName, stParentUserSet};
+            Invoke(method, parameters);
         }
 
         void IUserSetContract.UpUserSetEx(string stUserSetName, string stDBName, string stNewUserSetName, string stGroupName, int inGroupOperation, bool boDel, int inAccess)
@@ -455,8 +455,8 @@ namespace Welletec.Plm.ServerApi
             string method = "IUserSetContract/UpUserSetEx";
             // Seven positional arguments go over in this order. The two ints, inGroupOperation and
             // inAccess, can be swapped without a compile error.
-            object[] prms = new object[] {stUserSetName, stDBName, stNewUserSetName, stGroupName, inGroupOperation, boDel, inAccess};
-            Invoke(method, prms);
+            object[] parameters = new object[] {stUserSetName, stDBName, stNewUserSetName, stGroupName, inGroupOperation, boDel, inAccess};
+            Invoke(method, parameters);
         }
 
         void IUserSetContract.UpFindPattern(string stFindPattern, string stUserSet, string stDBName, string stTypePattern, string stProductPattern, string stVersionPattern, string stStatePattern, string stAttrPattern, string stProjectPattern, int inIdPattern, bool boActive, bool boDel)
@@ -478,8 +478,8 @@ namespace Welletec.Plm.ServerApi
             string method = "IUserSetContract/UpFindPattern";
             // Order matters most here. Nine adjacent string parameters mean a misplaced entry
             // sends a pattern to the wrong field without any compile-time error.
-            object[] prms = new object[] {stFindPattern, stUserSet, stDBName, stTypePattern, stProductPattern, stVersionPattern, stStatePattern, stAttrPattern, stProjectPattern, inIdPattern, boActive, boDel};
-            Invoke(method, prms);
+            object[] parameters = new object[] {stFindPattern, stUserSet, stDBName, stTypePattern, stProductPattern, stVersionPattern, stStatePattern, stAttrPattern, stProjectPattern, inIdPattern, boActive, boDel};
+            Invoke(method, parameters);
         }
 
         void IUserSetContract.UpUserSet(string stUserSetName, string stDBName, string stNewUserSetName, string stGroupName, int inGroupOperation, bool boDel)
@@ -497,8 +497,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IUserSetContract_UpUserSet(string stUserSetName, string stDBName, string stNewUserSetName, string stGroupName, int inGroupOperation, bool boDel)
         {
             string method = "IUserSetContract/UpUserSet";
-            object[] prms = new object[] {stUserSetName, stDBName, stNewUserSetName, stGroupName, inGroupOperation, boDel};
-            Invoke(method, prms);
+            object[] parameters = new object[] {stUserSetName, stDBName, stNewUserSetName, stGroupName, inGroupOperation, boDel};
+            Invoke(method, parameters);
         }
 
         TableResult IUserSetContract.GetUserSetList()
@@ -517,10 +517,10 @@ namespace Welletec.Plm.ServerApi
         {
             string method = "IUserSetContract/GetUserSetList";
             // An empty array is sent for parameterless operations rather than null.
-            object[] prms = new object[] {};
+            object[] parameters = new object[] {};
             // A null result passes a reference cast, so callers may receive null rather than an
             // empty table.
-            return (TableResult) Invoke(method, prms);
+            return (TableResult) Invoke(method, parameters);
         }
 
         TableResult IUserSetContract.GetInfoAboutUserSet(string stUserSet, string stDBName, int inMode)
@@ -538,8 +538,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IUserSetContract_GetInfoAboutUserSet(string stUserSet, string stDBName, int inMode)
         {
             string method = "IUserSetContract/GetInfoAboutUserSet";
-            object[] prms = new object[] {stUserSet, stDBName, inMode};
-            return (TableResult) Invoke(method, prms);
+            object[] parameters = new object[] {stUserSet, stDBName, inMode};
+            return (TableResult) Invoke(method, parameters);
         }
 
         TableResult IUserSetContract.OpenUserSet2(string stUserSet, int inParams)
@@ -557,8 +557,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IUserSetContract_OpenUserSet2(string stUserSet, int inParams)
         {
             string method = "IUserSetContract/OpenUserSet2";
-            object[] prms = new object[] {stUserSet, inParams};
-            return (TableResult) Invoke(method, prms);
+            object[] parameters = new object[] {stUserSet, inParams};
+            return (TableResult) Invoke(method, parameters);
         }
 
         object IUserSetContract.SetUserSetPattern(string userSetName, string dbName, string xmlPattern)
@@ -578,9 +578,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IUserSetContract_SetUserSetPattern(string userSetName, string dbName, string xmlPattern)
         {
             string method = "IUserSetContract/SetUserSetPattern";
-            object[] prms = new object[] {userSetName, dbName, xmlPattern};
+            object[] parameters = new object[] {userSetName, dbName, xmlPattern};
             // No cast is applied, so no cast failure can arise in this worker.
-            return Invoke(method, prms);
+            return Invoke(method, parameters);
         }
 
         TableResult IVersionManagerContract.VersionManage(int inInitialVersionId, int inNewVersionId)
@@ -600,8 +600,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IVersionManagerContract_VersionManage(int inInitialVersionId, int inNewVersionId)
         {
             string method = "IVersionManagerContract/VersionManage";
-            object[] prms = new object[] {inInitialVersionId, inNewVersionId};
-            return (TableResult) Invoke(method, prms);
+            object[] parameters = new object[] {inInitialVersionId, inNewVersionId};
+            return (TableResult) Invoke(method, parameters);
         }
 
         TableResult IVersionManagerContract.CheckSystemSettings()
@@ -619,8 +619,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IVersionManagerContract_CheckSystemSettings()
         {
             string method = "IVersionManagerContract/CheckSystemSettings";
-            object[] prms = new object[] {};
-            return (TableResult) Invoke(method, prms);
+            object[] parameters = new object[] {};
+            return (TableResult) Invoke(method, parameters);
         }
 
         TableResult IComparisonStructuresContract.CheckCompareSettings()
@@ -638,8 +638,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IComparisonStructuresContract_CheckCompareSettings()
         {
             string method = "IComparisonStructuresContract/CheckCompareSettings";
-            object[] prms = new object[] {};
-            return (TableResult) Invoke(method, prms);
+            object[] parameters = new object[] {};
+            return (TableResult) Invoke(method, parameters);
         }
 
         string IComparisonStructuresContract.CompareStructures(int comparableId, string comparedParams, int etalonId, string etalonParams, string idRule)
@@ -659,9 +659,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual string IComparisonStructuresContract_CompareStructures(int comparableId, string comparedParams, int etalonId, string etalonParams, string idRule)
         {
             string method = "IComparisonStructuresContract/CompareStructures";
-            object[] prms = new object[] {comparableId, comparedParams, etalonId, etalonParams, idRule};
+            object[] parameters = new object[] {comparableId, comparedParams, etalonId, etalonParams, idRule};
             // The comparison result is a plain string. A null result passes the cast unchanged.
-            return (string) Invoke(method, prms);
+            return (string) Invoke(method, parameters);
         }
 
         TableResult ISystemSettingsContract.GetSystemSettingsList()
@@ -679,8 +679,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult ISystemSettingsContract_GetSystemSettingsList()
         {
             string method = "ISystemSettingsContract/GetSystemSettingsList";
-            object[] prms = new object[] {};
-            return (TableResult) Invoke(method, prms);
+            object[] parameters = new object[] {};
+            return (TableResult) Invoke(method, parameters);
         }
 
         byte[] ISystemSettingsContract.GetSystemSettings(string stName)
@@ -700,9 +700,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual byte[] ISystemSettingsContract_GetSystemSettings(string stName)
         {
             string method = "ISystemSettingsContract/GetSystemSettings";
-            object[] prms = new object[] {stName};
+            object[] parameters = new object[] {stName};
             // A null result reaches the caller as null, not as an empty array.
-            return (byte[]) Invoke(method, prms);
+            return (byte[]) Invoke(method, parameters);
         }
 
         void ISystemSettingsContract.SetSystemSettings(string stName, byte[] Settings)
@@ -721,8 +721,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ISystemSettingsContract_SetSystemSettings(string stName, byte[] Settings)
         {
             string method = "ISystemSettingsContract/SetSystemSettings";
-            object[] prms = new object[] {stName, Settings};
-            Invoke(method, prms);
+            object[] parameters = new object[] {stName, Settings};
+            Invoke(method, parameters);
         }
 
         void ISystemSettingsContract.SetSystemSettingName(string oldName, string newName)
@@ -742,8 +742,8 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ISystemSettingsContract_SetSystemSettingName(string oldName, string newName)
         {
             string method = "ISystemSettingsContract/SetSystemSettingName";
-            object[] prms = new object[] {oldName, newName};
-            Invoke(method, prms);
+            object[] parameters = new object[] {oldName, newName};
+            Invoke(method, parameters);
         }
 
         TableResult IIntegrationBusContract.GetDeletedLinks(int[] ids, string linkTypes, object deleteTime)
@@ -765,8 +765,8 @@ namespace Welletec.Plm.ServerApi
             string method = "IIntegrationBusContract/GetDeletedLinks";
             // The id array and deleteTime are placed into the argument array as references. This
             // method makes no copies of them.
-            object[] prms = new object[] {ids, linkTypes, deleteTime};
-            return (TableResult) Invoke(method, prms);
+            object[] parameters = new object[] {ids, linkTypes, deleteTime};
+            return (TableResult) Invoke(method, parameters);
         }
     }
 }

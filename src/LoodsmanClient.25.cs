@@ -124,11 +124,11 @@ namespace Welletec.Plm.ServerApi
 			// Arguments are positional. Their order must match the server operation's parameter
 			// order exactly; swapping inIDLetter and inMode would still compile and send the
 			// values to the wrong parameters.
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIDLetter,
 					inMode
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -149,13 +149,13 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetGroupLetterRecipients2(int[] arrLettersID) {
 			
     		var method_name = "ICorrespondenceContract/GetGroupLetterRecipients2";
-			var parames = new object[] {
+			var parameters = new object[] {
 					arrLettersID
 			                                        };
 			// The reference cast accepts a null reply and passes it to the caller as null. A
 			// non-null reply of any other type throws InvalidCastException, which the catch in the
 			// interface method then passes through UnwrapException.
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -173,13 +173,13 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetGroupLetters(int[] letterIds, int mode) {
 			
     		var method_name = "ICorrespondenceContract/GetGroupLetters";
-			var parames = new object[] {
+			var parameters = new object[] {
 					letterIds,
 					mode
 			                                        };
 			// Two arguments: the id array as a single element, then mode. The same
 			// null-or-other-type rule for the result applies as in GetGroupLetterRecipients2.
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -199,11 +199,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetIncomingLetterList(int mode, int channel) {
 			
     		var method_name = "ICorrespondenceContract/GetIncomingLetterList";
-			var parames = new object[] {
+			var parameters = new object[] {
 					mode,
 					channel
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -221,11 +221,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetOutcomingLetterList(int mode, int channel) {
 			
     		var method_name = "ICorrespondenceContract/GetOutcomingLetterList";
-			var parames = new object[] {
+			var parameters = new object[] {
 					mode,
 					channel
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -246,14 +246,14 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_UpdateMessage2(int idLetter, object subject, object body, object priority, object notifyAboutRead) {
 			
     		var method_name = "ICorrespondenceContract/UpdateMessage2";
-			var parames = new object[] {
+			var parameters = new object[] {
 					idLetter,
 					subject,
 					body,
 					priority,
 					notifyAboutRead
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -271,10 +271,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_RestoreLetter(int idLetter) {
 			
     		var method_name = "ICorrespondenceContract/RestoreLetter";
-			var parames = new object[] {
+			var parameters = new object[] {
 					idLetter
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -292,10 +292,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetLetterRecipients2(int idLetter) {
 			
     		var method_name = "ICorrespondenceContract/GetLetterRecipients2";
-			var parames = new object[] {
+			var parameters = new object[] {
 					idLetter
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -313,10 +313,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetLetterMarks(int idLetter) {
 			
     		var method_name = "ICorrespondenceContract/GetLetterMarks";
-			var parames = new object[] {
+			var parameters = new object[] {
 					idLetter
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -334,11 +334,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetLettersByMark(int mark, int channel) {
 			
     		var method_name = "ICorrespondenceContract/GetLettersByMark";
-			var parames = new object[] {
+			var parameters = new object[] {
 					mark,
 					channel
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -357,12 +357,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_FindLetters(string pattern, int mode, int channel) {
 			
     		var method_name = "ICorrespondenceContract/FindLetters";
-			var parames = new object[] {
+			var parameters = new object[] {
 					pattern,
 					mode,
 					channel
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -383,13 +383,13 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetLettersByObject(int objectType, int objectId, int channel, int mode) {
 			
     		var method_name = "ICorrespondenceContract/GetLettersByObject";
-			var parames = new object[] {
+			var parameters = new object[] {
 					objectType,
 					objectId,
 					channel,
 					mode
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -410,14 +410,14 @@ namespace Welletec.Plm.ServerApi
         protected virtual object ICorrespondenceContract_AttachLetterToProcess(int inID_Route, object inAutor_Role_ID, string stMessageSubject, object stMessageBody) {
 			
     		var method_name = "ICorrespondenceContract/AttachLetterToProcess";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inID_Route,
 					inAutor_Role_ID,
 					stMessageSubject,
 					stMessageBody
 			                                        };
 			// No cast here, so a reply of an unexpected type is not detected by this proxy.
-			return Invoke(method_name, parames);
+			return Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -435,10 +435,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetCorrespondenceList(int inID_Route) {
 			
     		var method_name = "ICorrespondenceContract/GetCorrespondenceList";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inID_Route
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -456,11 +456,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetLetterRecipients(int inIDLetter, int inRetMode) {
 			
     		var method_name = "ICorrespondenceContract/GetLetterRecipients";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIDLetter,
 					inRetMode
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -480,12 +480,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_UpdateMessage(int inIDLetter, object stSubject, object stBody) {
 			
     		var method_name = "ICorrespondenceContract/UpdateMessage";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIDLetter,
 					stSubject,
 					stBody
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -505,12 +505,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_AddLetterRecipient(int inIDLetter, object inIdRole, object inIdUser) {
 			
     		var method_name = "ICorrespondenceContract/AddLetterRecipient";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIDLetter,
 					inIdRole,
 					inIdUser
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -529,12 +529,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_DelLetterRecipient(int inIDLetter, int inIdRole, int inIdUser) {
 			
     		var method_name = "ICorrespondenceContract/DelLetterRecipient";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIDLetter,
 					inIdRole,
 					inIdUser
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -552,10 +552,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_DelLetter(int inIDLetter) {
 			
     		var method_name = "ICorrespondenceContract/DelLetter";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIDLetter
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -575,12 +575,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_SetLetterRead(int inIDLetter, object inIdRole, int inIsRead) {
 			
     		var method_name = "ICorrespondenceContract/SetLetterRead";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIDLetter,
 					inIdRole,
 					inIsRead
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -598,10 +598,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetIncomingCorrespondence(int inRetMode) {
 			
     		var method_name = "ICorrespondenceContract/GetIncomingCorrespondence";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inRetMode
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -619,10 +619,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ICorrespondenceContract_GetOutcomingCorrespondence(int inRetMode) {
 			
     		var method_name = "ICorrespondenceContract/GetOutcomingCorrespondence";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inRetMode
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -640,10 +640,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_SendLetter(int inIdLetter) {
 			
     		var method_name = "ICorrespondenceContract/SendLetter";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIdLetter
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -662,12 +662,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_AddRoleUsersAsLetterRecipients(int letterId, int roleId, int type) {
 			
     		var method_name = "ICorrespondenceContract/AddRoleUsersAsLetterRecipients";
-			var parames = new object[] {
+			var parameters = new object[] {
 					letterId,
 					roleId,
 					type
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -686,12 +686,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual void ICorrespondenceContract_AddPositionUsersAsLetterRecipients(int letterId, int positionId, int type) {
 			
     		var method_name = "ICorrespondenceContract/AddPositionUsersAsLetterRecipients";
-			var parames = new object[] {
+			var parameters = new object[] {
 					letterId,
 					positionId,
 					type
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -711,7 +711,7 @@ namespace Welletec.Plm.ServerApi
         protected virtual int IEventHandlerContract_AddBPEventHandler(int inIdBP, int inIdOpDescr, int inEventCode, int inEventType) {
 			
     		var method_name = "IEventHandlerContract/AddBPEventHandler";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIdBP,
 					inIdOpDescr,
 					inEventCode,
@@ -720,7 +720,7 @@ namespace Welletec.Plm.ServerApi
 			// Unboxing to int: a null reply throws NullReferenceException, and a boxed value of
 			// any other numeric type, such as long, throws InvalidCastException. Either goes
 			// through UnwrapException in the caller.
-			return (int) Invoke(method_name, parames);
+			return (int) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -738,12 +738,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual int IEventHandlerContract_MoveBPEventHandler(int operId, int newEventOrder) {
 			
     		var method_name = "IEventHandlerContract/MoveBPEventHandler";
-			var parames = new object[] {
+			var parameters = new object[] {
 					operId,
 					newEventOrder
 			                                        };
 			// Same unboxing rule as AddBPEventHandler. The reply must be exactly a boxed int.
-			return (int) Invoke(method_name, parames);
+			return (int) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -761,10 +761,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IEventHandlerContract_DeleteEventHandler(int inIdOper) {
 			
     		var method_name = "IEventHandlerContract/DeleteEventHandler";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIdOper
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -784,13 +784,13 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IEventHandlerContract_AddStageEventHandler(int inIdStage, int inIdOpDescr, int inEventCode, int inEventType) {
 			
     		var method_name = "IEventHandlerContract/AddStageEventHandler";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIdStage,
 					inIdOpDescr,
 					inEventCode,
 					inEventType
 			                                        };
-			return Invoke(method_name, parames);
+			return Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -808,12 +808,12 @@ namespace Welletec.Plm.ServerApi
         protected virtual int IEventHandlerContract_MoveStageEventHandler(int operId, int newEventOrder) {
 			
     		var method_name = "IEventHandlerContract/MoveStageEventHandler";
-			var parames = new object[] {
+			var parameters = new object[] {
 					operId,
 					newEventOrder
 			                                        };
 			// Unboxing: the reply must be a non-null boxed int, or the cast throws.
-			return (int) Invoke(method_name, parames);
+			return (int) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -831,10 +831,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEventHandlerContract_GetBPHandlerList(int inIdBP) {
 			
     		var method_name = "IEventHandlerContract/GetBPHandlerList";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIdBP
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -852,10 +852,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEventHandlerContract_GetStageHandlerList(int inIdStage) {
 			
     		var method_name = "IEventHandlerContract/GetStageHandlerList";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inIdStage
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -875,11 +875,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual void INavigatorContract_SetReceivedTasks(int[] vaTaskList, int inMode) {
 			
     		var method_name = "INavigatorContract/SetReceivedTasks";
-			var parames = new object[] {
+			var parameters = new object[] {
 					vaTaskList,
 					inMode
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -897,10 +897,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INavigatorContract_GetUnreceivedTasksQuant(int inMode) {
 			
     		var method_name = "INavigatorContract/GetUnreceivedTasksQuant";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inMode
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -919,11 +919,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual void INavigatorContract_SetReceivedStages(int[] vaStagesList, int inMode) {
 			
     		var method_name = "INavigatorContract/SetReceivedStages";
-			var parames = new object[] {
+			var parameters = new object[] {
 					vaStagesList,
 					inMode
 			                                        };
-			Invoke(method_name, parames);
+			Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -941,10 +941,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INavigatorContract_GetUnreceivedLettersQuant(int inChannel) {
 			
     		var method_name = "INavigatorContract/GetUnreceivedLettersQuant";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inChannel
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -962,10 +962,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INavigatorContract_GetIncomingTasksWarnings(int inMode) {
 			
     		var method_name = "INavigatorContract/GetIncomingTasksWarnings";
-			var parames = new object[] {
+			var parameters = new object[] {
 					inMode
 			                                        };
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
         
         /// <summary>
@@ -984,11 +984,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult INavigatorContract_GetOutcomingTasksWarnings() {
 			
     		var method_name = "INavigatorContract/GetOutcomingTasksWarnings";
-			var parames = new object[] {
+			var parameters = new object[] {
 			                                        };
 			// A null reply comes back as null; a reply of any other non-null type throws on the
 			// cast.
-			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parames);
+			return (Welletec.Plm.AppServer.Contracts.TableResult) Invoke(method_name, parameters);
             }
     }
 }

@@ -92,14 +92,14 @@ namespace Welletec.Plm.ServerApi
     {
         protected virtual TableResult IRouteItemsContract_GetItemSequenceOnBP(int inIdRoute)
         {
-            var mName = "IRouteItemsContract/GetItemSequenceOnBP";
+            var methodName = "IRouteItemsContract/GetItemSequenceOnBP";
             object[] parameters = { inIdRoute };
             
 #pragma warning disable 0618
             // The cast to TableResult assumes the server returns a table or null. Any other result
             // type ends in an InvalidCastException thrown here, and the caller gets it directly,
             // because this protected method has no UnwrapException wrapper.
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -128,11 +128,11 @@ namespace Welletec.Plm.ServerApi
             // The method name sent to the server is made of the contract name, a slash and the
             // operation name. It has to match the server's naming exactly, so renaming the C#
             // member alone does not change what gets called.
-            var mName = "IRouteItemsContract/GetNextItems";
+            var methodName = "IRouteItemsContract/GetNextItems";
             object[] parameters = { inIdItem };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -152,7 +152,7 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_InsUpdStageIntoBP(object stTask, object inCriticalTerm, object dtDatePlan, object inCanControl, object inActive, object inIdRole, object inIdUser, object inIdBProc, object inCanTransform, ref object inIdStage, object inTimeConstraint, object inFromBPStart)
         {
-            var mName = "IRouteItemsContract/InsUpdStageIntoBP";
+            var methodName = "IRouteItemsContract/InsUpdStageIntoBP";
             // inIdStage goes out in slot 9 holding the caller's current value. The server gets it
             // as input as well as output, so whatever the caller had in it, including null, is
             // sent as is.
@@ -161,7 +161,7 @@ namespace Welletec.Plm.ServerApi
 #pragma warning disable 0618
             // This remote call is made only for its side effects and for the ref slot. Invoke's
             // return value is dropped.
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             // Invoke can only hand back the out value through the array it was given, so
@@ -182,11 +182,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_DelBPItem(int inIdItem)
         {
-            var mName = "IRouteItemsContract/DelBPItem";
+            var methodName = "IRouteItemsContract/DelBPItem";
             object[] parameters = { inIdItem };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         // inIdOperInst is passed by ref. The value the caller passes goes to the server, and
@@ -204,14 +204,14 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_InsUpdOpInstance(int inIdOperDescr, int inIsWait, object stVariables, int inIdProc, ref object inIdOperInst)
         {
-            var mName = "IRouteItemsContract/InsUpdOpInstance";
+            var methodName = "IRouteItemsContract/InsUpdOpInstance";
             // inIdOperInst is the last entry, at index 4. The copy-back below depends on that
             // order, so a new parameter must not go in front of it unless the index changes with
             // it.
             object[] parameters = { inIdOperDescr, inIsWait, stVariables, inIdProc, inIdOperInst };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             // The server's value for inIdOperInst is copied back from slot 4, its place in the
@@ -234,11 +234,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_AddRouteItemsSeq(object inIdFirst, int inIdSecond, int inType)
         {
-            var mName = "IRouteItemsContract/AddRouteItemsSeq";
+            var methodName = "IRouteItemsContract/AddRouteItemsSeq";
             object[] parameters = { inIdFirst, inIdSecond, inType };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         void IRouteItemsContract.DelRouteItemsSeq(object inIdFirst, int inIdSecond, int inType)
@@ -254,11 +254,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_DelRouteItemsSeq(object inIdFirst, int inIdSecond, int inType)
         {
-            var mName = "IRouteItemsContract/DelRouteItemsSeq";
+            var methodName = "IRouteItemsContract/DelRouteItemsSeq";
             object[] parameters = { inIdFirst, inIdSecond, inType };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         void IRouteItemsContract.AddRouteItemsRetSeq(int inIdFirst, int inIdSecond)
@@ -274,11 +274,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_AddRouteItemsRetSeq(int inIdFirst, int inIdSecond)
         {
-            var mName = "IRouteItemsContract/AddRouteItemsRetSeq";
+            var methodName = "IRouteItemsContract/AddRouteItemsRetSeq";
             object[] parameters = { inIdFirst, inIdSecond };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         TableResult IRouteItemsContract.GetPrevItems(int inIdItem)
@@ -294,11 +294,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetPrevItems(int inIdItem)
         {
-            var mName = "IRouteItemsContract/GetPrevItems";
+            var methodName = "IRouteItemsContract/GetPrevItems";
             object[] parameters = { inIdItem };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -316,11 +316,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetSeqBetweenItems(int inIdFirst, int inIdSecond)
         {
-            var mName = "IRouteItemsContract/GetSeqBetweenItems";
+            var methodName = "IRouteItemsContract/GetSeqBetweenItems";
             object[] parameters = { inIdFirst, inIdSecond };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -340,11 +340,11 @@ namespace Welletec.Plm.ServerApi
         // find its type for themselves.
         protected virtual object IRouteItemsContract_GetItemState(int inIdItem)
         {
-            var mName = "IRouteItemsContract/GetItemState";
+            var methodName = "IRouteItemsContract/GetItemState";
             object[] parameters = { inIdItem };
             
 #pragma warning disable 0618
-            var returnValue = Invoke(mName, parameters);
+            var returnValue = Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -364,11 +364,11 @@ namespace Welletec.Plm.ServerApi
         // of its values.
         protected virtual object IRouteItemsContract_SetItemState(int inIdItem, int inState, int inAddSignature)
         {
-            var mName = "IRouteItemsContract/SetItemState";
+            var methodName = "IRouteItemsContract/SetItemState";
             object[] parameters = { inIdItem, inState, inAddSignature };
             
 #pragma warning disable 0618
-            var returnValue = Invoke(mName, parameters);
+            var returnValue = Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -386,11 +386,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetFirstItems(int inIdRoute)
         {
-            var mName = "IRouteItemsContract/GetFirstItems";
+            var methodName = "IRouteItemsContract/GetFirstItems";
             object[] parameters = { inIdRoute };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -408,11 +408,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetStagesOnPath(int inIdFirst, int inIdSecond)
         {
-            var mName = "IRouteItemsContract/GetStagesOnPath";
+            var methodName = "IRouteItemsContract/GetStagesOnPath";
             object[] parameters = { inIdFirst, inIdSecond };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -430,11 +430,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetInfoAboutSubFlow(int inIdSubFlow)
         {
-            var mName = "IRouteItemsContract/GetInfoAboutSubFlow";
+            var methodName = "IRouteItemsContract/GetInfoAboutSubFlow";
             object[] parameters = { inIdSubFlow };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -452,11 +452,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetInfoAboutChildProcess(int inIdChildProc)
         {
-            var mName = "IRouteItemsContract/GetInfoAboutChildProcess";
+            var methodName = "IRouteItemsContract/GetInfoAboutChildProcess";
             object[] parameters = { inIdChildProc };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -480,13 +480,13 @@ namespace Welletec.Plm.ServerApi
             // in slot 11, and it is also what the caller is left with if Invoke throws before the
             // copy-back.
             inIdSubFlow = null;
-            var mName = "IRouteItemsContract/InsSubFlow";
+            var methodName = "IRouteItemsContract/InsSubFlow";
             // inIdSubFlow sits at index 11, between inCanTransform and inTimeConstraint, not at
             // the end. The copy-back below reads that exact slot.
             object[] parameters = { inIdBP, inIdTBP, inIdRole, inIdUser, stTask, inTimeLimit, vaPlanEnd, inCanControl, inActive, inStop, inCanTransform, inIdSubFlow, inTimeConstraint, inFromBPStart };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             // parameters[11] is the subprocess id the server filled in. Reading any other index
@@ -508,11 +508,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_UpdateSubFlow(int inIdSubFlow, object inIdUser, object stTask, object inTimeLimit, object vaPlanEnd, object inCanControl, object inActive, object inStop, object inCanTransform, object vaTBP_ID, object inTimeConstraint, object inFromBPStart)
         {
-            var mName = "IRouteItemsContract/UpdateSubFlow";
+            var methodName = "IRouteItemsContract/UpdateSubFlow";
             object[] parameters = { inIdSubFlow, inIdUser, stTask, inTimeLimit, vaPlanEnd, inCanControl, inActive, inStop, inCanTransform, vaTBP_ID, inTimeConstraint, inFromBPStart };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         void IRouteItemsContract.RollBackStages(int inIdRoute, int inIdFirst, int inIdSecond, string stStages, string stBody)
@@ -530,11 +530,11 @@ namespace Welletec.Plm.ServerApi
         // or check the stage list.
         protected virtual void IRouteItemsContract_RollBackStages(int inIdRoute, int inIdFirst, int inIdSecond, string stStages, string stBody)
         {
-            var mName = "IRouteItemsContract/RollBackStages";
+            var methodName = "IRouteItemsContract/RollBackStages";
             object[] parameters = { inIdRoute, inIdFirst, inIdSecond, stStages, stBody };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         object IRouteItemsContract.SetItemStateNoHandler(int inIdItem, int inState)
@@ -550,11 +550,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual object IRouteItemsContract_SetItemStateNoHandler(int inIdItem, int inState)
         {
-            var mName = "IRouteItemsContract/SetItemStateNoHandler";
+            var methodName = "IRouteItemsContract/SetItemStateNoHandler";
             object[] parameters = { inIdItem, inState };
             
 #pragma warning disable 0618
-            var returnValue = Invoke(mName, parameters);
+            var returnValue = Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -572,11 +572,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_SetStageTerm(int inIdStage, int inTimeLimit, object vaPlanEnd, int inTimeConstraint, int inFromBPStart)
         {
-            var mName = "IRouteItemsContract/SetStageTerm";
+            var methodName = "IRouteItemsContract/SetStageTerm";
             object[] parameters = { inIdStage, inTimeLimit, vaPlanEnd, inTimeConstraint, inFromBPStart };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         object IRouteItemsContract.SetItemStateInternal(int inIdItem, int inState)
@@ -592,11 +592,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual object IRouteItemsContract_SetItemStateInternal(int inIdItem, int inState)
         {
-            var mName = "IRouteItemsContract/SetItemStateInternal";
+            var methodName = "IRouteItemsContract/SetItemStateInternal";
             object[] parameters = { inIdItem, inState };
             
 #pragma warning disable 0618
-            var returnValue = Invoke(mName, parameters);
+            var returnValue = Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -616,11 +616,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_SetStageExecutorInternal(int inIdStage, object inIdUser, object inIdRole, int inCheckAccess)
         {
-            var mName = "IRouteItemsContract/SetStageExecutorInternal";
+            var methodName = "IRouteItemsContract/SetStageExecutorInternal";
             object[] parameters = { inIdStage, inIdUser, inIdRole, inCheckAccess };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         void IRouteItemsContract.SetStageTermInternal(int inIdStage, int inTimeLimit, object vaPlanEnd, int inTimeConstraint, int inFromBPStart, int inCheckAccess)
@@ -636,11 +636,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_SetStageTermInternal(int inIdStage, int inTimeLimit, object vaPlanEnd, int inTimeConstraint, int inFromBPStart, int inCheckAccess)
         {
-            var mName = "IRouteItemsContract/SetStageTermInternal";
+            var methodName = "IRouteItemsContract/SetStageTermInternal";
             object[] parameters = { inIdStage, inTimeLimit, vaPlanEnd, inTimeConstraint, inFromBPStart, inCheckAccess };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         void IRouteItemsContract.SetStageExecutor(int inIdStage, object inIdUser, object inIdRole)
@@ -656,11 +656,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_SetStageExecutor(int inIdStage, object inIdUser, object inIdRole)
         {
-            var mName = "IRouteItemsContract/SetStageExecutor";
+            var methodName = "IRouteItemsContract/SetStageExecutor";
             object[] parameters = { inIdStage, inIdUser, inIdRole };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         TableResult IRouteItemsContract.GetOperInstDescr(int inIdAutoOp)
@@ -676,11 +676,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetOperInstDescr(int inIdAutoOp)
         {
-            var mName = "IRouteItemsContract/GetOperInstDescr";
+            var methodName = "IRouteItemsContract/GetOperInstDescr";
             object[] parameters = { inIdAutoOp };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -698,11 +698,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_SetStageTask(int inIdStage, object stTask)
         {
-            var mName = "IRouteItemsContract/SetStageTask";
+            var methodName = "IRouteItemsContract/SetStageTask";
             object[] parameters = { inIdStage, stTask };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         // The masks are sbyte, so each one holds a value between -128 and 127 on the client side.
@@ -720,13 +720,13 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetTaskListForUser(int inIdUser, sbyte inUserRoleMask, sbyte inProcessStateMask, int inStageStateMode)
         {
-            var mName = "IRouteItemsContract/GetTaskListForUser";
+            var methodName = "IRouteItemsContract/GetTaskListForUser";
             // The argument order has to match the server's GetTaskListForUser signature. The masks
             // are boxed as sbyte, not as int.
             object[] parameters = { inIdUser, inUserRoleMask, inProcessStateMask, inStageStateMode };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -744,13 +744,13 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetActiveOperWaitList()
         {
-            var mName = "IRouteItemsContract/GetActiveOperWaitList";
+            var methodName = "IRouteItemsContract/GetActiveOperWaitList";
             // The array is empty, not null, because the operation takes no arguments and Invoke
             // still expects an array.
             object[] parameters = { };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -768,11 +768,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetSubProcsOfBP(int inIdRoute)
         {
-            var mName = "IRouteItemsContract/GetSubProcsOfBP";
+            var methodName = "IRouteItemsContract/GetSubProcsOfBP";
             object[] parameters = { inIdRoute };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -790,11 +790,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual TableResult IRouteItemsContract_GetStagesOfBP(int inIdRoute)
         {
-            var mName = "IRouteItemsContract/GetStagesOfBP";
+            var methodName = "IRouteItemsContract/GetStagesOfBP";
             object[] parameters = { inIdRoute };
             
 #pragma warning disable 0618
-            var returnValue = (TableResult)Invoke(mName, parameters);
+            var returnValue = (TableResult)Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;
@@ -812,11 +812,11 @@ namespace Welletec.Plm.ServerApi
         }
         protected virtual void IRouteItemsContract_AddStageDocumentSimple(int inIdStage, int inIdVersion, int inIdParentVersion, int inCheckAccess)
         {
-            var mName = "IRouteItemsContract/AddStageDocumentSimple";
+            var methodName = "IRouteItemsContract/AddStageDocumentSimple";
             object[] parameters = { inIdStage, inIdVersion, inIdParentVersion, inCheckAccess };
             
 #pragma warning disable 0618
-            Invoke(mName, parameters);
+            Invoke(methodName, parameters);
 #pragma warning restore 0618
         }
         object IRouteItemsContract.SetItemStateSimple(int inIdItem, int inState, int inAddSignature, int inCheckAccess, string stUserComment)
@@ -834,11 +834,11 @@ namespace Welletec.Plm.ServerApi
         // the proxy applies no default.
         protected virtual object IRouteItemsContract_SetItemStateSimple(int inIdItem, int inState, int inAddSignature, int inCheckAccess, string stUserComment)
         {
-            var mName = "IRouteItemsContract/SetItemStateSimple";
+            var methodName = "IRouteItemsContract/SetItemStateSimple";
             object[] parameters = { inIdItem, inState, inAddSignature, inCheckAccess, stUserComment };
             
 #pragma warning disable 0618
-            var returnValue = Invoke(mName, parameters);
+            var returnValue = Invoke(methodName, parameters);
 #pragma warning restore 0618
             
             return returnValue;

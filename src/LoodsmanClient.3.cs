@@ -99,12 +99,12 @@ namespace Welletec.Plm.ServerApi
         // declaration order. The server matches on both, so reordering the parameters or renaming
         // the method must be mirrored in the string and the array.
         protected virtual void IDataExchangeContract_reDeleteRuleLink(int typeId, int ruleId, object linkId, int direction) {
-    string inMName = "IDataExchangeContract/reDeleteRuleLink";
+    string methodName = "IDataExchangeContract/reDeleteRuleLink";
     // linkId is typed object and goes into the array unchanged, so whatever the caller passes
     // (boxed int, string, null) is what is sent.
-    object[] inPs = new object[] { typeId, ruleId, linkId, direction };
+    object[] parameters = new object[] { typeId, ruleId, linkId, direction };
     // The trailing return is redundant in a void method and has no effect on behaviour.
-    Invoke(inMName, inPs);
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -126,9 +126,9 @@ TableResult IDataExchangeContract.reGetTypeRuleLinks(int ruleId) {
 // Invoke returns object. Casting to TableResult with a reference cast lets a null result through
 // as null, but throws InvalidCastException if the server returns a different type.
 protected virtual TableResult IDataExchangeContract_reGetTypeRuleLinks(int ruleId) {
-    string inMName = "IDataExchangeContract/reGetTypeRuleLinks";
-    object[] inPs = new object[] { ruleId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetTypeRuleLinks";
+    object[] parameters = new object[] { ruleId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 TableResult IDataExchangeContract.reGetInfoAboutPackage(int packageId) {
@@ -141,9 +141,9 @@ TableResult IDataExchangeContract.reGetInfoAboutPackage(int packageId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reGetInfoAboutPackage(int packageId) {
-    string inMName = "IDataExchangeContract/reGetInfoAboutPackage";
-    object[] inPs = new object[] { packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetInfoAboutPackage";
+    object[] parameters = new object[] { packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 TableResult IDataExchangeContract.reGetPackageLObj(int packageId, int objectID, int isInverse) {
@@ -156,9 +156,9 @@ TableResult IDataExchangeContract.reGetPackageLObj(int packageId, int objectID, 
 }
 
 protected virtual TableResult IDataExchangeContract_reGetPackageLObj(int packageId, int objectID, int isInverse) {
-    string inMName = "IDataExchangeContract/reGetPackageLObj";
-    object[] inPs = new object[] { packageId, objectID, isInverse };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetPackageLObj";
+    object[] parameters = new object[] { packageId, objectID, isInverse };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 // The nineteen arguments are sent positionally. Adding or moving one without changing the array
@@ -172,12 +172,12 @@ void IDataExchangeContract.reImportPackage(string packageName, System.DateTime d
 }
 
 protected virtual void IDataExchangeContract_reImportPackage(string packageName, System.DateTime dateLoad, string guid, string fileName, string packageType, string fromDepartment, string toDepartment, string comment, string creatorName, string creatorFullName, System.DateTime dateCreate, string unloaderName, string unloaderFullName, System.DateTime dateUnload, string versionUnload, string versionLoad, string checkSum, string protocol, bool isLoadVar) {
-    string inMName = "IDataExchangeContract/reImportPackage";
+    string methodName = "IDataExchangeContract/reImportPackage";
     // The three DateTime values and isLoadVar are boxed into the array. The order here must stay
     // identical to the parameter list because nothing else names them.
-    object[] inPs = new object[] { packageName, dateLoad, guid, fileName, packageType, fromDepartment, toDepartment, comment, creatorName, creatorFullName, dateCreate, unloaderName, unloaderFullName, dateUnload, versionUnload, versionLoad, checkSum, protocol, isLoadVar };
+    object[] parameters = new object[] { packageName, dateLoad, guid, fileName, packageType, fromDepartment, toDepartment, comment, creatorName, creatorFullName, dateCreate, unloaderName, unloaderFullName, dateUnload, versionUnload, versionLoad, checkSum, protocol, isLoadVar };
     // The value returned by Invoke is ignored, and only an exception signals failure.
-    Invoke(inMName, inPs);
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -193,10 +193,10 @@ TableResult IDataExchangeContract.reGetApprovedStates() {
 // The cast on a void-shaped result is absent in void members. There the return value of Invoke is
 // discarded.
 protected virtual TableResult IDataExchangeContract_reGetApprovedStates() {
-    string inMName = "IDataExchangeContract/reGetApprovedStates";
+    string methodName = "IDataExchangeContract/reGetApprovedStates";
     // A parameterless operation still sends an empty array rather than null.
-    object[] inPs = new object[] { };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    object[] parameters = new object[] { };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 TableResult IDataExchangeContract.reGetObjectLoadResolutionConfig() {
@@ -209,9 +209,9 @@ TableResult IDataExchangeContract.reGetObjectLoadResolutionConfig() {
 }
 
 protected virtual TableResult IDataExchangeContract_reGetObjectLoadResolutionConfig() {
-    string inMName = "IDataExchangeContract/reGetObjectLoadResolutionConfig";
-    object[] inPs = new object[] { };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetObjectLoadResolutionConfig";
+    object[] parameters = new object[] { };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 // status, isBo and resolution are sent positionally. The client does not check their ranges.
@@ -224,9 +224,9 @@ void IDataExchangeContract.reSetObjectLoadResolution(int status, bool isBo, int 
 }
 
 protected virtual void IDataExchangeContract_reSetObjectLoadResolution(int status, bool isBo, int resolution) {
-    string inMName = "IDataExchangeContract/reSetObjectLoadResolution";
-    object[] inPs = new object[] { status, isBo, resolution };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reSetObjectLoadResolution";
+    object[] parameters = new object[] { status, isBo, resolution };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -240,9 +240,9 @@ TableResult IDataExchangeContract.reGetSignLoadResolutions() {
 }
 
 protected virtual TableResult IDataExchangeContract_reGetSignLoadResolutions() {
-    string inMName = "IDataExchangeContract/reGetSignLoadResolutions";
-    object[] inPs = new object[] { };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetSignLoadResolutions";
+    object[] parameters = new object[] { };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 // signType and resolution go over as int and bool in that order.
@@ -255,9 +255,9 @@ void IDataExchangeContract.reSetSignLoadResolution(int signType, bool resolution
 }
 
 protected virtual void IDataExchangeContract_reSetSignLoadResolution(int signType, bool resolution) {
-    string inMName = "IDataExchangeContract/reSetSignLoadResolution";
-    object[] inPs = new object[] { signType, resolution };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reSetSignLoadResolution";
+    object[] parameters = new object[] { signType, resolution };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -272,9 +272,9 @@ void IDataExchangeContract.reAddApprovedState(int stateId) {
 }
 
 protected virtual void IDataExchangeContract_reAddApprovedState(int stateId) {
-    string inMName = "IDataExchangeContract/reAddApprovedState";
-    object[] inPs = new object[] { stateId };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reAddApprovedState";
+    object[] parameters = new object[] { stateId };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -287,9 +287,9 @@ void IDataExchangeContract.reRemoveApprovedState(int stateId) {
 }
 
 protected virtual void IDataExchangeContract_reRemoveApprovedState(int stateId) {
-    string inMName = "IDataExchangeContract/reRemoveApprovedState";
-    object[] inPs = new object[] { stateId };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reRemoveApprovedState";
+    object[] parameters = new object[] { stateId };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -304,9 +304,9 @@ TableResult IDataExchangeContract.reCheckMeta(int startId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reCheckMeta(int startId) {
-    string inMName = "IDataExchangeContract/reCheckMeta";
-    object[] inPs = new object[] { startId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reCheckMeta";
+    object[] parameters = new object[] { startId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 // inverse is an int here, while isInverse in reGetPackageLObj is also an int. Both are sent as
@@ -321,9 +321,9 @@ TableResult IDataExchangeContract.reGetLObj(int objectId, int inverse) {
 }
 
 protected virtual TableResult IDataExchangeContract_reGetLObj(int objectId, int inverse) {
-    string inMName = "IDataExchangeContract/reGetLObj";
-    object[] inPs = new object[] { objectId, inverse };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetLObj";
+    object[] parameters = new object[] { objectId, inverse };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 TableResult IDataExchangeContract.reGetLObjs(int packageId) {
@@ -336,9 +336,9 @@ TableResult IDataExchangeContract.reGetLObjs(int packageId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reGetLObjs(int packageId) {
-    string inMName = "IDataExchangeContract/reGetLObjs";
-    object[] inPs = new object[] { packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetLObjs";
+    object[] parameters = new object[] { packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 int IDataExchangeContract.reGetIDByGUID(string linkGuid) {
@@ -354,10 +354,10 @@ int IDataExchangeContract.reGetIDByGUID(string linkGuid) {
 // InvalidCastException. That exception is then passed through UnwrapException by the interface
 // member.
 protected virtual int IDataExchangeContract_reGetIDByGUID(string linkGuid) {
-    string inMName = "IDataExchangeContract/reGetIDByGUID";
-    object[] inPs = new object[] { linkGuid };
+    string methodName = "IDataExchangeContract/reGetIDByGUID";
+    object[] parameters = new object[] { linkGuid };
     // Unboxing requires the boxed value to be exactly an int; there is no numeric conversion here.
-    return ((int)(Invoke(inMName, inPs)));
+    return ((int)(Invoke(methodName, parameters)));
 }
 
 // The new file name is forwarded without any path or null check.
@@ -370,9 +370,9 @@ void IDataExchangeContract.reNewImportPackageFN(int packageId, string newFilenam
 }
 
 protected virtual void IDataExchangeContract_reNewImportPackageFN(int packageId, string newFilename) {
-    string inMName = "IDataExchangeContract/reNewImportPackageFN";
-    object[] inPs = new object[] { packageId, newFilename };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reNewImportPackageFN";
+    object[] parameters = new object[] { packageId, newFilename };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -387,9 +387,9 @@ void IDataExchangeContract.reUpdateExportPackage(int packageId, string packageNa
 }
 
 protected virtual void IDataExchangeContract_reUpdateExportPackage(int packageId, string packageName, string packageType, string fromDepartment, string toDepartment, string comment) {
-    string inMName = "IDataExchangeContract/reUpdateExportPackage";
-    object[] inPs = new object[] { packageId, packageName, packageType, fromDepartment, toDepartment, comment };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reUpdateExportPackage";
+    object[] parameters = new object[] { packageId, packageName, packageType, fromDepartment, toDepartment, comment };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -403,9 +403,9 @@ TableResult IDataExchangeContract.reExportStatInfo(int packageId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reExportStatInfo(int packageId) {
-    string inMName = "IDataExchangeContract/reExportStatInfo";
-    object[] inPs = new object[] { packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reExportStatInfo";
+    object[] parameters = new object[] { packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 TableResult IDataExchangeContract.reImportStatInfo(int packageId) {
@@ -418,9 +418,9 @@ TableResult IDataExchangeContract.reImportStatInfo(int packageId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reImportStatInfo(int packageId) {
-    string inMName = "IDataExchangeContract/reImportStatInfo";
-    object[] inPs = new object[] { packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reImportStatInfo";
+    object[] parameters = new object[] { packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 void IDataExchangeContract.reCheckPlacementExportFiles(int packageId) {
@@ -432,9 +432,9 @@ void IDataExchangeContract.reCheckPlacementExportFiles(int packageId) {
 }
 
 protected virtual void IDataExchangeContract_reCheckPlacementExportFiles(int packageId) {
-    string inMName = "IDataExchangeContract/reCheckPlacementExportFiles";
-    object[] inPs = new object[] { packageId };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reCheckPlacementExportFiles";
+    object[] parameters = new object[] { packageId };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -452,9 +452,9 @@ TableResult IDataExchangeContract.reExportTables(string procName, int packageId,
 // lastId goes to the server as given, and this method does no looping. Any repeated fetching by
 // lastId is left to the caller.
 protected virtual TableResult IDataExchangeContract_reExportTables(string procName, int packageId, int lastId) {
-    string inMName = "IDataExchangeContract/reExportTables";
-    object[] inPs = new object[] { procName, packageId, lastId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reExportTables";
+    object[] parameters = new object[] { procName, packageId, lastId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 void IDataExchangeContract.reClearImportTables(int packageId) {
@@ -466,9 +466,9 @@ void IDataExchangeContract.reClearImportTables(int packageId) {
 }
 
 protected virtual void IDataExchangeContract_reClearImportTables(int packageId) {
-    string inMName = "IDataExchangeContract/reClearImportTables";
-    object[] inPs = new object[] { packageId };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reClearImportTables";
+    object[] parameters = new object[] { packageId };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -483,9 +483,9 @@ void IDataExchangeContract.reLoadTables(int packageId, int IdLoad) {
 }
 
 protected virtual void IDataExchangeContract_reLoadTables(int packageId, int IdLoad) {
-    string inMName = "IDataExchangeContract/reLoadTables";
-    object[] inPs = new object[] { packageId, IdLoad };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reLoadTables";
+    object[] parameters = new object[] { packageId, IdLoad };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -498,9 +498,9 @@ void IDataExchangeContract.reExchangeCheckLocks(int packageId) {
 }
 
 protected virtual void IDataExchangeContract_reExchangeCheckLocks(int packageId) {
-    string inMName = "IDataExchangeContract/reExchangeCheckLocks";
-    object[] inPs = new object[] { packageId };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reExchangeCheckLocks";
+    object[] parameters = new object[] { packageId };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -514,9 +514,9 @@ TableResult IDataExchangeContract.reExportObjectList(int packageId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reExportObjectList(int packageId) {
-    string inMName = "IDataExchangeContract/reExportObjectList";
-    object[] inPs = new object[] { packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reExportObjectList";
+    object[] parameters = new object[] { packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 TableResult IDataExchangeContract.reGetExportFileList(int packageId) {
@@ -529,9 +529,9 @@ TableResult IDataExchangeContract.reGetExportFileList(int packageId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reGetExportFileList(int packageId) {
-    string inMName = "IDataExchangeContract/reGetExportFileList";
-    object[] inPs = new object[] { packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetExportFileList";
+    object[] parameters = new object[] { packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 void IDataExchangeContract.reEndExportObjects(int packageId) {
@@ -543,9 +543,9 @@ void IDataExchangeContract.reEndExportObjects(int packageId) {
 }
 
 protected virtual void IDataExchangeContract_reEndExportObjects(int packageId) {
-    string inMName = "IDataExchangeContract/reEndExportObjects";
-    object[] inPs = new object[] { packageId };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reEndExportObjects";
+    object[] parameters = new object[] { packageId };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -559,9 +559,9 @@ TableResult IDataExchangeContract.reGetVersionPrivileges(int objId, int packageI
 }
 
 protected virtual TableResult IDataExchangeContract_reGetVersionPrivileges(int objId, int packageId) {
-    string inMName = "IDataExchangeContract/reGetVersionPrivileges";
-    object[] inPs = new object[] { objId, packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetVersionPrivileges";
+    object[] parameters = new object[] { objId, packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 // The parameter spelled "priveleges" is sent positionally, so the spelling is invisible to the
@@ -575,9 +575,9 @@ void IDataExchangeContract.reUpGrantOnVersion(int packageId, int objId, int acto
 }
 
 protected virtual void IDataExchangeContract_reUpGrantOnVersion(int packageId, int objId, int actorId, int actorType, int priveleges, bool isDel) {
-    string inMName = "IDataExchangeContract/reUpGrantOnVersion";
-    object[] inPs = new object[] { packageId, objId, actorId, actorType, priveleges, isDel };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reUpGrantOnVersion";
+    object[] parameters = new object[] { packageId, objId, actorId, actorType, priveleges, isDel };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -593,9 +593,9 @@ TableResult IDataExchangeContract.reGetPrivilegesForObjects(string objIds, int p
 }
 
 protected virtual TableResult IDataExchangeContract_reGetPrivilegesForObjects(string objIds, int packageId) {
-    string inMName = "IDataExchangeContract/reGetPrivilegesForObjects";
-    object[] inPs = new object[] { objIds, packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetPrivilegesForObjects";
+    object[] parameters = new object[] { objIds, packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 TableResult IDataExchangeContract.reGetDBFilesContent(int packageId) {
@@ -608,9 +608,9 @@ TableResult IDataExchangeContract.reGetDBFilesContent(int packageId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reGetDBFilesContent(int packageId) {
-    string inMName = "IDataExchangeContract/reGetDBFilesContent";
-    object[] inPs = new object[] { packageId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reGetDBFilesContent";
+    object[] parameters = new object[] { packageId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 // checkSum is forwarded as a string with no local validation or format check.
@@ -623,9 +623,9 @@ void IDataExchangeContract.reSetPackageCheckSum(int packageId, string checkSum) 
 }
 
 protected virtual void IDataExchangeContract_reSetPackageCheckSum(int packageId, string checkSum) {
-    string inMName = "IDataExchangeContract/reSetPackageCheckSum";
-    object[] inPs = new object[] { packageId, checkSum };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reSetPackageCheckSum";
+    object[] parameters = new object[] { packageId, checkSum };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -640,9 +640,9 @@ TableResult IDataExchangeContract.reFileSignChunk(int packageId, int lastId) {
 }
 
 protected virtual TableResult IDataExchangeContract_reFileSignChunk(int packageId, int lastId) {
-    string inMName = "IDataExchangeContract/reFileSignChunk";
-    object[] inPs = new object[] { packageId, lastId };
-    return ((TableResult)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reFileSignChunk";
+    object[] parameters = new object[] { packageId, lastId };
+    return ((TableResult)(Invoke(methodName, parameters)));
 }
 
 // error is an int code sent alongside packageId. The client does not interpret it.
@@ -655,9 +655,9 @@ void IDataExchangeContract.reEndExport(int packageId, int error) {
 }
 
 protected virtual void IDataExchangeContract_reEndExport(int packageId, int error) {
-    string inMName = "IDataExchangeContract/reEndExport";
-    object[] inPs = new object[] { packageId, error };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reEndExport";
+    object[] parameters = new object[] { packageId, error };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -672,9 +672,9 @@ void IDataExchangeContract.reImportTable(int packageId, string table, object dat
 }
 
 protected virtual void IDataExchangeContract_reImportTable(int packageId, string table, object data) {
-    string inMName = "IDataExchangeContract/reImportTable";
-    object[] inPs = new object[] { packageId, table, data };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reImportTable";
+    object[] parameters = new object[] { packageId, table, data };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -687,9 +687,9 @@ void IDataExchangeContract.reStartImport(int packageId) {
 }
 
 protected virtual void IDataExchangeContract_reStartImport(int packageId) {
-    string inMName = "IDataExchangeContract/reStartImport";
-    object[] inPs = new object[] { packageId };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/reStartImport";
+    object[] parameters = new object[] { packageId };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -707,9 +707,9 @@ int IDataExchangeContract.reNewFileEx(string objType, string objProduct, string 
 // The argument order is objType, objProduct, objVersion, fileName, localname, FileSize,
 // date_create. Keep it in step with the interface signature.
 protected virtual int IDataExchangeContract_reNewFileEx(string objType, string objProduct, string objVersion, string fileName, string localname, long FileSize, System.DateTime date_create) {
-    string inMName = "IDataExchangeContract/reNewFileEx";
-    object[] inPs = new object[] { objType, objProduct, objVersion, fileName, localname, FileSize, date_create };
-    return ((int)(Invoke(inMName, inPs)));
+    string methodName = "IDataExchangeContract/reNewFileEx";
+    object[] parameters = new object[] { objType, objProduct, objVersion, fileName, localname, FileSize, date_create };
+    return ((int)(Invoke(methodName, parameters)));
 }
 
 // A null reply comes back as null from the string cast, and callers must handle that.
@@ -723,10 +723,10 @@ string IDataExchangeContract.reGetUploadDir() {
 }
 
 protected virtual string IDataExchangeContract_reGetUploadDir() {
-    string inMName = "IDataExchangeContract/reGetUploadDir";
-    object[] inPs = new object[] { };
+    string methodName = "IDataExchangeContract/reGetUploadDir";
+    object[] parameters = new object[] { };
     // A reference cast, so a non-string reply throws InvalidCastException.
-    return ((string)(Invoke(inMName, inPs)));
+    return ((string)(Invoke(methodName, parameters)));
 }
 
 // needDel is sent as a bool after packageId and fileId. The order of the array must match this.
@@ -739,9 +739,9 @@ void IDataExchangeContract.rePutInBase(int packageId, int fileId, bool needDel) 
 }
 
 protected virtual void IDataExchangeContract_rePutInBase(int packageId, int fileId, bool needDel) {
-    string inMName = "IDataExchangeContract/rePutInBase";
-    object[] inPs = new object[] { packageId, fileId, needDel };
-    Invoke(inMName, inPs);
+    string methodName = "IDataExchangeContract/rePutInBase";
+    object[] parameters = new object[] { packageId, fileId, needDel };
+    Invoke(methodName, parameters);
     return;
 }
 
@@ -761,10 +761,10 @@ PdmFile IDataExchangeContract.reGetImportedFile(int packageId, int fileId) {
 // "IDataExchangeContract/reGetImportedFile". Changing either string means the server must accept
 // the new one.
 protected virtual Welletec.Plm.AppServer.Contracts.Models.PdmFile IDataExchangeContract_IDataExchangeContract_reGetImportedFile(int packageId, int fileId) {
-    string inMName = "IDataExchangeContract/IDataExchangeContract_reGetImportedFile";
-    object[] inPs = new object[] { packageId, fileId };
+    string methodName = "IDataExchangeContract/IDataExchangeContract_reGetImportedFile";
+    object[] parameters = new object[] { packageId, fileId };
     // The result is cast to the fully qualified PdmFile. A null reply passes through as null.
-    return ((Welletec.Plm.AppServer.Contracts.Models.PdmFile)(Invoke(inMName, inPs)));
+    return ((Welletec.Plm.AppServer.Contracts.Models.PdmFile)(Invoke(methodName, parameters)));
 }
 
 

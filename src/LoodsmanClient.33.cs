@@ -14,7 +14,7 @@ namespace Welletec.Plm.ServerApi {
             // The operation name is the contract name, a slash, then the method name. The server
             // resolves the operation by this exact string, so renaming the method or the contract
             // without updating the string breaks the call at run time, not at compile time.
-            string methoduleName = "ISuprContract/suGetLinksAll";
+            string methodName = "ISuprContract/suGetLinksAll";
             // Arguments travel by position, so this order must match the server signature.
             // Reordering two parameters of the same type, such as direction and full, would
             // compile and run but send swapped values.
@@ -22,7 +22,7 @@ namespace Welletec.Plm.ServerApi {
             // The cast happens inside the protected method, so a result of the wrong type fails
             // here with InvalidCastException. For a null result it yields null, since TableResult
             // is a reference cast.
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         // The explicit interface implementation is reachable only through an ISuprContract
@@ -46,11 +46,11 @@ namespace Welletec.Plm.ServerApi {
         // boxed Int32: a boxed long or short, or null, throws InvalidCastException or
         // NullReferenceException.
         protected virtual int ISuprContract_suGetExistParent(int IdTaskPrior, int IdTaskSucc) {
-            string methoduleName = "ISuprContract/suGetExistParent";
+            string methodName = "ISuprContract/suGetExistParent";
             object[] args = new object[] { IdTaskPrior, IdTaskSucc };
             // This uses the same strict int unboxing as suGetExistParent. The two calls differ
             // only in the operation name string.
-            return ((int)(this.Invoke(methoduleName, args)));
+            return ((int)(this.Invoke(methodName, args)));
         }
 
         int Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suGetExistPrior(int IdTaskPrior, int IdTaskSucc) {
@@ -63,9 +63,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual int ISuprContract_suGetExistPrior(int IdTaskPrior, int IdTaskSucc) {
-            string methoduleName = "ISuprContract/suGetExistPrior";
+            string methodName = "ISuprContract/suGetExistPrior";
             object[] args = new object[] { IdTaskPrior, IdTaskSucc };
-            return ((int)(this.Invoke(methoduleName, args)));
+            return ((int)(this.Invoke(methodName, args)));
         }
 
         // This takes the same attrList shape as suGetLinksAll, but the attribute names are passed
@@ -82,9 +82,9 @@ namespace Welletec.Plm.ServerApi {
         // A null attrList is placed in the argument array as null. This method does not substitute
         // an empty array.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetFavTasks(int IdUser, int mode, string[] attrList) {
-            string methoduleName = "ISuprContract/suGetFavTasks";
+            string methodName = "ISuprContract/suGetFavTasks";
             object[] args = new object[] { IdUser, mode, attrList };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         // The favourite-task add and remove calls take the task id first and the user id second.
@@ -101,11 +101,11 @@ namespace Welletec.Plm.ServerApi {
         // The return value of Invoke is discarded for void operations. A server-side refusal can
         // reach the caller only as an exception.
         protected virtual void ISuprContract_suNewFavTask(int inIdTask, int inIdUser) {
-            string methoduleName = "ISuprContract/suNewFavTask";
+            string methodName = "ISuprContract/suNewFavTask";
             object[] args = new object[] { inIdTask, inIdUser };
             // Nothing is returned or checked here, so the method completing means only that Invoke
             // did not throw.
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suDelFavTask(int inIdTask, int inIdUser) {
@@ -118,9 +118,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suDelFavTask(int inIdTask, int inIdUser) {
-            string methoduleName = "ISuprContract/suDelFavTask";
+            string methodName = "ISuprContract/suDelFavTask";
             object[] args = new object[] { inIdTask, inIdUser };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // objectList is a single string rather than an array. Its format is whatever the server
@@ -135,9 +135,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetTasksByObjects(string objectList, int mode) {
-            string methoduleName = "ISuprContract/suGetTasksByObjects";
+            string methodName = "ISuprContract/suGetTasksByObjects";
             object[] args = new object[] { objectList, mode };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         // The work amount is a double, and the date is forwarded as the DateTime value given, with
@@ -154,9 +154,9 @@ namespace Welletec.Plm.ServerApi {
         // The returned id is unboxed with a direct int cast, so a non-Int32 result fails inside
         // the try and is unwrapped like any server fault.
         protected virtual int ISuprContract_suNewTaskWork(int taskId, System.DateTime date, double work, string comment) {
-            string methoduleName = "ISuprContract/suNewTaskWork";
+            string methodName = "ISuprContract/suNewTaskWork";
             object[] args = new object[] { taskId, date, work, comment };
-            return ((int)(this.Invoke(methoduleName, args)));
+            return ((int)(this.Invoke(methodName, args)));
         }
 
         // This identifies the record by id, not by taskId, and shares the argument order date,
@@ -171,9 +171,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suUpdateTaskWork(int id, System.DateTime date, double work, string comment) {
-            string methoduleName = "ISuprContract/suUpdateTaskWork";
+            string methodName = "ISuprContract/suUpdateTaskWork";
             object[] args = new object[] { id, date, work, comment };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // The argument array has a single element. Passing 0 or a negative id is forwarded without
@@ -188,9 +188,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suDeleteTaskWork(int id) {
-            string methoduleName = "ISuprContract/suDeleteTaskWork";
+            string methodName = "ISuprContract/suDeleteTaskWork";
             object[] args = new object[] { id };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suGetTaskWorkList(int taskId) {
@@ -203,9 +203,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetTaskWorkList(int taskId) {
-            string methoduleName = "ISuprContract/suGetTaskWorkList";
+            string methodName = "ISuprContract/suGetTaskWorkList";
             object[] args = new object[] { taskId };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         // Both plan dates and the duration are sent together in one call. This client does not
@@ -222,9 +222,9 @@ namespace Welletec.Plm.ServerApi {
         // The DateTime values are boxed into the argument array as they are; no time zone
         // conversion is applied.
         protected virtual void ISuprContract_suSetPlanDates(int taskId, System.DateTime planStartDate, System.DateTime planFinishDate, double planDuration) {
-            string methoduleName = "ISuprContract/suSetPlanDates";
+            string methodName = "ISuprContract/suSetPlanDates";
             object[] args = new object[] { taskId, planStartDate, planFinishDate, planDuration };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // planWork and the actual work set by suSetActualWork are separate operations. Each sends
@@ -239,9 +239,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suSetPlanWork(int taskId, double planWork) {
-            string methoduleName = "ISuprContract/suSetPlanWork";
+            string methodName = "ISuprContract/suSetPlanWork";
             object[] args = new object[] { taskId, planWork };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suSetActualWork(int taskId, double work) {
@@ -254,9 +254,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suSetActualWork(int taskId, double work) {
-            string methoduleName = "ISuprContract/suSetActualWork";
+            string methodName = "ISuprContract/suSetActualWork";
             object[] args = new object[] { taskId, work };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // completion is forwarded as an int with no range check here.
@@ -270,9 +270,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suSetTaskCompletion(int taskId, int completion) {
-            string methoduleName = "ISuprContract/suSetTaskCompletion";
+            string methodName = "ISuprContract/suSetTaskCompletion";
             object[] args = new object[] { taskId, completion };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // description and deadline are typed object, so null or any boxed value passes through to
@@ -291,11 +291,11 @@ namespace Welletec.Plm.ServerApi {
         // calcDirection, beginRestriction and endRestriction. Swapping any two still compiles, so
         // check the order against the server signature.
         protected virtual void ISuprContract_suUpdateTaskProps(int taskId, string topic, object description, int authorId, object deadline, int priority, int calcDirection, int beginRestriction, int endRestriction) {
-            string methoduleName = "ISuprContract/suUpdateTaskProps";
+            string methodName = "ISuprContract/suUpdateTaskProps";
             // The boxed types of description and deadline are whatever the caller passed, since no
             // conversion is done before sending.
             object[] args = new object[] { taskId, topic, description, authorId, deadline, priority, calcDirection, beginRestriction, endRestriction };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suSetTaskFixedProperty(int taskId, int fixedProperty) {
@@ -308,9 +308,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suSetTaskFixedProperty(int taskId, int fixedProperty) {
-            string methoduleName = "ISuprContract/suSetTaskFixedProperty";
+            string methodName = "ISuprContract/suSetTaskFixedProperty";
             object[] args = new object[] { taskId, fixedProperty };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suUpdateTaskAttrValue(int taskId, string attrName, string value) {
@@ -323,9 +323,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suUpdateTaskAttrValue(int taskId, string attrName, string value) {
-            string methoduleName = "ISuprContract/suUpdateTaskAttrValue";
+            string methodName = "ISuprContract/suUpdateTaskAttrValue";
             object[] args = new object[] { taskId, attrName, value };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suDeleteTaskAttrValue(int taskId, string attrName) {
@@ -338,9 +338,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suDeleteTaskAttrValue(int taskId, string attrName) {
-            string methoduleName = "ISuprContract/suDeleteTaskAttrValue";
+            string methodName = "ISuprContract/suDeleteTaskAttrValue";
             object[] args = new object[] { taskId, attrName };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suGetTaskAttrValues(int taskId) {
@@ -353,9 +353,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetTaskAttrValues(int taskId) {
-            string methoduleName = "ISuprContract/suGetTaskAttrValues";
+            string methodName = "ISuprContract/suGetTaskAttrValues";
             object[] args = new object[] { taskId };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         // Both id arrays are forwarded as given. An empty or null array reaches the server as is.
@@ -369,9 +369,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetTasksAttrValues(int[] ids, int[] attrIds) {
-            string methoduleName = "ISuprContract/suGetTasksAttrValues";
+            string methodName = "ISuprContract/suGetTasksAttrValues";
             object[] args = new object[] { ids, attrIds };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suGetTaskTemplatesInfo() {
@@ -386,11 +386,11 @@ namespace Welletec.Plm.ServerApi {
         // The argument array is empty, not null, for the parameterless operations. Invoke always
         // receives an array.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetTaskTemplatesInfo() {
-            string methoduleName = "ISuprContract/suGetTaskTemplatesInfo";
+            string methodName = "ISuprContract/suGetTaskTemplatesInfo";
             // An explicit zero-length array keeps the call shape the same as for operations that
             // take arguments.
             object[] args = new object[] {  };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suGetTaskTemplatesContent() {
@@ -403,9 +403,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetTaskTemplatesContent() {
-            string methoduleName = "ISuprContract/suGetTaskTemplatesContent";
+            string methodName = "ISuprContract/suGetTaskTemplatesContent";
             object[] args = new object[] {  };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         // The byte array is placed in the argument array by reference. Changes the caller makes to
@@ -420,9 +420,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suSetTaskTemplatesContent(byte[] content) {
-            string methoduleName = "ISuprContract/suSetTaskTemplatesContent";
+            string methodName = "ISuprContract/suSetTaskTemplatesContent";
             object[] args = new object[] { content };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // The three role flags are typed short. They are boxed as Int16, so changing their type
@@ -437,11 +437,11 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetPlanList(int userId, short initiatorRole, short executorRole, short subscriberRole, int[] stateList, int showArchive, int mode) {
-            string methoduleName = "ISuprContract/suGetPlanList";
+            string methodName = "ISuprContract/suGetPlanList";
             // This sends seven positional arguments. stateList may be null or empty, and
             // showArchive is an int, not a bool, and is forwarded unchanged.
             object[] args = new object[] { userId, initiatorRole, executorRole, subscriberRole, stateList, showArchive, mode };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         // extract is boxed as a bool, unlike showArchive in suGetPlanList, which is an int.
@@ -455,9 +455,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ISuprContract_suSetPlanArchive(int taskId, bool extract) {
-            string methoduleName = "ISuprContract/suSetPlanArchive";
+            string methodName = "ISuprContract/suSetPlanArchive";
             object[] args = new object[] { taskId, extract };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ISuprContract.suGetTasksAttachments(int[] taskIds) {
@@ -470,9 +470,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISuprContract_suGetTasksAttachments(int[] taskIds) {
-            string methoduleName = "ISuprContract/suGetTasksAttachments";
+            string methodName = "ISuprContract/suGetTasksAttachments";
             object[] args = new object[] { taskIds };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
         #endregion
 
@@ -491,9 +491,9 @@ namespace Welletec.Plm.ServerApi {
 
         // The file name and the two department strings are forwarded as given, including null.
         protected virtual void ITasksExchangeContract_FixedExchangeTask(int taskId, int TaskType, string stFileName, string ToDep, string FromDep, int SwapType) {
-            string methoduleName = "ITasksExchangeContract/FixedExchangeTask";
+            string methodName = "ITasksExchangeContract/FixedExchangeTask";
             object[] args = new object[] { taskId, TaskType, stFileName, ToDep, FromDep, SwapType };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // The GUID is passed as a string, not a System.Guid, so no format check happens on this
@@ -508,9 +508,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ITasksExchangeContract_GetInfoAboutTaskGUID(string GUID) {
-            string methoduleName = "ITasksExchangeContract/GetInfoAboutTaskGUID";
+            string methodName = "ITasksExchangeContract/GetInfoAboutTaskGUID";
             object[] args = new object[] { GUID };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ITasksExchangeContract.GetInfoExchangeTask(int taskId, int TaskType) {
@@ -523,9 +523,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ITasksExchangeContract_GetInfoExchangeTask(int taskId, int TaskType) {
-            string methoduleName = "ITasksExchangeContract/GetInfoExchangeTask";
+            string methodName = "ITasksExchangeContract/GetInfoExchangeTask";
             object[] args = new object[] { taskId, TaskType };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ITasksExchangeContract.GetTaskGUID(int taskId, int TaskType) {
@@ -538,9 +538,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ITasksExchangeContract_GetTaskGUID(int taskId, int TaskType) {
-            string methoduleName = "ITasksExchangeContract/GetTaskGUID";
+            string methodName = "ITasksExchangeContract/GetTaskGUID";
             object[] args = new object[] { taskId, TaskType };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ITasksExchangeContract.UpdateGUIDTask(int taskId, string GUID, int TaskType) {
@@ -553,9 +553,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ITasksExchangeContract_UpdateGUIDTask(int taskId, string GUID, int TaskType) {
-            string methoduleName = "ITasksExchangeContract/UpdateGUIDTask";
+            string methodName = "ITasksExchangeContract/UpdateGUIDTask";
             object[] args = new object[] { taskId, GUID, TaskType };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
         #endregion
 
@@ -571,9 +571,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ITBPContract_ChangeStateTypicalProcess(int inIdTypicalBp, int inState) {
-            string methoduleName = "ITBPContract/ChangeStateTypicalProcess";
+            string methodName = "ITBPContract/ChangeStateTypicalProcess";
             object[] args = new object[] { inIdTypicalBp, inState };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // The result is typed object and returned uncast. Callers must cope with whatever type, or
@@ -590,9 +590,9 @@ namespace Welletec.Plm.ServerApi {
         // No cast is applied to the result, so a type mismatch surfaces in the caller, outside
         // this wrapper's fault translation.
         protected virtual object ITBPContract_GetActorRightOnBP(int inIdTypical, int inIdActor) {
-            string methoduleName = "ITBPContract/GetActorRightOnBP";
+            string methodName = "ITBPContract/GetActorRightOnBP";
             object[] args = new object[] { inIdTypical, inIdActor };
-            return this.Invoke(methoduleName, args);
+            return this.Invoke(methodName, args);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ITBPContract.GetListRightOnTBPGroup(int inRetMode, int inIdGroup) {
@@ -605,9 +605,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ITBPContract_GetListRightOnTBPGroup(int inRetMode, int inIdGroup) {
-            string methoduleName = "ITBPContract/GetListRightOnTBPGroup";
+            string methodName = "ITBPContract/GetListRightOnTBPGroup";
             object[] args = new object[] { inRetMode, inIdGroup };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ITBPContract.GetInfoAboutTBPGroup(int inIdGroup) {
@@ -620,9 +620,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ITBPContract_GetInfoAboutTBPGroup(int inIdGroup) {
-            string methoduleName = "ITBPContract/GetInfoAboutTBPGroup";
+            string methodName = "ITBPContract/GetInfoAboutTBPGroup";
             object[] args = new object[] { inIdGroup };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         void Welletec.Plm.AppServer.Contracts.WorkFlow.ITBPContract.DelTBPGroup(int inIdGroup) {
@@ -635,9 +635,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual void ITBPContract_DelTBPGroup(int inIdGroup) {
-            string methoduleName = "ITBPContract/DelTBPGroup";
+            string methodName = "ITBPContract/DelTBPGroup";
             object[] args = new object[] { inIdGroup };
-            this.Invoke(methoduleName, args);
+            this.Invoke(methodName, args);
         }
 
         // The result is returned as object, uncast, like GetActorRightOnBP. Its runtime type is
@@ -654,9 +654,9 @@ namespace Welletec.Plm.ServerApi {
         // inIdGroup comes first, then the new route name, then the source route id. The two int
         // ids sit at opposite ends and must not be swapped.
         protected virtual object ITBPContract_CreateTBPCopy(int inIdGroup, string stRouteName, int inIdSourceRoute) {
-            string methoduleName = "ITBPContract/CreateTBPCopy";
+            string methodName = "ITBPContract/CreateTBPCopy";
             object[] args = new object[] { inIdGroup, stRouteName, inIdSourceRoute };
-            return this.Invoke(methoduleName, args);
+            return this.Invoke(methodName, args);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.WorkFlow.ITBPContract.GetTBPGroupChildItems(int inIdGroup, int inRetMode) {
@@ -669,9 +669,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ITBPContract_GetTBPGroupChildItems(int inIdGroup, int inRetMode) {
-            string methoduleName = "ITBPContract/GetTBPGroupChildItems";
+            string methodName = "ITBPContract/GetTBPGroupChildItems";
             object[] args = new object[] { inIdGroup, inRetMode };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
 
         // inIdRoute is a route id, whereas the neighbouring group calls take a group id. Both are
@@ -686,9 +686,9 @@ namespace Welletec.Plm.ServerApi {
         }
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ITBPContract_GetInfoAboutTBP(int inIdRoute) {
-            string methoduleName = "ITBPContract/GetInfoAboutTBP";
+            string methodName = "ITBPContract/GetInfoAboutTBP";
             object[] args = new object[] { inIdRoute };
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methoduleName, args)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, args)));
         }
         #endregion
     }

@@ -16,10 +16,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual int IConfMetaDataContract_AddTypeLinkEx2(string typeParentName, string typeChildName, string linkTypeName, bool isQuantity, int multiplicityRule, bool isTransferRights, int actionOnCreateVersion, int actionOnCreateCopy, bool isStructural, bool isOrdered)
         {
             var actionName = "IConfMetaDataContract/AddTypeLinkEx2";
-            var p = new object[] { typeParentName, typeChildName, linkTypeName, isQuantity, multiplicityRule, isTransferRights, actionOnCreateVersion, actionOnCreateCopy, isStructural, isOrdered };
+            var parameters = new object[] { typeParentName, typeChildName, linkTypeName, isQuantity, multiplicityRule, isTransferRights, actionOnCreateVersion, actionOnCreateCopy, isStructural, isOrdered };
 
             // The cast to int unboxes, so the server has to return a boxed Int32 exactly.
-            return (int)Invoke(actionName, p);
+            return (int)Invoke(actionName, parameters);
         }
 
         void IConfMetaDataContract.SetRoleTypeStateAttrAccess(string typeName, string stateName, string groupName, string attrName, short level)
@@ -44,9 +44,9 @@ namespace Welletec.Plm.ServerApi
             var actionName = "IConfMetaDataContract/SetRoleTypeStateAttrAccess";
             // level is boxed as a short. Any widening to int here would change the runtime type
             // the server receives.
-            var p = new object[] { typeName, stateName, groupName, attrName, level };
+            var parameters = new object[] { typeName, stateName, groupName, attrName, level };
 
-            this.Invoke(actionName, p);
+            this.Invoke(actionName, parameters);
         }
 
         void IConfMetaDataContract.SetRoleTypeStateLinkAttrAccess(string parentTypeName, string childTypeName, string linkType, string stateName, string groupName, string attrName, short level)
@@ -66,9 +66,9 @@ namespace Welletec.Plm.ServerApi
             var actionName = "IConfMetaDataContract/SetRoleTypeStateLinkAttrAccess";
             // The link variant takes the parent, child and link type before the state, group and
             // attribute. Keep this order aligned with the server action.
-            var p = new object[] { parentTypeName, childTypeName, linkType, stateName, groupName, attrName, level };
+            var parameters = new object[] { parentTypeName, childTypeName, linkType, stateName, groupName, attrName, level };
 
-            this.Invoke(actionName, p);
+            this.Invoke(actionName, parameters);
         }
 
         TableResult IConfMetaDataContract.GetRoleTypeStateRights(string typeName)
@@ -86,11 +86,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IConfMetaDataContract_GetRoleTypeStateRights(string typeName)
         {
             var actionName = "IConfMetaDataContract/GetRoleTypeStateRights";
-            var p = new object[] { typeName };
+            var parameters = new object[] { typeName };
 
             // A null result casts to a null TableResult without error, while a result of another
             // type throws InvalidCastException inside the try block of the caller.
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         TableResult IConfMetaDataContract.GetLinkAttrs(string typeParentName, string typeChildName)
@@ -108,9 +108,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IConfMetaDataContract_GetLinkAttrs(string typeParentName, string typeChildName)
         {
             var actionName = "IConfMetaDataContract/GetLinkAttrs";
-            var p = new object[] { typeParentName, typeChildName };
+            var parameters = new object[] { typeParentName, typeChildName };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         void IConfMetaDataContract.DeleteRoleTypeStateAttrAccess(string typeName, string stateName, string groupName, string attrName)
@@ -128,9 +128,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IConfMetaDataContract_DeleteRoleTypeStateAttrAccess(string typeName, string stateName, string groupName, string attrName)
         {
             var actionName = "IConfMetaDataContract/DeleteRoleTypeStateAttrAccess";
-            var p = new object[] { typeName, stateName, groupName, attrName };
+            var parameters = new object[] { typeName, stateName, groupName, attrName };
 
-            this.Invoke(actionName, p);
+            this.Invoke(actionName, parameters);
         }
 
         void IConfMetaDataContract.DeleteRoleTypeStateLinkAttrAccess(string parentTypeName, string childTypeName, string linkType, string stateName, string groupName, string attrName)
@@ -148,9 +148,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IConfMetaDataContract_DeleteRoleTypeStateLinkAttrAccess(string parentTypeName, string childTypeName, string linkType, string stateName, string groupName, string attrName)
         {
             var actionName = "IConfMetaDataContract/DeleteRoleTypeStateLinkAttrAccess";
-            var p = new object[] { parentTypeName, childTypeName, linkType, stateName, groupName, attrName };
+            var parameters = new object[] { parentTypeName, childTypeName, linkType, stateName, groupName, attrName };
 
-            this.Invoke(actionName, p);
+            this.Invoke(actionName, parameters);
         }
 
         void IConfMetaDataContract.SetTypeQualification(string typeName, string qualificationName)
@@ -168,9 +168,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IConfMetaDataContract_SetTypeQualification(string typeName, string qualificationName)
         {
             var actionName = "IConfMetaDataContract/SetTypeQualification";
-            var p = new object[] { typeName, qualificationName };
+            var parameters = new object[] { typeName, qualificationName };
 
-            this.Invoke(actionName, p);
+            this.Invoke(actionName, parameters);
         }
 
         void IConfMetaDataContract.DeleteTypeQualification(string typeName, string qualificationName)
@@ -188,9 +188,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IConfMetaDataContract_DeleteTypeQualification(string typeName, string qualificationName)
         {
             var actionName = "IConfMetaDataContract/DeleteTypeQualification";
-            var p = new object[] { typeName, qualificationName };
+            var parameters = new object[] { typeName, qualificationName };
 
-            this.Invoke(actionName, p);
+            this.Invoke(actionName, parameters);
         }
 
         TableResult IConfMetaDataContract.GetTypeQualifications()
@@ -210,9 +210,9 @@ namespace Welletec.Plm.ServerApi
             var actionName = "IConfMetaDataContract/GetTypeQualifications";
             // Calls without arguments send an empty array rather than null, unlike the property
             // getters below.
-            var p = new object[] { };
+            var parameters = new object[] { };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         int IConfMetaDataContract.GetLinkEntriesCountForTypeRelation(string parentTypeName, string childTypeName, string linkTypeName)
@@ -230,11 +230,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual int IConfMetaDataContract_GetLinkEntriesCountForTypeRelation(string parentTypeName, string childTypeName, string linkTypeName)
         {
             var actionName = "IConfMetaDataContract/GetLinkEntriesCountForTypeRelation";
-            var p = new object[] { parentTypeName, childTypeName, linkTypeName };
+            var parameters = new object[] { parentTypeName, childTypeName, linkTypeName };
 
             // Unboxing requires a boxed Int32 from the server. A null count throws rather than
             // yielding zero.
-            return (int)this.Invoke(actionName, p);
+            return (int)this.Invoke(actionName, parameters);
         }
 
         bool IConfMetaDataContract.CanDeleteInheritedElements
@@ -260,9 +260,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IConnectionContract_ClearDbData()
         {
             var actionName = "IConnectionContract/ClearDbData";
-            var p = new object[] { };
+            var parameters = new object[] { };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object ConfigServer.IConnectionContract.ClearDbMetaData()
@@ -280,9 +280,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IConnectionContract_ClearDbMetaData()
         {
             var actionName = "IConnectionContract/ClearDbMetaData";
-            var p = new object[] { };
+            var parameters = new object[] { };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object ConfigServer.IConnectionContract.ConnectToDBEx(string stDBName, string stUser, string stPasswd)
@@ -304,11 +304,11 @@ namespace Welletec.Plm.ServerApi
             var actionName = "IConnectionContract/Config_ConnectToDBEx";
             // The database name, user and password are placed in the argument array as given, in
             // that order.
-            var p = new object[] { stDBName, stUser, stPasswd };
+            var parameters = new object[] { stDBName, stUser, stPasswd };
 
             // The untyped result is returned as-is with no cast, so any server value, including
             // null, reaches the caller.
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object ConfigServer.IConnectionContract.DeInit()
@@ -326,9 +326,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IConnectionContract_DeInit()
         {
             var actionName = "IConnectionContract/DeInit";
-            var p = new object[] { };
+            var parameters = new object[] { };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object ConfigServer.IConnectionContract.GetDBList()
@@ -346,9 +346,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IConnectionContract_Config_GetDBList()
         {
             var actionName = "IConnectionContract/Config_GetDBList";
-            var p = new object[] { };
+            var parameters = new object[] { };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         TableResult ConfigServer.IConnectionContract.GetDbProperties(int inGroup)
@@ -368,9 +368,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IConnectionContract_GetDbProperties(int inGroup)
         {
             var actionName = "IConnectionContract/GetDbProperties";
-            var p = new object[] { inGroup };
+            var parameters = new object[] { inGroup };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         DataTable ConfigServer.IConnectionContract.GetDatabaseProperties(int propertyGroup)
@@ -388,11 +388,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual DataTable IConnectionContract_Config_GetDatabaseProperties(int propertyGroup)
         {
             var actionName = "IConnectionContract/Config_GetDatabaseProperties";
-            var p = new object[] { propertyGroup };
+            var parameters = new object[] { propertyGroup };
 
             // Casting to DataTable succeeds for null and for DataTable subclasses. Any other
             // result type throws InvalidCastException.
-            return (DataTable)this.Invoke(actionName, p);
+            return (DataTable)this.Invoke(actionName, parameters);
         }
 
         object ConfigServer.IConnectionContract.Init()
@@ -410,9 +410,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IConnectionContract_Init()
         {
             var actionName = "IConnectionContract/Init";
-            var p = new object[] { };
+            var parameters = new object[] { };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         bool ConfigServer.IConnectionContract.CanSetSignSettings(string propertyName, out string errorMessage)
@@ -438,7 +438,7 @@ namespace Welletec.Plm.ServerApi
             var actionName = "IConnectionContract/CanSetSignSettings";
             // The order of this array is the wire order for the action. propertyName is slot 0 and
             // errorMessage is slot 1, and the read-back below depends on that index.
-            var p = new object[]
+            var parameters = new object[]
                     {
                         propertyName,
                         errorMessage
@@ -446,11 +446,11 @@ namespace Welletec.Plm.ServerApi
             // Unboxing needs the server's result to be a boxed bool. A null or any other type
             // throws InvalidCastException, which the explicit wrapper passes through
             // UnwrapException like any server error.
-            var result = (bool)this.Invoke(actionName, p);
+            var result = (bool)this.Invoke(actionName, parameters);
             // This line relies on Invoke writing the server's out value back into slot 1 of the
             // same array that was passed in. Keep the array in a local variable and keep
             // errorMessage at index 1. Otherwise the message returned to the caller stays null.
-            errorMessage = (string)p[1];
+            errorMessage = (string)parameters[1];
 
             return result;
         }
@@ -470,9 +470,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IConnectionContract_SetSignSettings(string stProperty, string stValue)
         {
             var actionName = "IConnectionContract/SetSignSettings";
-            var p = new object[] { stProperty, stValue };
+            var parameters = new object[] { stProperty, stValue };
 
-            this.Invoke(actionName, p);
+            this.Invoke(actionName, parameters);
         }
 
         int ConfigServer.IConnectionContract.AdminNoDPC
@@ -543,9 +543,9 @@ namespace Welletec.Plm.ServerApi
             var actionName = "IDisplayOptionsContract/AddAttrSortTable";
             // inOrder and inSort are forwarded as untyped objects. Whatever boxed value the caller
             // supplies is what the server receives.
-            var p = new object[] { inIdCase, stAttr, inOrder, inSort };
+            var parameters = new object[] { inIdCase, stAttr, inOrder, inSort };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object IDisplayOptionsContract.AddAttrSortTree(int inIdCase, string stAttr, object inOrder)
@@ -563,9 +563,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IDisplayOptionsContract_AddAttrSortTree(int inIdCase, string stAttr, object inOrder)
         {
             var actionName = "IDisplayOptionsContract/AddAttrSortTree";
-            var p = new object[] { inIdCase, stAttr, inOrder };
+            var parameters = new object[] { inIdCase, stAttr, inOrder };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object IDisplayOptionsContract.DelAttrSortTable(int inIdCase, string stAttr)
@@ -583,9 +583,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IDisplayOptionsContract_DelAttrSortTable(int inIdCase, string stAttr)
         {
             var actionName = "IDisplayOptionsContract/DelAttrSortTable";
-            var p = new object[] { inIdCase, stAttr };
+            var parameters = new object[] { inIdCase, stAttr };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object IDisplayOptionsContract.DelAttrSortTree(int inIdCase, string stAttr)
@@ -603,9 +603,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IDisplayOptionsContract_DelAttrSortTree(int inIdCase, string stAttr)
         {
             var actionName = "IDisplayOptionsContract/DelAttrSortTree";
-            var p = new object[] { inIdCase, stAttr };
+            var parameters = new object[] { inIdCase, stAttr };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetSortCase(string stProfile, string stType, string stLink, int inIndex)
@@ -625,9 +625,9 @@ namespace Welletec.Plm.ServerApi
             var actionName = "IDisplayOptionsContract/GetSortCase";
             // Profile, type, link and index identify a sort case. The same four-value order is
             // used by GetSortCase, AddSortCase and DelSortCase.
-            var p = new object[] { stProfile, stType, stLink, inIndex };
+            var parameters = new object[] { stProfile, stType, stLink, inIndex };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetSortTable(int inIdCase)
@@ -645,9 +645,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IDisplayOptionsContract_GetSortTable(int inIdCase)
         {
             var actionName = "IDisplayOptionsContract/GetSortTable";
-            var p = new object[] { inIdCase };
+            var parameters = new object[] { inIdCase };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetSortTree(int inIdCase)
@@ -665,9 +665,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IDisplayOptionsContract_GetSortTree(int inIdCase)
         {
             var actionName = "IDisplayOptionsContract/GetSortTree";
-            var p = new object[] { inIdCase };
+            var parameters = new object[] { inIdCase };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetSortTypes(int inIdCase)
@@ -685,9 +685,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IDisplayOptionsContract_GetSortTypes(int inIdCase)
         {
             var actionName = "IDisplayOptionsContract/GetSortTypes";
-            var p = new object[] { inIdCase };
+            var parameters = new object[] { inIdCase };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         object IDisplayOptionsContract.AddSortCase(string stProfile, string stType, string stLink, int inIndex, int inFromId)
@@ -706,9 +706,9 @@ namespace Welletec.Plm.ServerApi
         {
             var actionName = "IDisplayOptionsContract/AddSortCase";
             // inFromId is the extra fifth argument and must stay last to match the server action.
-            var p = new object[] { stProfile, stType, stLink, inIndex, inFromId };
+            var parameters = new object[] { stProfile, stType, stLink, inIndex, inFromId };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object IDisplayOptionsContract.AddTypeSort(int inIdCase, string stType, object inOrder)
@@ -726,9 +726,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IDisplayOptionsContract_AddTypeSort(int inIdCase, string stType, object inOrder)
         {
             var actionName = "IDisplayOptionsContract/AddTypeSort";
-            var p = new object[] { inIdCase, stType, inOrder };
+            var parameters = new object[] { inIdCase, stType, inOrder };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object IDisplayOptionsContract.DelSortCase(string stProfile, string stType, string stLink, int inIndex)
@@ -746,9 +746,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IDisplayOptionsContract_DelSortCase(string stProfile, string stType, string stLink, int inIndex)
         {
             var actionName = "IDisplayOptionsContract/DelSortCase";
-            var p = new object[] { stProfile, stType, stLink, inIndex };
+            var parameters = new object[] { stProfile, stType, stLink, inIndex };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         object IDisplayOptionsContract.DelTypeSort(int inIdCase, string stType)
@@ -766,9 +766,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual object IDisplayOptionsContract_DelTypeSort(int inIdCase, string stType)
         {
             var actionName = "IDisplayOptionsContract/DelTypeSort";
-            var p = new object[] { inIdCase, stType };
+            var parameters = new object[] { inIdCase, stType };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetAllSortCase()
@@ -787,9 +787,9 @@ namespace Welletec.Plm.ServerApi
         {
             var actionName = "IDisplayOptionsContract/GetAllSortCase";
             // An empty array is sent because this action takes no parameters.
-            var p = new object[] { };
+            var parameters = new object[] { };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetIndexSortCase(int inIndex)
@@ -807,9 +807,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IDisplayOptionsContract_GetIndexSortCase(int inIndex)
         {
             var actionName = "IDisplayOptionsContract/GetIndexSortCase";
-            var p = new object[] { inIndex };
+            var parameters = new object[] { inIndex };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetProfiles()
@@ -827,9 +827,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IDisplayOptionsContract_GetProfiles()
         {
             var actionName = "IDisplayOptionsContract/GetProfiles";
-            var p = new object[] { };
+            var parameters = new object[] { };
 
-            return (TableResult)this.Invoke(actionName, p);
+            return (TableResult)this.Invoke(actionName, parameters);
         }
 
         object IDisplayOptionsContract.NewProfile(string stName)
@@ -849,9 +849,9 @@ namespace Welletec.Plm.ServerApi
             var actionName = "IDisplayOptionsContract/NewProfile";
             // stName is sent unchanged. Unlike the property setters, a null name is not replaced
             // with an empty string.
-            var p = new object[] { stName };
+            var parameters = new object[] { stName };
 
-            return this.Invoke(actionName, p);
+            return this.Invoke(actionName, parameters);
         }
     }
 }

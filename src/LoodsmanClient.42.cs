@@ -12,15 +12,15 @@ namespace Welletec.Plm.ServerApi {
         protected virtual void IExternalObjectsContract_DelBOStateAndTypeState1(string typeName, string groupName, string conceptName, string stateName) {
             // This string must match the server operation name character for character, because
             // the call is routed by this name alone.
-            string inValue = "IExternalObjectsContract/DelBOStateAndTypeState1";
+            string methodName = "IExternalObjectsContract/DelBOStateAndTypeState1";
             // Arguments are sent by position, so this order must match the server operation's
             // parameter order.
-            object[] temp = new object[] {
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     stateName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
 
         // Every explicit interface member follows one pattern: it delegates to a protected virtual
@@ -41,15 +41,15 @@ namespace Welletec.Plm.ServerApi {
         // The "2" variant adds boStateValue to the key, so the same state name can be narrowed to
         // one business object state value.
         protected virtual void IExternalObjectsContract_DelBOStateAndTypeState2(string typeName, string groupName, string conceptName, string stateName, string boStateValue) {
-            string inValue = "IExternalObjectsContract/DelBOStateAndTypeState2";
+            string methodName = "IExternalObjectsContract/DelBOStateAndTypeState2";
             // boStateValue is last, after the same four key values used by the first variant.
-            object[] temp = new object[] {
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     stateName,
                     boStateValue};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Lists the state rules for a type within one configuration type, identified by groupName
@@ -66,15 +66,15 @@ namespace Welletec.Plm.ServerApi {
         // This call is protected virtual so a subclass can replace how the request is sent without
         // changing the interface contract.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBOStateAndTypeStates1(string typeName, string groupName, string conceptName) {
-            string inValue = "IExternalObjectsContract/GetBOStateAndTypeStates1";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBOStateAndTypeStates1";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName};
             // The cast to TableResult lets a null reply through as null, so callers must handle a
             // null table. A reply of any other type throws InvalidCastException, which the wrapper
             // then unwraps.
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // Narrows the listing to a single stateName, in addition to the type and configuration
@@ -89,13 +89,13 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBOStateAndTypeStates2(string typeName, string groupName, string conceptName, string stateName) {
-            string inValue = "IExternalObjectsContract/GetBOStateAndTypeStates2";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBOStateAndTypeStates2";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     stateName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // Takes the same three keys as GetBOStateAndTypeStates1 but goes to a separate server
@@ -110,12 +110,12 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBOStateAndTypeStatesAll(string typeName, string groupName, string conceptName) {
-            string inValue = "IExternalObjectsContract/GetBOStateAndTypeStatesAll";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBOStateAndTypeStatesAll";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // Binds a link from typeName to childTypeName through linkName under the given
@@ -131,15 +131,15 @@ namespace Welletec.Plm.ServerApi {
         
         // There are six positional arguments, and bindingRule is last.
         protected virtual void IExternalObjectsContract_SetBOLinkBindingRule(string typeName, string groupName, string conceptName, string childTypeName, string linkName, string bindingRule) {
-            string inValue = "IExternalObjectsContract/SetBOLinkBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/SetBOLinkBindingRule";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     childTypeName,
                     linkName,
                     bindingRule};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // The delete uses the same five keys as the set call but without the rule text, so a rule
@@ -154,14 +154,14 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_DelBOLinkBindingRule(string typeName, string groupName, string conceptName, string childTypeName, string linkName) {
-            string inValue = "IExternalObjectsContract/DelBOLinkBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/DelBOLinkBindingRule";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     childTypeName,
                     linkName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Returns the link binding rules for one type and configuration type as a table, or null
@@ -176,12 +176,12 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBOLinkBindingRules(string typeName, string groupName, string conceptName) {
-            string inValue = "IExternalObjectsContract/GetBOLinkBindingRules";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBOLinkBindingRules";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
 
 
@@ -207,12 +207,12 @@ namespace Welletec.Plm.ServerApi {
         /// <param name="groupName">Название типа конфигурации.</param>
         /// <param name="conceptName">Оболочка типа конфигурации.</param>
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBOLinkAndQuantityBindingRules(string typeName, string groupName, string conceptName) {
-            string inValue = "IExternalObjectsContract/GetBOLinkAndQuantityBindingRules";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBOLinkAndQuantityBindingRules";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // Quantity rules add boPropertyName to the link key, giving one rule per property of a
@@ -228,8 +228,8 @@ namespace Welletec.Plm.ServerApi {
         
         // boPropertyName must come before bindingRule in the array, matching the signature.
         protected virtual void IExternalObjectsContract_SetBOLinkQuantityBindingRule(string typeName, string groupName, string conceptName, string childTypeName, string linkName, string boPropertyName, string bindingRule) {
-            string inValue = "IExternalObjectsContract/SetBOLinkQuantityBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/SetBOLinkQuantityBindingRule";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
@@ -237,7 +237,7 @@ namespace Welletec.Plm.ServerApi {
                     linkName,
                     boPropertyName,
                     bindingRule};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // The key is the set call's key without bindingRule.
@@ -251,15 +251,15 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_DelBOLinkQuantityBindingRule(string typeName, string groupName, string conceptName, string childTypeName, string linkName, string boPropertyName) {
-            string inValue = "IExternalObjectsContract/DelBOLinkQuantityBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/DelBOLinkQuantityBindingRule";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     childTypeName,
                     linkName,
                     boPropertyName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Ordering addresses a rule by its integer id, not by the name keys used to create it.
@@ -274,11 +274,11 @@ namespace Welletec.Plm.ServerApi {
         
         // Both values are boxed ints and are sent in the order id, then order.
         protected virtual void IExternalObjectsContract_SetBOLinkQuantityBindingRuleOrder(int linkQuantityBindingRuleId, int order) {
-            string inValue = "IExternalObjectsContract/SetBOLinkQuantityBindingRuleOrder";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/SetBOLinkQuantityBindingRuleOrder";
+            object[] parameters = new object[] {
                     linkQuantityBindingRuleId,
                     order};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Lists the quantity rules of one link, keyed down to childTypeName and linkName.
@@ -292,14 +292,14 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBOLinkQuantityBindingRules(string typeName, string groupName, string conceptName, string childTypeName, string linkName) {
-            string inValue = "IExternalObjectsContract/GetBOLinkQuantityBindingRules";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBOLinkQuantityBindingRules";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     childTypeName,
                     linkName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // allowEdit is sent as a boxed bool between attributeName and bindingRule.
@@ -315,15 +315,15 @@ namespace Welletec.Plm.ServerApi {
         // There are six positional arguments. Moving allowEdit would shift bindingRule into the
         // wrong slot.
         protected virtual void IExternalObjectsContract_SetBODependentAttributeBindingRule(string typeName, string groupName, string conceptName, string attributeName, bool allowEdit, string bindingRule) {
-            string inValue = "IExternalObjectsContract/SetBODependentAttributeBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/SetBODependentAttributeBindingRule";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     attributeName,
                     allowEdit,
                     bindingRule};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // The delete key omits allowEdit and bindingRule.
@@ -337,13 +337,13 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_DelBODependentAttributeBindingRule(string typeName, string groupName, string conceptName, string attributeName) {
-            string inValue = "IExternalObjectsContract/DelBODependentAttributeBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/DelBODependentAttributeBindingRule";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     attributeName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // This is the link attribute form of the dependent rule. Here the flag is named
@@ -360,8 +360,8 @@ namespace Welletec.Plm.ServerApi {
         // There are eight positional arguments: the configuration type pair, then parentTypeName,
         // linkName and attributeName, then the flag, then the rule.
         protected virtual void IExternalObjectsContract_SetBODependentLinkAttrBindingRule(string typeName, string groupName, string conceptName, string parentTypeName, string linkName, string attributeName, bool editingIsAllowed, string bindingRule) {
-            string inValue = "IExternalObjectsContract/SetBODependentLinkAttrBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/SetBODependentLinkAttrBindingRule";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
@@ -370,7 +370,7 @@ namespace Welletec.Plm.ServerApi {
                     attributeName,
                     editingIsAllowed,
                     bindingRule};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // The key is the set call's key without the flag and the rule.
@@ -384,15 +384,15 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_DelBODependentLinkAttrBindingRule(string typeName, string groupName, string conceptName, string parentTypeName, string linkName, string attributeName) {
-            string inValue = "IExternalObjectsContract/DelBODependentLinkAttrBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/DelBODependentLinkAttrBindingRule";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName,
                     parentTypeName,
                     linkName,
                     attributeName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Returns the dependent attribute rules for one type and configuration type.
@@ -406,12 +406,12 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBODependentAttributeBindingRules(string typeName, string groupName, string conceptName) {
-            string inValue = "IExternalObjectsContract/GetBODependentAttributeBindingRules";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBODependentAttributeBindingRules";
+            object[] parameters = new object[] {
                     typeName,
                     groupName,
                     conceptName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // Independent attributes are keyed by type and attribute only, with no configuration type.
@@ -425,11 +425,11 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_AddBOIndependentAttribute(string typeName, string attributeName) {
-            string inValue = "IExternalObjectsContract/AddBOIndependentAttribute";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/AddBOIndependentAttribute";
+            object[] parameters = new object[] {
                     typeName,
                     attributeName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Changes only the allowEdit flag of an existing independent attribute.
@@ -443,12 +443,12 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_UpdateBOIndependentAttribute(string typeName, string attributeName, bool allowEdit) {
-            string inValue = "IExternalObjectsContract/UpdateBOIndependentAttribute";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/UpdateBOIndependentAttribute";
+            object[] parameters = new object[] {
                     typeName,
                     attributeName,
                     allowEdit};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Removes the attribute by the same two keys used to add it.
@@ -462,11 +462,11 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_DelBOIndependentAttribute(string typeName, string attributeName) {
-            string inValue = "IExternalObjectsContract/DelBOIndependentAttribute";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/DelBOIndependentAttribute";
+            object[] parameters = new object[] {
                     typeName,
                     attributeName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // This is the link attribute form, keyed by type, parent type, link and attribute, without
@@ -481,13 +481,13 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_AddBOIndependentLinkAttr(string typeName, string parentTypeName, string linkName, string attributeName) {
-            string inValue = "IExternalObjectsContract/AddBOIndependentLinkAttr";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/AddBOIndependentLinkAttr";
+            object[] parameters = new object[] {
                     typeName,
                     parentTypeName,
                     linkName,
                     attributeName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // allowEdit is appended after the four keys.
@@ -501,14 +501,14 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_UpdateBOIndependentLinkAttr(string typeName, string parentTypeName, string linkName, string attributeName, bool allowEdit) {
-            string inValue = "IExternalObjectsContract/UpdateBOIndependentLinkAttr";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/UpdateBOIndependentLinkAttr";
+            object[] parameters = new object[] {
                     typeName,
                     parentTypeName,
                     linkName,
                     attributeName,
                     allowEdit};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // The same four keys as the add call.
@@ -522,13 +522,13 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_DelBOIndependentLinkAttr(string typeName, string parentTypeName, string linkName, string attributeName) {
-            string inValue = "IExternalObjectsContract/DelBOIndependentLinkAttr";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/DelBOIndependentLinkAttr";
+            object[] parameters = new object[] {
                     typeName,
                     parentTypeName,
                     linkName,
                     attributeName};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Takes only the type name. The result may be null, as with the other table calls.
@@ -542,10 +542,10 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBOIndependentAttributes(string typeName) {
-            string inValue = "IExternalObjectsContract/GetBOIndependentAttributes";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBOIndependentAttributes";
+            object[] parameters = new object[] {
                     typeName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // A separate server operation with the same single key as GetBOIndependentAttributes.
@@ -559,10 +559,10 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IExternalObjectsContract_GetBOIndependentAttributesWithBR(string typeName) {
-            string inValue = "IExternalObjectsContract/GetBOIndependentAttributesWithBR";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/GetBOIndependentAttributesWithBR";
+            object[] parameters = new object[] {
                     typeName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue, temp)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // Returns the integer id of the new rule. That id is what the update, order and delete
@@ -577,11 +577,11 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual int IExternalObjectsContract_AddBOIndependentAttrBindingRule(string typeName, string attributeName, string groupName, string conceptName, string bindingRule) {
-            string inValue = "IExternalObjectsContract/AddBOIndependentAttrBindingRule";
+            string methodName = "IExternalObjectsContract/AddBOIndependentAttrBindingRule";
             // The argument order here differs from the dependent rule calls: attributeName comes
             // before groupName and conceptName. Keep this order, because the array is passed by
             // position and not by name.
-            object[] temp = new object[] {
+            object[] parameters = new object[] {
                     typeName,
                     attributeName,
                     groupName,
@@ -591,7 +591,7 @@ namespace Welletec.Plm.ServerApi {
             // throws NullReferenceException, and a boxed long or short throws
             // InvalidCastException. Either exception is raised inside the try block of the
             // explicit wrapper, so it also passes through UnwrapException.
-            return ((int)(this.Invoke(inValue, temp)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         // The rule is found by its id, while groupName, conceptName and bindingRule are the values
@@ -606,13 +606,13 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_UpdateBOIndependentAttrBindingRule(int boIndependentAttrBindingRuleId, string groupName, string conceptName, string bindingRule) {
-            string inValue = "IExternalObjectsContract/UpdateBOIndependentAttrBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/UpdateBOIndependentAttrBindingRule";
+            object[] parameters = new object[] {
                     boIndependentAttrBindingRuleId,
                     groupName,
                     conceptName,
                     bindingRule};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Orders a rule by its id, in the same way as the quantity rule ordering.
@@ -626,11 +626,11 @@ namespace Welletec.Plm.ServerApi {
         }
         
         protected virtual void IExternalObjectsContract_SetBOIndependentAttrBindingRuleOrder(int boIndependentAttrBindingRuleId, int order) {
-            string inValue = "IExternalObjectsContract/SetBOIndependentAttrBindingRuleOrder";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/SetBOIndependentAttrBindingRuleOrder";
+            object[] parameters = new object[] {
                     boIndependentAttrBindingRuleId,
                     order};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Deletes by id only.
@@ -645,10 +645,10 @@ namespace Welletec.Plm.ServerApi {
         
         // A single boxed int is the whole argument list.
         protected virtual void IExternalObjectsContract_DelBOIndependentAttrBindingRule(int boIndependentAttrBindingRuleId) {
-            string inValue = "IExternalObjectsContract/DelBOIndependentAttrBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/DelBOIndependentAttrBindingRule";
+            object[] parameters = new object[] {
                     boIndependentAttrBindingRuleId};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
 
         /// <summary>
@@ -683,11 +683,11 @@ namespace Welletec.Plm.ServerApi {
         /// <param name="conceptName">Оболочка типа конфигурации.</param>
         /// <param name="bindingRule">Правило привязки.</param>
         protected virtual int IExternalObjectsContract_AddBOIndependentLinkAttrBindingRule(string typeName, string parentTypeName, string linkName, string attributeName, string groupName, string conceptName, string bindingRule) {
-            string inValue = "IExternalObjectsContract/AddBOIndependentLinkAttrBindingRule";
+            string methodName = "IExternalObjectsContract/AddBOIndependentLinkAttrBindingRule";
             // The link attribute names come first and the configuration type pair comes last,
             // matching the signature. Reordering the array would silently bind values to the wrong
             // server parameters.
-            object[] temp = new object[] {
+            object[] parameters = new object[] {
                     typeName,
                     parentTypeName,
                     linkName,
@@ -697,7 +697,7 @@ namespace Welletec.Plm.ServerApi {
                     bindingRule};
             // Same unboxing rule as the independent attribute add: only a boxed Int32 converts,
             // and a null or differently typed reply throws here rather than returning a value.
-            return ((int)(this.Invoke(inValue, temp)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         // The rule is found by its id. The configuration type pair and the rule text are the
@@ -713,13 +713,13 @@ namespace Welletec.Plm.ServerApi {
         
         // The id is first, followed by groupName, conceptName and bindingRule.
         protected virtual void IExternalObjectsContract_UpdateBOIndependentLinkAttrBindingRule(int boIndependentLinkAttrBindingRuleId, string groupName, string conceptName, string bindingRule) {
-            string inValue = "IExternalObjectsContract/UpdateBOIndependentLinkAttrBindingRule";
-            object[] temp = new object[] {
+            string methodName = "IExternalObjectsContract/UpdateBOIndependentLinkAttrBindingRule";
+            object[] parameters = new object[] {
                     boIndependentLinkAttrBindingRuleId,
                     groupName,
                     conceptName,
                     bindingRule};
-            this.Invoke(inValue, temp);
+            this.Invoke(methodName, parameters);
         }
         
         // Orders a link attribute rule by id, using the same pattern as the other order calls.

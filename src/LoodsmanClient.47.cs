@@ -15,12 +15,12 @@ namespace Welletec.Plm.ServerApi
         {
             // The route is the interface name and the method name joined by a slash. The server
             // resolves the call by this exact string.
-            string MethodURL = @"IOrgStructureContract/DisableSSOCheck";
+            string methodName = @"IOrgStructureContract/DisableSSOCheck";
             // An empty array is sent for a parameterless call, so Invoke always receives an array
             // and never null.
             object[] args = new object[] {  };
             // Any value the server returns is discarded.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Отключиться от SSO.
@@ -48,10 +48,10 @@ namespace Welletec.Plm.ServerApi
         {
             // The route string must match the server method name exactly, because it is the only
             // link between this proxy and the server method.
-            string MethodURL = @"IOrgStructureContract/DetachFromSSO";
+            string methodName = @"IOrgStructureContract/DetachFromSSO";
             object[] args = new object[] {  };
             // Any value the server returns is discarded, because the contract method is void.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Изменяет пароль пользователя на новый пароль. Новый пароль не должен быть пустым.
@@ -92,11 +92,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void IOrgStructureContract_UpdateUserAuthData(string userLogin, bool isNtUser, byte[] passwordHash)
         {
-            string MethodURL = @"IOrgStructureContract/UpdateUserAuthData";
+            string methodName = @"IOrgStructureContract/UpdateUserAuthData";
             // The byte array is placed in the argument array by reference, so a caller that
             // changes it before Invoke serializes it would change what is sent.
             object[] args = new object[] { userLogin, isNtUser, passwordHash };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Возвращает список пользователей, включенных в группу.
@@ -125,11 +125,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IOrgStructureContract_GetUserListForGroup(int userGroupId)
         {
-            string MethodURL = @"IOrgStructureContract/GetUserListForGroup";
+            string methodName = @"IOrgStructureContract/GetUserListForGroup";
             object[] args = new object[] { userGroupId };
             // A null result casts to null without error. Any other type that is not a TableResult
             // throws InvalidCastException.
-            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(MethodURL, args);
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(methodName, args);
         }
     #endregion
     #region IPolynomContract
@@ -154,11 +154,11 @@ namespace Welletec.Plm.ServerApi
         /// </summary>
         protected virtual string IPolynomContract_GetPolynomConnectionString()
         {
-            string MethodURL = @"IPolynomContract/GetPolynomConnectionString";
+            string methodName = @"IPolynomContract/GetPolynomConnectionString";
             object[] args = new object[] {  };
             // An as-style null passes through this reference cast. A non-string result throws
             // InvalidCastException.
-            return (string)Invoke(MethodURL, args);
+            return (string)Invoke(methodName, args);
         }
     #endregion
     #region IReplicationContract
@@ -187,10 +187,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReplicationContract_DelAttributePool(string stName)
         {
-            string MethodURL = @"IReplicationContract/DelAttributePool";
+            string methodName = @"IReplicationContract/DelAttributePool";
             object[] args = new object[] { stName };
             // The raw result is returned without any cast, so no type check happens on the client.
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Удалить пул для состояний (при закрытии сеанса несохр конф)
@@ -216,10 +216,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReplicationContract_DelStatePool(string stName)
         {
-            string MethodURL = @"IReplicationContract/DelStatePool";
+            string methodName = @"IReplicationContract/DelStatePool";
             object[] args = new object[] { stName };
             // The raw result is returned without any cast, so no type check happens on the client.
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Удалить пул для классов (при закрытии сеанса несохр конф)
@@ -245,10 +245,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReplicationContract_DelTypePool(string stName)
         {
-            string MethodURL = @"IReplicationContract/DelTypePool";
+            string methodName = @"IReplicationContract/DelTypePool";
             object[] args = new object[] { stName };
             // The raw result is returned without any cast, so no type check happens on the client.
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Сбросить режим загрузки конфигурации в Выкл.
@@ -270,10 +270,10 @@ namespace Welletec.Plm.ServerApi
         /// </summary>
         protected virtual object IReplicationContract_EndLoadConf()
         {
-            string MethodURL = @"IReplicationContract/EndLoadConf";
+            string methodName = @"IReplicationContract/EndLoadConf";
             object[] args = new object[] {  };
             // The raw result is returned without any cast, so no type check happens on the client.
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Invoke GetOrgProperty (Config)
@@ -299,10 +299,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReplicationContract_GetOrgProperty(string stParam)
         {
-            string MethodURL = @"IReplicationContract/GetOrgProperty";
+            string methodName = @"IReplicationContract/GetOrgProperty";
             object[] args = new object[] { stParam };
             // The raw result is returned without any cast, so no type check happens on the client.
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Переключить в режим загрузки конфигурации (старое)
@@ -324,10 +324,10 @@ namespace Welletec.Plm.ServerApi
         /// </summary>
         protected virtual object IReplicationContract_SetLoadConf()
         {
-            string MethodURL = @"IReplicationContract/SetLoadConf";
+            string methodName = @"IReplicationContract/SetLoadConf";
             object[] args = new object[] {  };
             // The raw result is returned without any cast, so no type check happens on the client.
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
     #endregion
     #region IReportContract
@@ -388,12 +388,12 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReportContract_CreateParameter(int inIdReport, string stParamName, string stParamHint, int inTypeParam, string stDefaultValue, string stMinValue, string stMaxValue, int inTypeControls, string stValueList)
         {
-            string MethodURL = @"IReportContract/CreateParameter";
+            string methodName = @"IReportContract/CreateParameter";
             // Argument positions must line up with the server signature. Swapping two string
             // parameters, such as the minimum and maximum values, would compile but send them to
             // the wrong fields.
             object[] args = new object[] { inIdReport, stParamName, stParamHint, inTypeParam, stDefaultValue, stMinValue, stMaxValue, inTypeControls, stValueList };
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Удаляет папку для отчетов (и подпапки тоже)
@@ -422,9 +422,9 @@ namespace Welletec.Plm.ServerApi
         {
             // The server route carries a Config_ prefix that the interface method name
             // DeleteFolder does not. The string must match the server, not the C# name.
-            string MethodURL = @"IReportContract/Config_DeleteFolder";
+            string methodName = @"IReportContract/Config_DeleteFolder";
             object[] args = new object[] { inId };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Удаляет входной параметр отчета
@@ -453,10 +453,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void IReportContract_DeleteParameter(int inIdReport, int inId)
         {
-            string MethodURL = @"IReportContract/DeleteParameter";
+            string methodName = @"IReportContract/DeleteParameter";
             object[] args = new object[] { inIdReport, inId };
             // Any value the server returns is discarded.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Удаляет шаблон после проверки использования
@@ -481,10 +481,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void IReportContract_DeleteReport(int rep_id)
         {
-            string MethodURL = @"IReportContract/DeleteReport";
+            string methodName = @"IReportContract/DeleteReport";
             object[] args = new object[] { rep_id };
             // Any value the server returns is discarded.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Выполняет указанный SQL скрипт
@@ -509,11 +509,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReportContract_ExecSQLScript(string Script)
         {
-            string MethodURL = @"IReportContract/ExecSQLScript";
+            string methodName = @"IReportContract/ExecSQLScript";
             // The script text is forwarded as it is, because this proxy does not inspect or alter
             // it.
             object[] args = new object[] { Script };
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Возвращает список параметров отчета
@@ -542,9 +542,9 @@ namespace Welletec.Plm.ServerApi
         {
             // The server route is Config_GetParameterList, which differs from the interface member
             // name. Only this string decides which server method runs.
-            string MethodURL = @"IReportContract/Config_GetParameterList";
+            string methodName = @"IReportContract/Config_GetParameterList";
             object[] args = new object[] { inIdReport };
-            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(MethodURL, args);
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(methodName, args);
         }
         /// <summary>
         /// Returns the procedure SQL code
@@ -573,11 +573,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IReportContract_GetProcCode(string stProcName, int inDbCode)
         {
-            string MethodURL = @"IReportContract/GetProcCode";
+            string methodName = @"IReportContract/GetProcCode";
             object[] args = new object[] { stProcName, inDbCode };
             // A null result casts to null without error. A result of another type throws
             // InvalidCastException.
-            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(MethodURL, args);
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(methodName, args);
         }
         /// <summary>
         /// Выдает свойства указанного отчета
@@ -606,9 +606,9 @@ namespace Welletec.Plm.ServerApi
         {
             // The server route has a Config_ prefix that the interface member lacks. Keep the
             // string as the server names it.
-            string MethodURL = @"IReportContract/Config_GetReportProperties";
+            string methodName = @"IReportContract/Config_GetReportProperties";
             object[] args = new object[] { inIdReport };
-            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(MethodURL, args);
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(methodName, args);
         }
         /// <summary>
         /// Возвращает список отчетов и папок, лежащих в переданной папке
@@ -637,9 +637,9 @@ namespace Welletec.Plm.ServerApi
         {
             // The route is Config_GetReportsAndFolders, not the interface member name. The server
             // dispatches on this string.
-            string MethodURL = @"IReportContract/Config_GetReportsAndFolders";
+            string methodName = @"IReportContract/Config_GetReportsAndFolders";
             object[] args = new object[] { inId };
-            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(MethodURL, args);
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(methodName, args);
         }
         /// <summary>
         /// Returns the report procedures list
@@ -660,11 +660,11 @@ namespace Welletec.Plm.ServerApi
         /// </summary>
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IReportContract_GetRepProcList()
         {
-            string MethodURL = @"IReportContract/GetRepProcList";
+            string methodName = @"IReportContract/GetRepProcList";
             object[] args = new object[] {  };
             // A null result casts to null without error. A result of another type throws
             // InvalidCastException.
-            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(MethodURL, args);
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(methodName, args);
         }
         /// <summary>
         /// Создает папку для отчетов
@@ -693,10 +693,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReportContract_NewFolder(string stFolderName, int inIdParent)
         {
-            string MethodURL = @"IReportContract/NewFolder";
+            string methodName = @"IReportContract/NewFolder";
             object[] args = new object[] { stFolderName, inIdParent };
             // The result is returned as object, and its meaning depends on the server.
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Переименовывает папку для отчетов
@@ -729,9 +729,9 @@ namespace Welletec.Plm.ServerApi
         {
             // The route carries a Config_ prefix absent from the interface member RenameFolder. It
             // must match the server's name.
-            string MethodURL = @"IReportContract/Config_RenameFolder";
+            string methodName = @"IReportContract/Config_RenameFolder";
             object[] args = new object[] { inId, stFolderName };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Выдает права на исполнение отчета всем пользователям
@@ -756,10 +756,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReportContract_SetGrantOnReport(string stProcName)
         {
-            string MethodURL = @"IReportContract/SetGrantOnReport";
+            string methodName = @"IReportContract/SetGrantOnReport";
             object[] args = new object[] { stProcName };
             // The result is returned as object, and its meaning depends on the server.
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Устанавливает параметры указанного параметра
@@ -820,11 +820,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void IReportContract_SetParameter(int inIdReport, int inId, string stParamName, string stParamHint, int inTypeParam, string stDefaultValue, string stMinValue, string stMaxValue, int inTypeControls, string stValueList)
         {
-            string MethodURL = @"IReportContract/SetParameter";
+            string methodName = @"IReportContract/SetParameter";
             // The ten arguments go by position. inId follows inIdReport, unlike CreateParameter,
             // so the two arrays are not interchangeable.
             object[] args = new object[] { inIdReport, inId, stParamName, stParamHint, inTypeParam, stDefaultValue, stMinValue, stMaxValue, inTypeControls, stValueList };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Устанавливает положение параметра в списке
@@ -857,11 +857,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void IReportContract_SetParameterRange(int inIdReport, int inId, int inPosition)
         {
-            string MethodURL = @"IReportContract/SetParameterRange";
+            string methodName = @"IReportContract/SetParameterRange";
             // The three integers go by position. Swapping inId and inPosition would compile but
             // change which parameter moves and where it goes.
             object[] args = new object[] { inIdReport, inId, inPosition };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Устанавливает SQL Запрос хранимой процедуры. Если процедура уже есть, ему будет присвоен указанный SQL код.
@@ -894,11 +894,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReportContract_SetSQLCode(string ProcName, int inDbCode, string Script)
         {
-            string MethodURL = @"IReportContract/SetSQLCode";
+            string methodName = @"IReportContract/SetSQLCode";
             // Argument order is name, then database code, then script, the same order as
             // GetProcCode plus the script.
             object[] args = new object[] { ProcName, inDbCode, Script };
-            return Invoke(MethodURL, args);
+            return Invoke(methodName, args);
         }
         /// <summary>
         /// Обновляет информацию о шаблоне отчета. Также изменяет название хранимой процедуры соответствующим образом. Если rep_id = 0, создает новый шаблон файла для отчетов. По возвращаемому значению, функция определяет успешность проведенной операции.
@@ -957,13 +957,13 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual object IReportContract_UpdateReportEx(int rep_id, int inIdFolder, string stReportName, string stReportHint, int inUsed, int inTypeReport, string stProcName, string stFileName, ref object id)
         {
-            string MethodURL = @"IReportContract/UpdateReportEx";
+            string methodName = @"IReportContract/UpdateReportEx";
             // The order of this array must match the server's parameter order, because arguments
             // travel by position and not by name. The ref value is sent in as well as read back.
             object[] args = new object[] { rep_id, inIdFolder, stReportName, stReportHint, inUsed, inTypeReport, stProcName, stFileName, id };
             // The result is held in a local so that the ref write-back below happens after Invoke
             // completes and before returning. If Invoke throws, id is left unchanged.
-            object _result = Invoke(MethodURL, args);
+            object _result = Invoke(methodName, args);
             // The ref id is read back from the argument array after the call rather than from the
             // return value. Index 8 is the ninth element, the position of id in the array above.
             // Reordering the parameters without changing this index would hand back a different
@@ -1048,14 +1048,14 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual int IReportContract_UpdateReportEx2(int reportId, int folderId, string reportName, string reportHint, int usedFor, int reportType, string procName, string templateName, string templateFileName, string templateFilePath, string templateType, string templateDescr, string scriptGuid, string archiveGuid)
         {
-            string MethodURL = @"IReportContract/UpdateReportEx2";
+            string methodName = @"IReportContract/UpdateReportEx2";
             // There are fourteen positional arguments, and several of them are adjacent strings.
             // Reordering them would compile but send each value to the wrong server field.
             object[] args = new object[] { reportId, folderId, reportName, reportHint, usedFor, reportType, procName, templateName, templateFileName, templateFilePath, templateType, templateDescr, scriptGuid, archiveGuid };
             // An unboxing cast to int requires the result to be a boxed int exactly. A null result
             // or a differently typed number throws here, and the exception is routed through
             // UnwrapException by the caller.
-            return (int)Invoke(MethodURL, args);
+            return (int)Invoke(methodName, args);
         }
         /// <summary>
         /// Возвращает информацию о шаблоне отчета
@@ -1082,9 +1082,9 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IReportContract_GetReportTemplatesInfo(int reportTemplateId)
         {
-            string MethodURL = @"IReportContract/GetReportTemplatesInfo";
+            string methodName = @"IReportContract/GetReportTemplatesInfo";
             object[] args = new object[] { reportTemplateId };
-            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(MethodURL, args);
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(methodName, args);
         }
         /// <summary>
         /// Создает новый шаблон отчета с названием (name), типом шаблона (templateType), именем файла (fileName), путем к файлу (filePath), контрольной суммой файла (archiveGuid) и комментарием (description).
@@ -1143,14 +1143,14 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual int IReportContract_CreateReportTemplate(string name, string templateType, string fileName, string filePath, string archiveGuid, string description)
         {
-            string MethodURL = @"IReportContract/CreateReportTemplate";
+            string methodName = @"IReportContract/CreateReportTemplate";
             // Argument order must follow the server signature. archiveGuid comes before
             // description.
             object[] args = new object[] { name, templateType, fileName, filePath, archiveGuid, description };
             // An unboxing cast to int requires a boxed int. A null or a differently typed result
             // throws, and the caller's catch passes that through UnwrapException like a server
             // error.
-            return (int)Invoke(MethodURL, args);
+            return (int)Invoke(methodName, args);
         }
         /// <summary>
         /// Обновляет данные ранее созданного шаблона отчета. Изменяет название шаблона (name), тип шаблона (templateType), имя файла (fileName), путь к файлу (filePath), контрольную сумму файла (archiveGuid) и комментарии (description).
@@ -1213,11 +1213,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void IReportContract_UpdateReportTemplate(int reportTemplateId, string name, string templateType, string fileName, string filePath, string archiveGuid, string description)
         {
-            string MethodURL = @"IReportContract/UpdateReportTemplate";
+            string methodName = @"IReportContract/UpdateReportTemplate";
             // reportTemplateId leads the array, followed by the same six fields that
             // CreateReportTemplate takes.
             object[] args = new object[] { reportTemplateId, name, templateType, fileName, filePath, archiveGuid, description };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Удаляет шаблон отчета из базы данных, предварительно проверив на возможность использования. Удаляет запись в таблице RPS_Report, соответствующую идентификатору (reportTemplateId).
@@ -1244,10 +1244,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void IReportContract_DeleteReportTemplate(int reportTemplateId)
         {
-            string MethodURL = @"IReportContract/DeleteReportTemplate";
+            string methodName = @"IReportContract/DeleteReportTemplate";
             object[] args = new object[] { reportTemplateId };
             // Any value the server returns is discarded.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
     #endregion
     #region ISequenceContract
@@ -1276,10 +1276,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void ISequenceContract_DropSequence(int inId)
         {
-            string MethodURL = @"ISequenceContract/DropSequence";
+            string methodName = @"ISequenceContract/DropSequence";
             object[] args = new object[] { inId };
             // Any value the server returns is discarded.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Возвращает описание последовательности.
@@ -1308,13 +1308,13 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ISequenceContract_GetSequences(object vaNumeratorId)
         {
-            string MethodURL = @"ISequenceContract/GetSequences";
+            string methodName = @"ISequenceContract/GetSequences";
             // The value is sent as it is, including null, so any interpretation of null or of a
             // list is left to the server.
             object[] args = new object[] { vaNumeratorId };
             // A null result casts to null without error. A result of another type throws
             // InvalidCastException.
-            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(MethodURL, args);
+            return (Welletec.Plm.AppServer.Contracts.TableResult)Invoke(methodName, args);
         }
         /// <summary>
         /// Создает последовательность.
@@ -1383,11 +1383,11 @@ namespace Welletec.Plm.ServerApi
             // That null is also the value sent to the server in the seventh slot of the argument
             // array.
             inNewId = null;
-            string MethodURL = @"ISequenceContract/InsSequence";
+            string methodName = @"ISequenceContract/InsSequence";
             // The order of this array must match the server's parameter order, because arguments
             // travel by position and not by name.
             object[] args = new object[] { stName, stFormat, inIncrement, inMinValue, inMaxValue, inIsCycled, inNewId };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
             // Invoke returns nothing for this call, so the new sequence id comes back only by
             // being written into the argument array. Index 6 is the position of inNewId in the
             // array built above. If a parameter is added or reordered, this index must move with
@@ -1420,10 +1420,10 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void ISequenceContract_ResetSequence(int inId)
         {
-            string MethodURL = @"ISequenceContract/ResetSequence";
+            string methodName = @"ISequenceContract/ResetSequence";
             object[] args = new object[] { inId };
             // Any value the server returns is discarded.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Изменяет описание последовательности. Входные параметры - см. InsSequence. Настоятельно рекомендуется запросить описание последовательности с помощью функции GetSequences и затем полностью заполнить дополнительные входные параметры.
@@ -1486,11 +1486,11 @@ namespace Welletec.Plm.ServerApi
         /// </param>
         protected virtual void ISequenceContract_UpdateSequence(int inId, string stName, string stFormat, int inIncrement, int inMinValue, int inMaxValue, int inIsCycled)
         {
-            string MethodURL = @"ISequenceContract/UpdateSequence";
+            string methodName = @"ISequenceContract/UpdateSequence";
             // inId leads the array, followed by the same six fields that InsSequence takes, in the
             // same order.
             object[] args = new object[] { inId, stName, stFormat, inIncrement, inMinValue, inMaxValue, inIsCycled };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
     #endregion
     #region ISuprMetaDataContract
@@ -1542,12 +1542,12 @@ namespace Welletec.Plm.ServerApi
             // The route uses the ISuprMetaDataContract prefix even though the interface
             // implemented is ITaskAttributeMetaDataContract. The server resolves the call by this
             // string, so renaming the interface must not change the route.
-            string MethodURL = @"ISuprMetaDataContract/suNewTaskAttribute";
+            string methodName = @"ISuprMetaDataContract/suNewTaskAttribute";
             object[] args = new object[] { name, attrType, list, onlyListItems };
             // An unboxing cast to int throws if the server returns null or a value boxed as
             // another type, for example a long. That exception is raised inside the caller's try
             // block, so it also passes through UnwrapException.
-            return (int)Invoke(MethodURL, args);
+            return (int)Invoke(methodName, args);
         }
         /// <summary>
         /// Обновляет атрибут задачи.
@@ -1600,10 +1600,10 @@ namespace Welletec.Plm.ServerApi
         {
             // The route prefix is ISuprMetaDataContract, not the name of the implemented
             // interface. The string must match what the server exposes.
-            string MethodURL = @"ISuprMetaDataContract/suUpdateTaskAttribute";
+            string methodName = @"ISuprMetaDataContract/suUpdateTaskAttribute";
             object[] args = new object[] { id, name, attrType, list, onlyListItems };
             // Any value the server returns is discarded.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Изменяет назначение атрибута задачи (для участников, для заданий, для обеих списков или не используется). Возможные значения – описание поведения объекта в Мастере управления моделью (Работа с базой данных / Атрибуты заданий).
@@ -1638,9 +1638,9 @@ namespace Welletec.Plm.ServerApi
         {
             // The route prefix is ISuprMetaDataContract, not the name of the implemented
             // interface. The string must match what the server exposes.
-            string MethodURL = @"ISuprMetaDataContract/suSetTaskAttributeUsed";
+            string methodName = @"ISuprMetaDataContract/suSetTaskAttributeUsed";
             object[] args = new object[] { id, usedFor };
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
         /// <summary>
         /// Удаляет атрибут задачи. Если атрибут используется в заданиях (таблица TASK_PARAMVALUE), он не будет удален и ему будет присвоено значение выкл в обоих списках.
@@ -1669,10 +1669,10 @@ namespace Welletec.Plm.ServerApi
         {
             // The route prefix is ISuprMetaDataContract, not the name of the implemented
             // interface. The string must match what the server exposes.
-            string MethodURL = @"ISuprMetaDataContract/suDeleteTaskAttribute";
+            string methodName = @"ISuprMetaDataContract/suDeleteTaskAttribute";
             object[] args = new object[] { id };
             // Any value the server returns is discarded.
-            Invoke(MethodURL, args);
+            Invoke(methodName, args);
         }
     #endregion
     }

@@ -38,14 +38,14 @@ namespace Welletec.Plm.ServerApi
         // interface's.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult ITaskAttributeMetaDataContract_suGetTaskPlanAttributes(int usedFor)
         {
-    		string _address0 = "ISuprMetaDataContract/suGetTaskPlanAttributes";
+    		string methodName = "ISuprMetaDataContract/suGetTaskPlanAttributes";
     		// Arguments are sent by position with no names attached. Reordering this array changes
     		// which server parameter receives which value, even though it still compiles.
-    		object[] _params0 = new object[]{usedFor};
+    		object[] parameters = new object[]{usedFor};
     		
     		// This is a reference cast, so a null reply comes back as null. Any other
     		// non-TableResult reply throws InvalidCastException, which the wrapper then unwraps.
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -63,12 +63,12 @@ namespace Welletec.Plm.ServerApi
         {
     		// Same route prefix as suGetTaskPlanAttributes: the server-side name differs from the
     		// interface name.
-    		string _address0 = "ISuprMetaDataContract/suGetTaskAttributes";
+    		string methodName = "ISuprMetaDataContract/suGetTaskAttributes";
     		// A parameterless call still sends an empty array, not null, so Invoke always receives
     		// an argument list.
-    		object[] _params0 = new object[]{};
+    		object[] parameters = new object[]{};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -84,10 +84,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IViewParamsContract_GetAllViewParams()
         {
-    		string _address0 = "IViewParamsContract/GetAllViewParams";
-    		object[] _params0 = new object[]{};
+    		string methodName = "IViewParamsContract/GetAllViewParams";
+    		object[] parameters = new object[]{};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -103,10 +103,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IViewParamsContract_GetViewParams(string name)
         {
-    		string _address0 = "IViewParamsContract/GetViewParams";
-    		object[] _params0 = new object[]{name};
+    		string methodName = "IViewParamsContract/GetViewParams";
+    		object[] parameters = new object[]{name};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -124,14 +124,14 @@ namespace Welletec.Plm.ServerApi
         // reply throws InvalidCastException, and a null reply throws NullReferenceException.
         protected virtual int IViewParamsContract_NewViewParams(string name, object body)
         {
-    		string _address0 = "IViewParamsContract/NewViewParams";
+    		string methodName = "IViewParamsContract/NewViewParams";
     		// The object body is passed through as is. Whatever it holds must be something Invoke
     		// can carry to the server.
-    		object[] _params0 = new object[]{name, body};
+    		object[] parameters = new object[]{name, body};
     		
     		// (int) here is an unboxing, not a numeric conversion. For example, a boxed 5L fails
     		// the cast even though the value fits in int.
-    		return (int)(Invoke(_address0, _params0));
+    		return (int)(Invoke(methodName, parameters));
 		}
         
          
@@ -149,10 +149,10 @@ namespace Welletec.Plm.ServerApi
         // failed.
         protected virtual void IViewParamsContract_DelViewParams(string name)
         {
-    		string _address0 = "IViewParamsContract/DelViewParams";
-    		object[] _params0 = new object[]{name};
+    		string methodName = "IViewParamsContract/DelViewParams";
+    		object[] parameters = new object[]{name};
     		
-            Invoke(_address0, _params0);
+            Invoke(methodName, parameters);
 		}
         
          
@@ -168,12 +168,12 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual void IViewParamsContract_RenameViewParams(string name, string newName)
         {
-    		string _address0 = "IViewParamsContract/RenameViewParams";
-    		object[] _params0 = new object[]{name, newName};
+    		string methodName = "IViewParamsContract/RenameViewParams";
+    		object[] parameters = new object[]{name, newName};
     		
             // The old name comes first and the new name second. Swapping them in the array would
             // rename in the opposite direction.
-            Invoke(_address0, _params0);
+            Invoke(methodName, parameters);
 		}
         
          
@@ -191,10 +191,10 @@ namespace Welletec.Plm.ServerApi
         {
     		// newBody is a string here, while NewViewParams takes an object body. Both are
     		// forwarded without conversion.
-    		string _address0 = "IViewParamsContract/SetViewParamsBody";
-    		object[] _params0 = new object[]{name, newBody};
+    		string methodName = "IViewParamsContract/SetViewParamsBody";
+    		object[] parameters = new object[]{name, newBody};
     		
-            Invoke(_address0, _params0);
+            Invoke(methodName, parameters);
 		}
         
          
@@ -210,10 +210,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IViewParamsContract_GetTypeViewParams(string typeName)
         {
-    		string _address0 = "IViewParamsContract/GetTypeViewParams";
-    		object[] _params0 = new object[]{typeName};
+    		string methodName = "IViewParamsContract/GetTypeViewParams";
+    		object[] parameters = new object[]{typeName};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -231,10 +231,10 @@ namespace Welletec.Plm.ServerApi
         // this call, and the string is sent exactly as given.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IViewParamsContract_GetTypesViewParams(string typeIds)
         {
-    		string _address0 = "IViewParamsContract/GetTypesViewParams";
-    		object[] _params0 = new object[]{typeIds};
+    		string methodName = "IViewParamsContract/GetTypesViewParams";
+    		object[] parameters = new object[]{typeIds};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -250,10 +250,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IViewParamsContract_GetViewParamsTypes(string paramsName)
         {
-    		string _address0 = "IViewParamsContract/GetViewParamsTypes";
-    		object[] _params0 = new object[]{paramsName};
+    		string methodName = "IViewParamsContract/GetViewParamsTypes";
+    		object[] parameters = new object[]{paramsName};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -269,12 +269,12 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual int IViewParamsContract_AddTypeViewParams(string typeName, string paramsName)
         {
-    		string _address0 = "IViewParamsContract/AddTypeViewParams";
-    		object[] _params0 = new object[]{typeName, paramsName};
+    		string methodName = "IViewParamsContract/AddTypeViewParams";
+    		object[] parameters = new object[]{typeName, paramsName};
     		
     		// This is the same exact-type unboxing as NewViewParams. A null or non-int reply
     		// fails.
-    		return (int)(Invoke(_address0, _params0));
+    		return (int)(Invoke(methodName, parameters));
 		}
         
          
@@ -290,10 +290,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual void IViewParamsContract_DelTypeViewParams(string typeName, string paramsName)
         {
-    		string _address0 = "IViewParamsContract/DelTypeViewParams";
-    		object[] _params0 = new object[]{typeName, paramsName};
+    		string methodName = "IViewParamsContract/DelTypeViewParams";
+    		object[] parameters = new object[]{typeName, paramsName};
     		
-            Invoke(_address0, _params0);
+            Invoke(methodName, parameters);
 		}
         
          
@@ -309,10 +309,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IViewParamsContract_GetTypeViewParamsGroups(string typeName, string paramsName)
         {
-    		string _address0 = "IViewParamsContract/GetTypeViewParamsGroups";
-    		object[] _params0 = new object[]{typeName, paramsName};
+    		string methodName = "IViewParamsContract/GetTypeViewParamsGroups";
+    		object[] parameters = new object[]{typeName, paramsName};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -328,12 +328,12 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual void IViewParamsContract_SetTypeViewParamsAccess(string typeName, string paramsName, string groupName, bool isAccessible)
         {
-    		string _address0 = "IViewParamsContract/SetTypeViewParamsAccess";
+    		string methodName = "IViewParamsContract/SetTypeViewParamsAccess";
     		// The bool is boxed into the array. The server receives true or false at the fourth
     		// position, after groupName.
-    		object[] _params0 = new object[]{typeName, paramsName, groupName, isAccessible};
+    		object[] parameters = new object[]{typeName, paramsName, groupName, isAccessible};
     		
-            Invoke(_address0, _params0);
+            Invoke(methodName, parameters);
 		}
         
          
@@ -351,13 +351,13 @@ namespace Welletec.Plm.ServerApi
         // cannot catch them being swapped. Keep the array order identical to the parameter list.
         protected virtual int IServerReportsContract_Reports_RegisterByScriptAndReportTemplate(string name, string description, object folderId, int usageType, object scriptContent, string scriptContentFileName, string scriptName, string scriptDescription, string scriptExecuteFilePath, int scriptTypeId, string scriptExecuteCommand, string scriptExecuteArguments, object scriptBuildType, object isInjectiveLib, object scriptPreBuildCommands, object scriptEncodingId, object serverTemplateContent, string serverTemplateContentFileName, string serverTemplateName, string serverTemplateDescription)
         {
-    		string _address0 = "IServerReportsContract/Reports_RegisterByScriptAndReportTemplate";
+    		string methodName = "IServerReportsContract/Reports_RegisterByScriptAndReportTemplate";
     		// Script fields come before template fields, and scriptTypeId sits between
     		// scriptExecuteFilePath and scriptExecuteCommand. The server reads them in exactly
     		// this sequence.
-    		object[] _params0 = new object[]{name, description, folderId, usageType, scriptContent, scriptContentFileName, scriptName, scriptDescription, scriptExecuteFilePath, scriptTypeId, scriptExecuteCommand, scriptExecuteArguments, scriptBuildType, isInjectiveLib, scriptPreBuildCommands, scriptEncodingId, serverTemplateContent, serverTemplateContentFileName, serverTemplateName, serverTemplateDescription};
+    		object[] parameters = new object[]{name, description, folderId, usageType, scriptContent, scriptContentFileName, scriptName, scriptDescription, scriptExecuteFilePath, scriptTypeId, scriptExecuteCommand, scriptExecuteArguments, scriptBuildType, isInjectiveLib, scriptPreBuildCommands, scriptEncodingId, serverTemplateContent, serverTemplateContentFileName, serverTemplateName, serverTemplateDescription};
     		
-    		return (int)(Invoke(_address0, _params0));
+    		return (int)(Invoke(methodName, parameters));
 		}
         
          
@@ -375,10 +375,10 @@ namespace Welletec.Plm.ServerApi
         // last.
         protected virtual int IServerReportsContract_Reports_RegisterByScriptAndReportTemplateId(string name, string description, object folderId, int usageType, object scriptContent, string scriptContentFileName, string scriptName, string scriptDescription, string scriptExecuteFilePath, int scriptTypeId, string scriptExecuteCommand, string scriptExecuteArguments, object scriptBuildType, object isInjectiveLib, object scriptPreBuildCommands, object scriptEncodingId, string archiveGuid)
         {
-    		string _address0 = "IServerReportsContract/Reports_RegisterByScriptAndReportTemplateId";
-    		object[] _params0 = new object[]{name, description, folderId, usageType, scriptContent, scriptContentFileName, scriptName, scriptDescription, scriptExecuteFilePath, scriptTypeId, scriptExecuteCommand, scriptExecuteArguments, scriptBuildType, isInjectiveLib, scriptPreBuildCommands, scriptEncodingId, archiveGuid};
+    		string methodName = "IServerReportsContract/Reports_RegisterByScriptAndReportTemplateId";
+    		object[] parameters = new object[]{name, description, folderId, usageType, scriptContent, scriptContentFileName, scriptName, scriptDescription, scriptExecuteFilePath, scriptTypeId, scriptExecuteCommand, scriptExecuteArguments, scriptBuildType, isInjectiveLib, scriptPreBuildCommands, scriptEncodingId, archiveGuid};
     		
-    		return (int)(Invoke(_address0, _params0));
+    		return (int)(Invoke(methodName, parameters));
 		}
         
          
@@ -396,10 +396,10 @@ namespace Welletec.Plm.ServerApi
         // last.
         protected virtual int IServerReportsContract_Reports_RegisterByScriptIdAndReportTemplate(string name, string description, object folderId, int usageType, object serverTemplateContent, string serverTemplateContentFileName, string serverTemplateName, string serverTemplateDescription, string scriptGuid)
         {
-    		string _address0 = "IServerReportsContract/Reports_RegisterByScriptIdAndReportTemplate";
-    		object[] _params0 = new object[]{name, description, folderId, usageType, serverTemplateContent, serverTemplateContentFileName, serverTemplateName, serverTemplateDescription, scriptGuid};
+    		string methodName = "IServerReportsContract/Reports_RegisterByScriptIdAndReportTemplate";
+    		object[] parameters = new object[]{name, description, folderId, usageType, serverTemplateContent, serverTemplateContentFileName, serverTemplateName, serverTemplateDescription, scriptGuid};
     		
-    		return (int)(Invoke(_address0, _params0));
+    		return (int)(Invoke(methodName, parameters));
 		}
         
          
@@ -417,10 +417,10 @@ namespace Welletec.Plm.ServerApi
         // compile but send each value to the wrong parameter.
         protected virtual int IServerReportsContract_Reports_RegisterByScriptIdAndReportTemplateId(string name, string description, object folderId, int usageType, string archiveGuid, string scriptGuid)
         {
-    		string _address0 = "IServerReportsContract/Reports_RegisterByScriptIdAndReportTemplateId";
-    		object[] _params0 = new object[]{name, description, folderId, usageType, archiveGuid, scriptGuid};
+    		string methodName = "IServerReportsContract/Reports_RegisterByScriptIdAndReportTemplateId";
+    		object[] parameters = new object[]{name, description, folderId, usageType, archiveGuid, scriptGuid};
     		
-    		return (int)(Invoke(_address0, _params0));
+    		return (int)(Invoke(methodName, parameters));
 		}
         
          
@@ -438,10 +438,10 @@ namespace Welletec.Plm.ServerApi
         // Reports_RegisterByScriptIdAndReportTemplateId.
         protected virtual void IServerReportsContract_Reports_Update(int id, string name, string description, object folderId, int usageType, string archiveGuid, string scriptGuid)
         {
-    		string _address0 = "IServerReportsContract/Reports_Update";
-    		object[] _params0 = new object[]{id, name, description, folderId, usageType, archiveGuid, scriptGuid};
+    		string methodName = "IServerReportsContract/Reports_Update";
+    		object[] parameters = new object[]{id, name, description, folderId, usageType, archiveGuid, scriptGuid};
     		
-            Invoke(_address0, _params0);
+            Invoke(methodName, parameters);
 		}
         
          
@@ -457,10 +457,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual void IServerReportsContract_Reports_Delete(int id)
         {
-    		string _address0 = "IServerReportsContract/Reports_Delete";
-    		object[] _params0 = new object[]{id};
+    		string methodName = "IServerReportsContract/Reports_Delete";
+    		object[] parameters = new object[]{id};
     		
-            Invoke(_address0, _params0);
+            Invoke(methodName, parameters);
 		}
         
          
@@ -476,10 +476,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IServerReportsContract_Reports_GetAll()
         {
-    		string _address0 = "IServerReportsContract/Reports_GetAll";
-    		object[] _params0 = new object[]{};
+    		string methodName = "IServerReportsContract/Reports_GetAll";
+    		object[] parameters = new object[]{};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -495,10 +495,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IServerReportsContract_Reports_GetById(int id)
         {
-    		string _address0 = "IServerReportsContract/Reports_GetById";
-    		object[] _params0 = new object[]{id};
+    		string methodName = "IServerReportsContract/Reports_GetById";
+    		object[] parameters = new object[]{id};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -514,10 +514,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IServerReportsContract_Reports_GetExportFormatsByServerReportId(int id)
         {
-    		string _address0 = "IServerReportsContract/Reports_GetExportFormatsByServerReportId";
-    		object[] _params0 = new object[]{id};
+    		string methodName = "IServerReportsContract/Reports_GetExportFormatsByServerReportId";
+    		object[] parameters = new object[]{id};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -535,12 +535,12 @@ namespace Welletec.Plm.ServerApi
         // Invoke with everything else.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IServerReportsContract_Reports_GenerateServerReport(int id, object exportFormat, string serverAddress, string sessionGuid, string databaseName, string userLogin, string userPassword, string userData, object runScriptTimeOut, bool isExclusiveRun)
         {
-    		string _address0 = "IServerReportsContract/Reports_GenerateServerReport";
+    		string methodName = "IServerReportsContract/Reports_GenerateServerReport";
     		// runScriptTimeOut is an object and is forwarded without conversion, so a null goes to
     		// the server as null.
-    		object[] _params0 = new object[]{id, exportFormat, serverAddress, sessionGuid, databaseName, userLogin, userPassword, userData, runScriptTimeOut, isExclusiveRun};
+    		object[] parameters = new object[]{id, exportFormat, serverAddress, sessionGuid, databaseName, userLogin, userPassword, userData, runScriptTimeOut, isExclusiveRun};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -558,12 +558,12 @@ namespace Welletec.Plm.ServerApi
         // its value would fit.
         protected virtual long IServerReportsContract_Reports_GenerateAsyncServerReport(int id, string displayName, string callbackServerAddress, object exportFormat, string serverAddress, string sessionGuid, string databaseName, string userLogin, string userPassword, string userData, object runScriptTimeOut, bool isExclusiveRun)
         {
-    		string _address0 = "IServerReportsContract/Reports_GenerateAsyncServerReport";
+    		string methodName = "IServerReportsContract/Reports_GenerateAsyncServerReport";
     		// callbackServerAddress comes second, ahead of exportFormat. This order differs from
     		// Reports_GenerateServerReport, so the two arrays cannot share a layout.
-    		object[] _params0 = new object[]{id, displayName, callbackServerAddress, exportFormat, serverAddress, sessionGuid, databaseName, userLogin, userPassword, userData, runScriptTimeOut, isExclusiveRun};
+    		object[] parameters = new object[]{id, displayName, callbackServerAddress, exportFormat, serverAddress, sessionGuid, databaseName, userLogin, userPassword, userData, runScriptTimeOut, isExclusiveRun};
     		
-    		return (long)(Invoke(_address0, _params0));
+    		return (long)(Invoke(methodName, parameters));
 		}
         
          
@@ -581,12 +581,12 @@ namespace Welletec.Plm.ServerApi
         // throws.
         protected virtual string IServerReportsContract_Reports_PreviewServerReportUnsafe(int id, string objectIds, string reportParameters, string confRule, string customData, object runScriptTimeOut, bool isExclusiveRun)
         {
-    		string _address0 = "IServerReportsContract/Reports_PreviewServerReportUnsafe";
+    		string methodName = "IServerReportsContract/Reports_PreviewServerReportUnsafe";
     		// This call sends objectIds, reportParameters and confRule in place of the server
     		// address, session and login fields used by Reports_GenerateServerReport.
-    		object[] _params0 = new object[]{id, objectIds, reportParameters, confRule, customData, runScriptTimeOut, isExclusiveRun};
+    		object[] parameters = new object[]{id, objectIds, reportParameters, confRule, customData, runScriptTimeOut, isExclusiveRun};
     		
-    		return (string)(Invoke(_address0, _params0));
+    		return (string)(Invoke(methodName, parameters));
 		}
         
          
@@ -602,12 +602,12 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IServerReportsContract_Reports_GenerateServerReportUnsafe(int id, object exportFormat, string objectIds, string reportParameters, string confRule, string customData, object runScriptTimeOut, bool isExclusiveRun)
         {
-    		string _address0 = "IServerReportsContract/Reports_GenerateServerReportUnsafe";
+    		string methodName = "IServerReportsContract/Reports_GenerateServerReportUnsafe";
     		// exportFormat follows id directly here, whereas the preview call has no exportFormat
     		// at all.
-    		object[] _params0 = new object[]{id, exportFormat, objectIds, reportParameters, confRule, customData, runScriptTimeOut, isExclusiveRun};
+    		object[] parameters = new object[]{id, exportFormat, objectIds, reportParameters, confRule, customData, runScriptTimeOut, isExclusiveRun};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          
@@ -623,11 +623,11 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual long IServerReportsContract_Reports_GenerateAsyncServerReportUnsafe(int id, string displayName, object exportFormat, string objectIds, string reportParameters, string confRule, string customData, object runScriptTimeOut, bool isExclusiveRun)
         {
-    		string _address0 = "IServerReportsContract/Reports_GenerateAsyncServerReportUnsafe";
-    		object[] _params0 = new object[]{id, displayName, exportFormat, objectIds, reportParameters, confRule, customData, runScriptTimeOut, isExclusiveRun};
+    		string methodName = "IServerReportsContract/Reports_GenerateAsyncServerReportUnsafe";
+    		object[] parameters = new object[]{id, displayName, exportFormat, objectIds, reportParameters, confRule, customData, runScriptTimeOut, isExclusiveRun};
     		
     		// This is the same long unboxing as Reports_GenerateAsyncServerReport.
-    		return (long)(Invoke(_address0, _params0));
+    		return (long)(Invoke(methodName, parameters));
 		}
         
          
@@ -643,10 +643,10 @@ namespace Welletec.Plm.ServerApi
     
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IGlobalScriptServiceContract_Scripts_GetEncodings()
         {
-    		string _address0 = "IGlobalScriptServiceContract/Scripts_GetEncodings";
-    		object[] _params0 = new object[]{};
+    		string methodName = "IGlobalScriptServiceContract/Scripts_GetEncodings";
+    		object[] parameters = new object[]{};
     		
-    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(_address0, _params0));
+    		return (Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters));
 		}
         
          

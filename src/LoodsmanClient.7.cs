@@ -92,12 +92,12 @@ namespace Welletec.Plm.ServerApi
             // This is an unboxing cast, so if Invoke returns null it throws NullReferenceException
             // instead of giving 0. A server result of a different boxed type throws
             // InvalidCastException.
-            int __lsm_result = (int)Invoke(method, parameters);
+            int result = (int)Invoke(method, parameters);
             // Indexes 6 and 7 must match the positions of newObjects and copyParameters in the
             // array built on line 67.
             newObjects = (Dictionary<int, NewObjectProperties>)parameters[6];
             copyParameters = (List<Tuple<IPdmFile, PdmProjectFile, List<Tuple<PdmProjectFile, PdmProjectFile>>>>)parameters[7];
-            return __lsm_result;
+            return result;
         }
 
         void IEditObjectContract.PreviewCreateCopy(int baseVersionId, string newName, string newState, CreateCopyOptions options, List<FileCopyInfo> files, out List<Tuple<IPdmFile, FilePath, List<Tuple<PdmProjectFile, PdmProjectFile>>>> fileProperties)
@@ -171,10 +171,10 @@ namespace Welletec.Plm.ServerApi
             // newObjects and copyParameters go in as null and are replaced by what Invoke puts in
             // slots 6 and 7.
             var parameters = new object[] { baseVersionId, newName, newState, options, files, isWeb, newObjects, copyParameters };
-            int __lsm_result = (int)Invoke(method, parameters);
+            int result = (int)Invoke(method, parameters);
             newObjects = (Dictionary<int, NewObjectProperties>)parameters[6];
             copyParameters = (List<Tuple<IPdmFile, PdmProjectFile, List<Tuple<PdmProjectFile, PdmProjectFile>>>>)parameters[7];
-            return __lsm_result;
+            return result;
         }
 
         void IEditObjectContract.CompleteVersionCreation(List<NewObjectProperties> objects)
@@ -243,12 +243,12 @@ namespace Welletec.Plm.ServerApi
             var parameters = new object[] { objectsToCopy, newObjects, copyParameters };
             // A reference-type cast, so a null return from Invoke comes through as a null
             // TableResult and does not throw.
-            TableResult __lsm_result = (TableResult)Invoke(method, parameters);
+            TableResult result = (TableResult)Invoke(method, parameters);
             // This must stay in step with the array order on line 197: objectsToCopy, newObjects,
             // copyParameters.
             newObjects = (Dictionary<int, NewObjectProperties>)parameters[1];
             copyParameters = (List<Tuple<IPdmFile, PdmProjectFile, List<Tuple<PdmProjectFile, PdmProjectFile>>>>)parameters[2];
-            return __lsm_result;
+            return result;
         }
 
         TableResult IEditObjectContract.ChangeType(string type, string product, string newType, bool reportOnly, ChangeTypeOptions options, out List<PdmProjectFile> filesToDelete)
@@ -271,10 +271,10 @@ namespace Welletec.Plm.ServerApi
             // The remote name uses the "_Internal" suffix, like CreateVersion and CreateCopy.
             var method = "IEditObjectContract/ChangeType_Internal";
             var parameters = new object[] { type, product, newType, reportOnly, options, filesToDelete };
-            TableResult __lsm_result = (TableResult)Invoke(method, parameters);
+            TableResult result = (TableResult)Invoke(method, parameters);
             // Index 5 follows the five inputs type, product, newType, reportOnly and options.
             filesToDelete = (List<PdmProjectFile>)parameters[5];
-            return __lsm_result;
+            return result;
         }
 
         void IEditObjectContract.UpdateVersionNumber(int versionId, string versionNumber)

@@ -13,14 +13,14 @@ namespace Welletec.Plm.ServerApi
             // The operation name is "<contract name>/<method name>" and must match the server's
             // registered name character for character. Renaming the C# method does not rename the
             // remote operation.
-            string inValue1 = "IEffectivityContract/DelVersionStructure";
+            string methodName = "IEffectivityContract/DelVersionStructure";
             // A single-element array carrying the boxed structure id. Invoke receives the
             // arguments only by position.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     structureId};
             // The result of Invoke is discarded, because this operation returns nothing to the
             // caller.
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         // Same forwarding pattern as the other wrappers: delegate to the virtual core method and
@@ -39,12 +39,12 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetVersionStructures(int versionId)
         {
-            string inValue1 = "IEffectivityContract/GetVersionStructures";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetVersionStructures";
+            object[] parameters = new object[] {
                     versionId};
             // A reference cast, so a null result from Invoke passes through as null rather than
             // throwing. A result of another type throws InvalidCastException.
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         // Explicit implementation of the contract member: callers reach it only through an
@@ -69,10 +69,10 @@ namespace Welletec.Plm.ServerApi
         // parameters here without changing the server breaks the call without a compile error.
         protected virtual int IEffectivityContract_AddOccurrence(int structureId, int versionId, int linkTypeId, double minQuantity, double maxQuantity, string unitId)
         {
-            string inValue1 = "IEffectivityContract/AddOccurrence";
+            string methodName = "IEffectivityContract/AddOccurrence";
             // The minQuantity and maxQuantity doubles are boxed as double. unitId may be null, and
             // it is placed in the array as is.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     structureId,
                     versionId,
                     linkTypeId,
@@ -83,7 +83,7 @@ namespace Welletec.Plm.ServerApi
             // NullReferenceException. If it returns any other boxed type, such as a long, it
             // throws InvalidCastException. Both are then passed through UnwrapException by the
             // wrapper.
-            return ((int)(this.Invoke(inValue1, inValue2)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.UpdOccurrence(int occurrenceId, double minQuantity, double maxQuantity, string unitId)
@@ -100,15 +100,15 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_UpdOccurrence(int occurrenceId, double minQuantity, double maxQuantity, string unitId)
         {
-            string inValue1 = "IEffectivityContract/UpdOccurrence";
+            string methodName = "IEffectivityContract/UpdOccurrence";
             // Same positional order as the signature: occurrence id, both quantities, then the
             // unit id.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     occurrenceId,
                     minQuantity,
                     maxQuantity,
                     unitId};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.DelOccurrence(int occurrenceId)
@@ -125,10 +125,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_DelOccurrence(int occurrenceId)
         {
-            string inValue1 = "IEffectivityContract/DelOccurrence";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/DelOccurrence";
+            object[] parameters = new object[] {
                     occurrenceId};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         // Takes both a version id and a structure type id, unlike GetVersionStructures, which
@@ -147,13 +147,13 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetVersionStructure(int versionId, int structureTypeId)
         {
-            string inValue1 = "IEffectivityContract/GetVersionStructure";
+            string methodName = "IEffectivityContract/GetVersionStructure";
             // The version id comes first and the structure type second, matching the order the
             // server expects.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     versionId,
                     structureTypeId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         int Welletec.Plm.AppServer.Contracts.IEffectivityContract.AddVersionEff(int versionId, int effTypeId)
@@ -170,12 +170,12 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual int IEffectivityContract_AddVersionEff(int versionId, int effTypeId)
         {
-            string inValue1 = "IEffectivityContract/AddVersionEff";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/AddVersionEff";
+            object[] parameters = new object[] {
                     versionId,
                     effTypeId};
             // Unboxed to int, with the same null and type rules as in AddOccurrence.
-            return ((int)(this.Invoke(inValue1, inValue2)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         int Welletec.Plm.AppServer.Contracts.IEffectivityContract.AddVersionToEff(int versionId, int effId)
@@ -195,12 +195,12 @@ namespace Welletec.Plm.ServerApi
         // this side.
         protected virtual int IEffectivityContract_AddVersionToEff(int versionId, int effId)
         {
-            string inValue1 = "IEffectivityContract/AddVersionToEff";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/AddVersionToEff";
+            object[] parameters = new object[] {
                     versionId,
                     effId};
             // Unboxed to int; a null or non-int result throws inside the wrapper's try block.
-            return ((int)(this.Invoke(inValue1, inValue2)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.DelVersionEff(int versionId, int effId)
@@ -217,12 +217,12 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_DelVersionEff(int versionId, int effId)
         {
-            string inValue1 = "IEffectivityContract/DelVersionEff";
+            string methodName = "IEffectivityContract/DelVersionEff";
             // Both ids are sent, so the server can identify the link by the pair.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     versionId,
                     effId};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetVersionEff(int versionId)
@@ -239,10 +239,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetVersionEff(int versionId)
         {
-            string inValue1 = "IEffectivityContract/GetVersionEff";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetVersionEff";
+            object[] parameters = new object[] {
                     versionId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetEffVersions(int effId)
@@ -259,10 +259,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetEffVersions(int effId)
         {
-            string inValue1 = "IEffectivityContract/GetEffVersions";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetEffVersions";
+            object[] parameters = new object[] {
                     effId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         int Welletec.Plm.AppServer.Contracts.IEffectivityContract.NewEffRule(string name, int singleVersion)
@@ -281,12 +281,12 @@ namespace Welletec.Plm.ServerApi
         // unchanged, with no range check here.
         protected virtual int IEffectivityContract_NewEffRule(string name, int singleVersion)
         {
-            string inValue1 = "IEffectivityContract/NewEffRule";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/NewEffRule";
+            object[] parameters = new object[] {
                     name,
                     singleVersion};
             // Unboxed to int like the other Add/New operations.
-            return ((int)(this.Invoke(inValue1, inValue2)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.RenameEffRule(int id, string name)
@@ -303,11 +303,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_RenameEffRule(int id, string name)
         {
-            string inValue1 = "IEffectivityContract/RenameEffRule";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/RenameEffRule";
+            object[] parameters = new object[] {
                     id,
                     name};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetEffRuleSingleVersion(int id, int singleVersion)
@@ -324,13 +324,13 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_SetEffRuleSingleVersion(int id, int singleVersion)
         {
-            string inValue1 = "IEffectivityContract/SetEffRuleSingleVersion";
+            string methodName = "IEffectivityContract/SetEffRuleSingleVersion";
             // Sent as int, the same as in NewEffRule, so both operations carry the flag in the
             // same form.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     id,
                     singleVersion};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.MakeEffRuleCommon(int id)
@@ -347,10 +347,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_MakeEffRuleCommon(int id)
         {
-            string inValue1 = "IEffectivityContract/MakeEffRuleCommon";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/MakeEffRuleCommon";
+            object[] parameters = new object[] {
                     id};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.MakeEffRuleOwn(int id)
@@ -367,10 +367,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_MakeEffRuleOwn(int id)
         {
-            string inValue1 = "IEffectivityContract/MakeEffRuleOwn";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/MakeEffRuleOwn";
+            object[] parameters = new object[] {
                     id};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.DelEffRule(int id)
@@ -387,10 +387,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_DelEffRule(int id)
         {
-            string inValue1 = "IEffectivityContract/DelEffRule";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/DelEffRule";
+            object[] parameters = new object[] {
                     id};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetEffRules()
@@ -407,11 +407,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetEffRules()
         {
-            string inValue1 = "IEffectivityContract/GetEffRules";
+            string methodName = "IEffectivityContract/GetEffRules";
             // An empty array, not null, for an operation with no parameters. Invoke always
             // receives an array.
-            object[] inValue2 = new object[0];
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            object[] parameters = new object[0];
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         int Welletec.Plm.AppServer.Contracts.IEffectivityContract.AddRuleComponent(int ruleId)
@@ -428,11 +428,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual int IEffectivityContract_AddRuleComponent(int ruleId)
         {
-            string inValue1 = "IEffectivityContract/AddRuleComponent";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/AddRuleComponent";
+            object[] parameters = new object[] {
                     ruleId};
             // Unboxed to int; a null or non-int result throws.
-            return ((int)(this.Invoke(inValue1, inValue2)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         int Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetRuleComponentPosition(int ruleComponentId, int position)
@@ -451,12 +451,12 @@ namespace Welletec.Plm.ServerApi
         // passed back to the caller unchanged.
         protected virtual int IEffectivityContract_SetRuleComponentPosition(int ruleComponentId, int position)
         {
-            string inValue1 = "IEffectivityContract/SetRuleComponentPosition";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/SetRuleComponentPosition";
+            object[] parameters = new object[] {
                     ruleComponentId,
                     position};
             // Unboxed to int; a null or non-int result throws inside the wrapper's try block.
-            return ((int)(this.Invoke(inValue1, inValue2)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetRuleComponentExactStructure(int ruleComponentId, bool exactStructure)
@@ -473,11 +473,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_SetRuleComponentExactStructure(int ruleComponentId, bool exactStructure)
         {
-            string inValue1 = "IEffectivityContract/SetRuleComponentExactStructure";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/SetRuleComponentExactStructure";
+            object[] parameters = new object[] {
                     ruleComponentId,
                     exactStructure};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetRuleComponentScope(int ruleComponentId, int[] types)
@@ -496,12 +496,12 @@ namespace Welletec.Plm.ServerApi
         // separate arguments. A null array is sent as a null element.
         protected virtual void IEffectivityContract_SetRuleComponentScope(int ruleComponentId, int[] types)
         {
-            string inValue1 = "IEffectivityContract/SetRuleComponentScope";
+            string methodName = "IEffectivityContract/SetRuleComponentScope";
             // Two elements: the component id and the whole int[] as one object.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     ruleComponentId,
                     types};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetRuleComponentTypeDocScope(int ruleComponentId, int typeDocScope)
@@ -518,11 +518,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_SetRuleComponentTypeDocScope(int ruleComponentId, int typeDocScope)
         {
-            string inValue1 = "IEffectivityContract/SetRuleComponentTypeDocScope";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/SetRuleComponentTypeDocScope";
+            object[] parameters = new object[] {
                     ruleComponentId,
                     typeDocScope};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.DelRuleComponent(int ruleComponentId)
@@ -539,10 +539,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_DelRuleComponent(int ruleComponentId)
         {
-            string inValue1 = "IEffectivityContract/DelRuleComponent";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/DelRuleComponent";
+            object[] parameters = new object[] {
                     ruleComponentId};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetRuleComponents(int ruleId)
@@ -559,10 +559,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetRuleComponents(int ruleId)
         {
-            string inValue1 = "IEffectivityContract/GetRuleComponents";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetRuleComponents";
+            object[] parameters = new object[] {
                     ruleId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetRuleComponentScope(int ruleComponentId)
@@ -579,10 +579,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetRuleComponentScope(int ruleComponentId)
         {
-            string inValue1 = "IEffectivityContract/GetRuleComponentScope";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetRuleComponentScope";
+            object[] parameters = new object[] {
                     ruleComponentId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetRuleComponentParamValue(int ruleComponentId, int paramType, string paramName, string paramValue, bool isAnyValue, bool isQuickChange)
@@ -599,18 +599,18 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_SetRuleComponentParamValue(int ruleComponentId, int paramType, string paramName, string paramValue, bool isAnyValue, bool isQuickChange)
         {
-            string inValue1 = "IEffectivityContract/SetRuleComponentParamValue";
+            string methodName = "IEffectivityContract/SetRuleComponentParamValue";
             // Six positional arguments: the id, the parameter type, name and value, then the two
             // flags in the order isAnyValue, isQuickChange. Swapping the two bools compiles but
             // sends the wrong meaning.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     ruleComponentId,
                     paramType,
                     paramName,
                     paramValue,
                     isAnyValue,
                     isQuickChange};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.DelRuleComponentParamValue(int ruleComponentId, int paramType, string paramName)
@@ -627,14 +627,14 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_DelRuleComponentParamValue(int ruleComponentId, int paramType, string paramName)
         {
-            string inValue1 = "IEffectivityContract/DelRuleComponentParamValue";
+            string methodName = "IEffectivityContract/DelRuleComponentParamValue";
             // The key here is the id, parameter type and name, matching the first three arguments
             // of SetRuleComponentParamValue.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     ruleComponentId,
                     paramType,
                     paramName};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetRuleComponentParams(int ruleComponentId)
@@ -651,10 +651,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetRuleComponentParams(int ruleComponentId)
         {
-            string inValue1 = "IEffectivityContract/GetRuleComponentParams";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetRuleComponentParams";
+            object[] parameters = new object[] {
                     ruleComponentId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetAllEffTypesAttributes()
@@ -671,10 +671,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetAllEffTypesAttributes()
         {
-            string inValue1 = "IEffectivityContract/GetAllEffTypesAttributes";
+            string methodName = "IEffectivityContract/GetAllEffTypesAttributes";
             // An empty array, because the operation takes no arguments.
-            object[] inValue2 = new object[0];
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            object[] parameters = new object[0];
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetOccurrenceAttrValue(int occurrenceId, string attrName, object attrValue, string unitId)
@@ -693,14 +693,14 @@ namespace Welletec.Plm.ServerApi
         // type, or null, is what the transport receives.
         protected virtual void IEffectivityContract_SetOccurrenceAttrValue(int occurrenceId, string attrName, object attrValue, string unitId)
         {
-            string inValue1 = "IEffectivityContract/SetOccurrenceAttrValue";
+            string methodName = "IEffectivityContract/SetOccurrenceAttrValue";
             // Order: occurrence id, attribute name, value, unit id.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     occurrenceId,
                     attrName,
                     attrValue,
                     unitId};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.DelOccurrenceAttrValue(int occurrenceId, string attrName)
@@ -717,11 +717,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_DelOccurrenceAttrValue(int occurrenceId, string attrName)
         {
-            string inValue1 = "IEffectivityContract/DelOccurrenceAttrValue";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/DelOccurrenceAttrValue";
+            object[] parameters = new object[] {
                     occurrenceId,
                     attrName};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetOccurrenceAttrValues(int occurrenceId)
@@ -738,10 +738,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetOccurrenceAttrValues(int occurrenceId)
         {
-            string inValue1 = "IEffectivityContract/GetOccurrenceAttrValues";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetOccurrenceAttrValues";
+            object[] parameters = new object[] {
                     occurrenceId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetOccurrenceImageAttrValue(int occurrenceId, string attrName)
@@ -760,11 +760,11 @@ namespace Welletec.Plm.ServerApi
         // as the other Get operations.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetOccurrenceImageAttrValue(int occurrenceId, string attrName)
         {
-            string inValue1 = "IEffectivityContract/GetOccurrenceImageAttrValue";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetOccurrenceImageAttrValue";
+            object[] parameters = new object[] {
                     occurrenceId,
                     attrName};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetVersionEffAttrValue(int versionEffId, string attrName, string attrValue)
@@ -783,12 +783,12 @@ namespace Welletec.Plm.ServerApi
         // object.
         protected virtual void IEffectivityContract_SetVersionEffAttrValue(int versionEffId, string attrName, string attrValue)
         {
-            string inValue1 = "IEffectivityContract/SetVersionEffAttrValue";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/SetVersionEffAttrValue";
+            object[] parameters = new object[] {
                     versionEffId,
                     attrName,
                     attrValue};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.DelVersionEffAttrValue(int versionEffId, string attrName)
@@ -805,11 +805,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_DelVersionEffAttrValue(int versionEffId, string attrName)
         {
-            string inValue1 = "IEffectivityContract/DelVersionEffAttrValue";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/DelVersionEffAttrValue";
+            object[] parameters = new object[] {
                     versionEffId,
                     attrName};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetVersionEffAttrValues(int versionId)
@@ -828,10 +828,10 @@ namespace Welletec.Plm.ServerApi
         // id.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetVersionEffAttrValues(int versionId)
         {
-            string inValue1 = "IEffectivityContract/GetVersionEffAttrValues";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetVersionEffAttrValues";
+            object[] parameters = new object[] {
                     versionId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetVersionEffContext(int versionEffId, int contextVersionId)
@@ -848,11 +848,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_SetVersionEffContext(int versionEffId, int contextVersionId)
         {
-            string inValue1 = "IEffectivityContract/SetVersionEffContext";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/SetVersionEffContext";
+            object[] parameters = new object[] {
                     versionEffId,
                     contextVersionId};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         int Welletec.Plm.AppServer.Contracts.IEffectivityContract.AddOccurrenceEff(int occurrenceId, int effTypeId, int versionId)
@@ -871,13 +871,13 @@ namespace Welletec.Plm.ServerApi
         // comes last here, unlike in AddVersionEff, where it comes first.
         protected virtual int IEffectivityContract_AddOccurrenceEff(int occurrenceId, int effTypeId, int versionId)
         {
-            string inValue1 = "IEffectivityContract/AddOccurrenceEff";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/AddOccurrenceEff";
+            object[] parameters = new object[] {
                     occurrenceId,
                     effTypeId,
                     versionId};
             // Unboxed to int; a null or non-int result throws inside the wrapper's try block.
-            return ((int)(this.Invoke(inValue1, inValue2)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetOccurrenceEffContext(int occurrenceEffId, int contextVersionId)
@@ -894,11 +894,11 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_SetOccurrenceEffContext(int occurrenceEffId, int contextVersionId)
         {
-            string inValue1 = "IEffectivityContract/SetOccurrenceEffContext";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/SetOccurrenceEffContext";
+            object[] parameters = new object[] {
                     occurrenceEffId,
                     contextVersionId};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.DelOccurrenceEff(int occurrenceEffId)
@@ -915,10 +915,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_DelOccurrenceEff(int occurrenceEffId)
         {
-            string inValue1 = "IEffectivityContract/DelOccurrenceEff";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/DelOccurrenceEff";
+            object[] parameters = new object[] {
                     occurrenceEffId};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
         
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetOccurrenceEff(int occurrenceId)
@@ -935,10 +935,10 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetOccurrenceEff(int occurrenceId)
         {
-            string inValue1 = "IEffectivityContract/GetOccurrenceEff";
-            object[] inValue2 = new object[] {
+            string methodName = "IEffectivityContract/GetOccurrenceEff";
+            object[] parameters = new object[] {
                     occurrenceId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(inValue1, inValue2)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         
         void Welletec.Plm.AppServer.Contracts.IEffectivityContract.SetOccurrenceEffAttrValue(int occurrenceEffId, string attrName, string attrValue)
@@ -955,14 +955,14 @@ namespace Welletec.Plm.ServerApi
         
         protected virtual void IEffectivityContract_SetOccurrenceEffAttrValue(int occurrenceEffId, string attrName, string attrValue)
         {
-            string inValue1 = "IEffectivityContract/SetOccurrenceEffAttrValue";
+            string methodName = "IEffectivityContract/SetOccurrenceEffAttrValue";
             // Order: occurrence-effectivity id, attribute name, value. All three are sent
             // unchanged.
-            object[] inValue2 = new object[] {
+            object[] parameters = new object[] {
                     occurrenceEffId,
                     attrName,
                     attrValue};
-            this.Invoke(inValue1, inValue2);
+            this.Invoke(methodName, parameters);
         }
     }
 }

@@ -34,11 +34,11 @@ namespace Welletec.Plm.ServerApi {
             // Arguments go by position, so the array order must match the server operation's
             // parameter order exactly. Swapping baseProfileName and newProfileName would copy in
             // the wrong direction without any compile error.
-            object[] _p_ = { baseProfileName, newProfileName };
+            object[] parameters = { baseProfileName, newProfileName };
             // This is an unboxing cast, so the server result must be a boxed int. A null or any
             // other type, even a long, throws here, and the entry method then passes that through
             // UnwrapException.
-            return (int)Invoke(apiPath, _p_);
+            return (int)Invoke(apiPath, parameters);
         }
 
         object IDisplayOptionsContract.UpdateProfile(string stName, string stNewName) {
@@ -55,8 +55,8 @@ namespace Welletec.Plm.ServerApi {
         /// </summary>
         protected virtual object IDisplayOptionsContract_UpdateProfile(string stName, string stNewName)  {
             var apiPath = "IDisplayOptionsContract/UpdateProfile";
-            object[] _p_ = { stName, stNewName };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stName, stNewName };
+            return Invoke(apiPath, parameters);
         }
 
         object IDisplayOptionsContract.DelProfile(string stName) {
@@ -69,8 +69,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IDisplayOptionsContract_DelProfile(string stName)  {
             var apiPath = "IDisplayOptionsContract/DelProfile";
-            object[] _p_ = { stName };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stName };
+            return Invoke(apiPath, parameters);
         }
 
         void IDisplayOptionsContract.ResetProfileMetaFiles(int profileId) {
@@ -87,8 +87,8 @@ namespace Welletec.Plm.ServerApi {
         /// </summary>
         protected virtual void IDisplayOptionsContract_ResetProfileMetaFiles(int profileId)  {
             var apiPath = "IDisplayOptionsContract/ResetProfileMetaFiles";
-            object[] _p_ = { profileId };
-            Invoke(apiPath, _p_);
+            object[] parameters = { profileId };
+            Invoke(apiPath, parameters);
         }
 
         void IDisplayOptionsContract.ResetProfileMetaFile(int profileId, int metafileId) {
@@ -101,8 +101,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IDisplayOptionsContract_ResetProfileMetaFile(int profileId, int metafileId)  {
             var apiPath = "IDisplayOptionsContract/ResetProfileMetaFile";
-            object[] _p_ = { profileId, metafileId };
-            Invoke(apiPath, _p_);
+            object[] parameters = { profileId, metafileId };
+            Invoke(apiPath, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetProfileMetaFiles(int profileId) {
@@ -119,8 +119,8 @@ namespace Welletec.Plm.ServerApi {
         /// </summary>
         protected virtual TableResult IDisplayOptionsContract_GetProfileMetaFiles(int profileId)  {
             var apiPath = "IDisplayOptionsContract/GetProfileMetaFiles";
-            object[] _p_ = { profileId };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = { profileId };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -140,8 +140,8 @@ namespace Welletec.Plm.ServerApi {
         /// </summary>
         protected virtual int IDisplayOptionsContract_AddProfileMetaFile(int profileId, string key, string source, string target, byte[] content)  {
             var apiPath = "IDisplayOptionsContract/AddProfileMetaFile";
-            object[] _p_ = { profileId, key, source, target, content };
-            return (int)Invoke(apiPath, _p_);
+            object[] parameters = { profileId, key, source, target, content };
+            return (int)Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -158,8 +158,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IDisplayOptionsContract_UpdateProfileMetaFile(int metafileId, string source, string target, byte[] content)  {
             var apiPath = "IDisplayOptionsContract/UpdateProfileMetaFile";
-            object[] _p_ = { metafileId, source, target, content };
-            Invoke(apiPath, _p_);
+            object[] parameters = { metafileId, source, target, content };
+            Invoke(apiPath, parameters);
         }
 
         void IDisplayOptionsContract.DeleteProfileMetaFile(int metafileId) {
@@ -172,8 +172,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IDisplayOptionsContract_DeleteProfileMetaFile(int metafileId)  {
             var apiPath = "IDisplayOptionsContract/DeleteProfileMetaFile";
-            object[] _p_ = { metafileId };
-            Invoke(apiPath, _p_);
+            object[] parameters = { metafileId };
+            Invoke(apiPath, parameters);
         }
 
         TableResult IDisplayOptionsContract.GetProfileUsers(int profileId) {
@@ -186,8 +186,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual TableResult IDisplayOptionsContract_GetProfileUsers(int profileId)  {
             var apiPath = "IDisplayOptionsContract/GetProfileUsers";
-            object[] _p_ = { profileId };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = { profileId };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         byte[] IDisplayOptionsContract.GetProfileMetaFileContent(int metafileId) {
@@ -204,8 +204,8 @@ namespace Welletec.Plm.ServerApi {
         /// </summary>
         protected virtual byte[] IDisplayOptionsContract_GetProfileMetaFileContent(int metafileId)  {
             var apiPath = "IDisplayOptionsContract/GetProfileMetaFileContent";
-            object[] _p_ = { metafileId };
-            return (byte[])Invoke(apiPath, _p_);
+            object[] parameters = { metafileId };
+            return (byte[])Invoke(apiPath, parameters);
         }
         #endregion IDisplayOptionsContract
 
@@ -229,8 +229,8 @@ namespace Welletec.Plm.ServerApi {
             // Only this path in the region carries the "Config_" prefix. It must stay as written
             // to reach the matching server operation.
             var apiPath = "IEventHandlerContract/Config_DeleteEventHandler";
-            object[] _p_ = { inEhId };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { inEhId };
+            return Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -248,8 +248,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IEventHandlerContract_DeleteHandler(int inHandlerId)  {
             var apiPath = "IEventHandlerContract/DeleteHandler";
-            object[] _p_ = { inHandlerId };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { inHandlerId };
+            return Invoke(apiPath, parameters);
         }
 
         TableResult IEventHandlerContract.GetEventHandlersList() {
@@ -264,8 +264,8 @@ namespace Welletec.Plm.ServerApi {
             var apiPath = "IEventHandlerContract/GetEventHandlersList";
             // The empty array is still passed to Invoke. Parameterless operations send zero
             // positional arguments rather than null.
-            object[] _p_ = {  };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = {  };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         TableResult IEventHandlerContract.GetEventHandlersListAll() {
@@ -282,8 +282,8 @@ namespace Welletec.Plm.ServerApi {
         /// </summary>
         protected virtual TableResult IEventHandlerContract_GetEventHandlersListAll()  {
             var apiPath = "IEventHandlerContract/GetEventHandlersListAll";
-            object[] _p_ = {  };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = {  };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         TableResult IEventHandlerContract.GetEventsList() {
@@ -296,8 +296,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual TableResult IEventHandlerContract_GetEventsList()  {
             var apiPath = "IEventHandlerContract/GetEventsList";
-            object[] _p_ = {  };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = {  };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         TableResult IEventHandlerContract.GetHandlerContent(int inHandlerId) {
@@ -310,8 +310,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual TableResult IEventHandlerContract_GetHandlerContent(int inHandlerId)  {
             var apiPath = "IEventHandlerContract/GetHandlerContent";
-            object[] _p_ = { inHandlerId };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = { inHandlerId };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         TableResult IEventHandlerContract.GetHandlersList() {
@@ -324,8 +324,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual TableResult IEventHandlerContract_GetHandlersList()  {
             var apiPath = "IEventHandlerContract/GetHandlersList";
-            object[] _p_ = {  };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = {  };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -344,8 +344,8 @@ namespace Welletec.Plm.ServerApi {
             var apiPath = "IEventHandlerContract/NewEventHandler";
             // The order is event, handler, timeout, status. UpdateEventHandler uses the same order
             // with inEhId put in front.
-            object[] _p_ = { inEventId, inHandlerId, inTimeOut, inStatus };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { inEventId, inHandlerId, inTimeOut, inStatus };
+            return Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -366,8 +366,8 @@ namespace Welletec.Plm.ServerApi {
         /// </summary>
         protected virtual object IEventHandlerContract_NewHandler(string stHandlerName, string stFileName, DateTime dtLastModified, string stCLSID, object imFileContent)  {
             var apiPath = "IEventHandlerContract/NewHandler";
-            object[] _p_ = { stHandlerName, stFileName, dtLastModified, stCLSID, imFileContent };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stHandlerName, stFileName, dtLastModified, stCLSID, imFileContent };
+            return Invoke(apiPath, parameters);
         }
 
         object IEventHandlerContract.UpdateEventHandler(int inEhId, int inEventId, int inHandlerId, int inTimeOut, sbyte inStatus) {
@@ -380,8 +380,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IEventHandlerContract_UpdateEventHandler(int inEhId, int inEventId, int inHandlerId, int inTimeOut, sbyte inStatus)  {
             var apiPath = "IEventHandlerContract/UpdateEventHandler";
-            object[] _p_ = { inEhId, inEventId, inHandlerId, inTimeOut, inStatus };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { inEhId, inEventId, inHandlerId, inTimeOut, inStatus };
+            return Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -398,8 +398,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IEventHandlerContract_UpdateHandler(int inHandlerId, string stHandlerName, string stFileName, DateTime dtLastModified, string stCLSID, object imFileContent)  {
             var apiPath = "IEventHandlerContract/UpdateHandler";
-            object[] _p_ = { inHandlerId, stHandlerName, stFileName, dtLastModified, stCLSID, imFileContent };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { inHandlerId, stHandlerName, stFileName, dtLastModified, stCLSID, imFileContent };
+            return Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -416,8 +416,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IEventHandlerContract_UpdateHandlerName(int inHandlerId, string stHandlerName)  {
             var apiPath = "IEventHandlerContract/UpdateHandlerName";
-            object[] _p_ = { inHandlerId, stHandlerName };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { inHandlerId, stHandlerName };
+            return Invoke(apiPath, parameters);
         }
         #endregion IEventHandlerContract
 
@@ -438,8 +438,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IExternalObjectsContract_UnBindServerFromType(int bindId)  {
             var apiPath = "IExternalObjectsContract/UnBindServerFromType";
-            object[] _p_ = { bindId };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { bindId };
+            return Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -456,8 +456,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IExternalObjectsContract_UnMapPDMAttr(string stType, string stAttr)  {
             var apiPath = "IExternalObjectsContract/UnMapPDMAttr";
-            object[] _p_ = { stType, stAttr };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stType, stAttr };
+            return Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -476,8 +476,8 @@ namespace Welletec.Plm.ServerApi {
             var apiPath = "IExternalObjectsContract/BindServerToType";
             // The parameters are positional: type, server, business-object class, product source.
             // BindServerToType2 appends stateSource as the fifth slot.
-            object[] _p_ = { stType, stServer, boClass, productSource };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stType, stServer, boClass, productSource };
+            return Invoke(apiPath, parameters);
         }
 
         void IExternalObjectsContract.BindServerToType2(string stType, string stServer, string boClass, string productSource, string stateSource) {
@@ -490,8 +490,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IExternalObjectsContract_BindServerToType2(string stType, string stServer, string boClass, string productSource, string stateSource)  {
             var apiPath = "IExternalObjectsContract/BindServerToType2";
-            object[] _p_ = { stType, stServer, boClass, productSource, stateSource };
-            Invoke(apiPath, _p_);
+            object[] parameters = { stType, stServer, boClass, productSource, stateSource };
+            Invoke(apiPath, parameters);
         }
 
         object IExternalObjectsContract.DelBOServer(string stName) {
@@ -504,8 +504,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IExternalObjectsContract_DelBOServer(string stName)  {
             var apiPath = "IExternalObjectsContract/DelBOServer";
-            object[] _p_ = { stName };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stName };
+            return Invoke(apiPath, parameters);
         }
 
         TableResult IExternalObjectsContract.GetBOServers() {
@@ -518,8 +518,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual TableResult IExternalObjectsContract_GetBOServers()  {
             var apiPath = "IExternalObjectsContract/GetBOServers";
-            object[] _p_ = {  };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = {  };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         TableResult IExternalObjectsContract.GetTypesBO() {
@@ -532,8 +532,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual TableResult IExternalObjectsContract_GetTypesBO()  {
             var apiPath = "IExternalObjectsContract/GetTypesBO";
-            object[] _p_ = {  };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = {  };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -550,8 +550,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IExternalObjectsContract_UpdateServerToTypeBound(int bindId, string boClass, string productSource)  {
             var apiPath = "IExternalObjectsContract/UpdateServerToTypeBound";
-            object[] _p_ = { bindId, boClass, productSource };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { bindId, boClass, productSource };
+            return Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -568,8 +568,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IExternalObjectsContract_UpdateServerToTypeBound2(int bindId, string boClass, string productSource, string stateSource)  {
             var apiPath = "IExternalObjectsContract/UpdateServerToTypeBound2";
-            object[] _p_ = { bindId, boClass, productSource, stateSource };
-            Invoke(apiPath, _p_);
+            object[] parameters = { bindId, boClass, productSource, stateSource };
+            Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -587,8 +587,8 @@ namespace Welletec.Plm.ServerApi {
         protected virtual object IExternalObjectsContract_UpdateBOServer(string stName, string stNewName, string stServer, string stClient, string stVersion, int inOptions, string connectionString)  {
             var apiPath = "IExternalObjectsContract/UpdateBOServer";
             // connectionString is sent as plain argument data in this array.
-            object[] _p_ = { stName, stNewName, stServer, stClient, stVersion, inOptions, connectionString };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stName, stNewName, stServer, stClient, stVersion, inOptions, connectionString };
+            return Invoke(apiPath, parameters);
         }
 
         object IExternalObjectsContract.NewBOServer(string stName, string stServer, string stClient, string stVersion, int inOptions, string connectionString) {
@@ -601,8 +601,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IExternalObjectsContract_NewBOServer(string stName, string stServer, string stClient, string stVersion, int inOptions, string connectionString)  {
             var apiPath = "IExternalObjectsContract/NewBOServer";
-            object[] _p_ = { stName, stServer, stClient, stVersion, inOptions, connectionString };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stName, stServer, stClient, stVersion, inOptions, connectionString };
+            return Invoke(apiPath, parameters);
         }
 
         object IExternalObjectsContract.MapPDMAttrToBOAttr(string stType, string stAttr, string stObject) {
@@ -615,8 +615,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual object IExternalObjectsContract_MapPDMAttrToBOAttr(string stType, string stAttr, string stObject)  {
             var apiPath = "IExternalObjectsContract/MapPDMAttrToBOAttr";
-            object[] _p_ = { stType, stAttr, stObject };
-            return Invoke(apiPath, _p_);
+            object[] parameters = { stType, stAttr, stObject };
+            return Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -633,8 +633,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IExternalObjectsContract_AddTypeStateBOState(string stType, string state, string boState)  {
             var apiPath = "IExternalObjectsContract/AddTypeStateBOState";
-            object[] _p_ = { stType, state, boState };
-            Invoke(apiPath, _p_);
+            object[] parameters = { stType, state, boState };
+            Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -651,8 +651,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IExternalObjectsContract_UpdateTypeStateBOState(string stType, string state, string oldBoState, string newBoState)  {
             var apiPath = "IExternalObjectsContract/UpdateTypeStateBOState";
-            object[] _p_ = { stType, state, oldBoState, newBoState };
-            Invoke(apiPath, _p_);
+            object[] parameters = { stType, state, oldBoState, newBoState };
+            Invoke(apiPath, parameters);
         }
 
         void IExternalObjectsContract.DelTypeStateBOState(string stType, string state, string boState) {
@@ -665,8 +665,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IExternalObjectsContract_DelTypeStateBOState(string stType, string state, string boState)  {
             var apiPath = "IExternalObjectsContract/DelTypeStateBOState";
-            object[] _p_ = { stType, state, boState };
-            Invoke(apiPath, _p_);
+            object[] parameters = { stType, state, boState };
+            Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -683,8 +683,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual TableResult IExternalObjectsContract_GetTypeStateBOStates(string stType, string state)  {
             var apiPath = "IExternalObjectsContract/GetTypeStateBOStates";
-            object[] _p_ = { stType, state };
-            return (TableResult)Invoke(apiPath, _p_);
+            object[] parameters = { stType, state };
+            return (TableResult)Invoke(apiPath, parameters);
         }
 
         /// <summary>
@@ -701,8 +701,8 @@ namespace Welletec.Plm.ServerApi {
 
         protected virtual void IExternalObjectsContract_MapPDMAttrToBOAttr2(int classId, string attrName, string boAttr)  {
             var apiPath = "IExternalObjectsContract/MapPDMAttrToBOAttr2";
-            object[] _p_ = { classId, attrName, boAttr };
-            Invoke(apiPath, _p_);
+            object[] parameters = { classId, attrName, boAttr };
+            Invoke(apiPath, parameters);
         }
 
         /// <summary>

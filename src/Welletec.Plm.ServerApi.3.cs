@@ -3,14 +3,14 @@ namespace Welletec.Plm.ServerApi {
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IGlobalReportServiceContract_Reports_GetAllServerTemplateTypes() {
             // The operation name is "<contract>/<operation>" and is matched as text. A typo or a
             // renamed server operation only shows up at run time, when the call is made.
-            string m = "IGlobalReportServiceContract/Reports_GetAllServerTemplateTypes";
+            string methodName = "IGlobalReportServiceContract/Reports_GetAllServerTemplateTypes";
             // A method with no parameters still passes an empty array rather than null, so Invoke
             // always gets an argument list.
-            object[] i = new object[0];
+            object[] parameters = new object[0];
             // The cast sits inside the worker, so a reply of the wrong type raises
             // InvalidCastException here. Reached through the interface, that exception also goes
             // through UnwrapException.
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         int global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IGlobalReportServiceContract.Reports_RegisterServerTemplate(object content, string contentFileName, string name, string description) {
             try {
@@ -32,8 +32,8 @@ namespace Welletec.Plm.ServerApi {
             // The server receives arguments by position, so this array must keep the server's
             // parameter order: content, file name, name, description. Swapping two strings would
             // still compile and would store the wrong values.
-            string m = "IGlobalReportServiceContract/Reports_RegisterServerTemplate";
-            object[] i = new object[] {
+            string methodName = "IGlobalReportServiceContract/Reports_RegisterServerTemplate";
+            object[] parameters = new object[] {
                     content,
                     contentFileName,
                     name,
@@ -41,7 +41,7 @@ namespace Welletec.Plm.ServerApi {
             // Unboxing to int requires the reply to be a boxed int. A null reply throws
             // NullReferenceException, and a boxed long or short throws InvalidCastException, even
             // where the value would fit.
-            return ((int)(this.Invoke(m, i)));
+            return ((int)(this.Invoke(methodName, parameters)));
         }
         void global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IGlobalReportServiceContract.Reports_ReplaceServerTemplate(int id, object newContent, string newContentFileName, string newName, string newDescription) {
             try {
@@ -54,10 +54,10 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IGlobalReportServiceContract_Reports_ReplaceServerTemplate(int id, object newContent, string newContentFileName, string newName, string newDescription) {
-            string m = "IGlobalReportServiceContract/Reports_ReplaceServerTemplate";
+            string methodName = "IGlobalReportServiceContract/Reports_ReplaceServerTemplate";
             // The id comes first, then the new content, file name, name and description. The order
             // must match the server operation exactly.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     id,
                     newContent,
                     newContentFileName,
@@ -65,7 +65,7 @@ namespace Welletec.Plm.ServerApi {
                     newDescription};
             // The return value of Invoke is discarded for void operations, so a value the server
             // sends back is ignored.
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         void global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IGlobalReportServiceContract.Reports_DeleteServerTemplate(int id) {
             try {
@@ -76,12 +76,12 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IGlobalReportServiceContract_Reports_DeleteServerTemplate(int id) {
-            string m = "IGlobalReportServiceContract/Reports_DeleteServerTemplate";
+            string methodName = "IGlobalReportServiceContract/Reports_DeleteServerTemplate";
             // A single int argument is boxed into the array. The server sees it as the first
             // positional parameter.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     id};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         global::Welletec.Plm.AppServer.Contracts.TableResult global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IGlobalReportServiceContract.Reports_GetAllServerTemplates() {
             try {
@@ -92,9 +92,9 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IGlobalReportServiceContract_Reports_GetAllServerTemplates() {
-            string m = "IGlobalReportServiceContract/Reports_GetAllServerTemplates";
-            object[] i = new object[0];
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            string methodName = "IGlobalReportServiceContract/Reports_GetAllServerTemplates";
+            object[] parameters = new object[0];
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // Lookup by numeric id. The shape of the TableResult, including what it holds when the id
         // is unknown, is decided by the server.
@@ -107,10 +107,10 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IGlobalReportServiceContract_Reports_GetServerTemplateById(int id) {
-            string m = "IGlobalReportServiceContract/Reports_GetServerTemplateById";
-            object[] i = new object[] {
+            string methodName = "IGlobalReportServiceContract/Reports_GetServerTemplateById";
+            object[] parameters = new object[] {
                     id};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // Same lookup keyed by an archive GUID passed as a string. No format check is done on the
         // client, so a malformed value reaches the server unchanged.
@@ -123,10 +123,10 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IGlobalReportServiceContract_Reports_GetServerTemplateByArchiveGuid(string archiveGuid) {
-            string m = "IGlobalReportServiceContract/Reports_GetServerTemplateByArchiveGuid";
-            object[] i = new object[] {
+            string methodName = "IGlobalReportServiceContract/Reports_GetServerTemplateByArchiveGuid";
+            object[] parameters = new object[] {
                     archiveGuid};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // Download also returns a TableResult rather than raw bytes, so the template content
         // travels inside the table structure.
@@ -139,10 +139,10 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IGlobalReportServiceContract_Reports_DownloadServerTemplate(int id) {
-            string m = "IGlobalReportServiceContract/Reports_DownloadServerTemplate";
-            object[] i = new object[] {
+            string methodName = "IGlobalReportServiceContract/Reports_DownloadServerTemplate";
+            object[] parameters = new object[] {
                     id};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // Three ways exist to produce a report: from a stored template id, from an archive GUID,
         // or from file content sent with the call. They share exportFormat and runScriptData,
@@ -156,14 +156,14 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IGlobalReportServiceContract_Reports_GenerateInternalServerReport(int serverTemplateId, object exportFormat, string runScriptData) {
-            string m = "IGlobalReportServiceContract/Reports_GenerateInternalServerReport";
+            string methodName = "IGlobalReportServiceContract/Reports_GenerateInternalServerReport";
             // exportFormat is typed object, so any boxed value is passed through. Its accepted
             // type and range are set by the server, not checked here.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     serverTemplateId,
                     exportFormat,
                     runScriptData};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         global::Welletec.Plm.AppServer.Contracts.TableResult global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IGlobalReportServiceContract.Reports_GenerateInternalServerReportFromArchiveGuid(string archiveGuid, object exportFormat, string runScriptData) {
             try {
@@ -174,12 +174,12 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IGlobalReportServiceContract_Reports_GenerateInternalServerReportFromArchiveGuid(string archiveGuid, object exportFormat, string runScriptData) {
-            string m = "IGlobalReportServiceContract/Reports_GenerateInternalServerReportFromArchiveGuid";
-            object[] i = new object[] {
+            string methodName = "IGlobalReportServiceContract/Reports_GenerateInternalServerReportFromArchiveGuid";
+            object[] parameters = new object[] {
                     archiveGuid,
                     exportFormat,
                     runScriptData};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // The file variant sends the template content with every call instead of referring to a
         // stored template.
@@ -192,15 +192,15 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IGlobalReportServiceContract_Reports_GenerateInternalServerReportFromFile(object content, string contentFileName, object exportFormat, string runScriptData) {
-            string m = "IGlobalReportServiceContract/Reports_GenerateInternalServerReportFromFile";
+            string methodName = "IGlobalReportServiceContract/Reports_GenerateInternalServerReportFromFile";
             // The order is content, file name, export format, script data. The first two match the
             // order used by Reports_RegisterServerTemplate.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     content,
                     contentFileName,
                     exportFormat,
                     runScriptData};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // Returns a long task id. Later task calls take that id as taskId or id to refer to the
         // same task.
@@ -216,15 +216,15 @@ namespace Welletec.Plm.ServerApi {
         // exportFormat as object. Its boxed type is short, so the server parameter must accept
         // that type.
         protected virtual long IInternalAsyncTasksContract_AsyncTasks_CreateServerReportAsyncTask(string displayInfo, System.DateTime startDateTime, int serverReportId, short serverReportExportFormat) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_CreateServerReportAsyncTask";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_CreateServerReportAsyncTask";
+            object[] parameters = new object[] {
                     displayInfo,
                     startDateTime,
                     serverReportId,
                     serverReportExportFormat};
             // Unboxing to long fails if the server replies with a boxed int, even for a small id
             // such as 42, and throws InvalidCastException. The reply type has to be exactly long.
-            return ((long)(this.Invoke(m, i)));
+            return ((long)(this.Invoke(methodName, parameters)));
         }
         long global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IInternalAsyncTasksContract.AsyncTasks_CreateBackgroundConversionAsyncTask(string displayInfo, System.DateTime startDateTime) {
             try {
@@ -235,11 +235,11 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual long IInternalAsyncTasksContract_AsyncTasks_CreateBackgroundConversionAsyncTask(string displayInfo, System.DateTime startDateTime) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_CreateBackgroundConversionAsyncTask";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_CreateBackgroundConversionAsyncTask";
+            object[] parameters = new object[] {
                     displayInfo,
                     startDateTime};
-            return ((long)(this.Invoke(m, i)));
+            return ((long)(this.Invoke(methodName, parameters)));
         }
         // Task state calls pass modifiedDateTime or finishDateTime from the client. The time
         // recorded is therefore the caller's value, not one taken on the server.
@@ -252,14 +252,14 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IInternalAsyncTasksContract_AsyncTasks_MarkAsyncTaskAsProcessing(long taskId, string externalServiceId, int externalServiceType, System.DateTime modifiedDateTime) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_MarkAsyncTaskAsProcessing";
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_MarkAsyncTaskAsProcessing";
             // The task id comes first, then the external service id and type, then the time.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     taskId,
                     externalServiceId,
                     externalServiceType,
                     modifiedDateTime};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         // Finalizing carries a result string. The report file itself is stored separately through
         // AsyncTasks_SaveServerReportAsyncTaskResult.
@@ -272,12 +272,12 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IInternalAsyncTasksContract_AsyncTasks_MarkAsyncTaskAsFinalizing(long taskId, string result, System.DateTime modifiedDateTime) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_MarkAsyncTaskAsFinalizing";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_MarkAsyncTaskAsFinalizing";
+            object[] parameters = new object[] {
                     taskId,
                     result,
                     modifiedDateTime};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         // errorCode and errorMessage are sent as given. Null values are boxed as null and passed
         // on positionally.
@@ -290,13 +290,13 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IInternalAsyncTasksContract_AsyncTasks_MarkAsyncTaskAsFailed(long taskId, string errorCode, string errorMessage, System.DateTime finishDateTime) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_MarkAsyncTaskAsFailed";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_MarkAsyncTaskAsFailed";
+            object[] parameters = new object[] {
                     taskId,
                     errorCode,
                     errorMessage,
                     finishDateTime};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         void global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IInternalAsyncTasksContract.AsyncTasks_MarkAsyncTaskAsCancelled(long taskId, System.DateTime finishDateTime) {
             try {
@@ -307,11 +307,11 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IInternalAsyncTasksContract_AsyncTasks_MarkAsyncTaskAsCancelled(long taskId, System.DateTime finishDateTime) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_MarkAsyncTaskAsCancelled";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_MarkAsyncTaskAsCancelled";
+            object[] parameters = new object[] {
                     taskId,
                     finishDateTime};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         // The file content and its size are sent as separate arguments. The client does not
         // compare serverReportFileSize with serverReportFileContent.Length, so the two can
@@ -325,16 +325,16 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IInternalAsyncTasksContract_AsyncTasks_SaveServerReportAsyncTaskResult(long taskId, byte[] serverReportFileContent, long serverReportFileSize, string serverReportFileName, System.DateTime finishDateTime) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_SaveServerReportAsyncTaskResult";
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_SaveServerReportAsyncTaskResult";
             // The byte array is placed in the argument array by reference, so changing the array
             // before Invoke finishes can change what is sent.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     taskId,
                     serverReportFileContent,
                     serverReportFileSize,
                     serverReportFileName,
                     finishDateTime};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         void global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IInternalAsyncTasksContract.AsyncTasks_FinishBackgroundConversionAsyncTask(long taskId, System.DateTime finishDateTime) {
             try {
@@ -345,11 +345,11 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IInternalAsyncTasksContract_AsyncTasks_FinishBackgroundConversionAsyncTask(long taskId, System.DateTime finishDateTime) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_FinishBackgroundConversionAsyncTask";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_FinishBackgroundConversionAsyncTask";
+            object[] parameters = new object[] {
                     taskId,
                     finishDateTime};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         void global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IInternalAsyncTasksContract.AsyncTasks_DeleteAsyncTask(long taskId) {
             try {
@@ -360,10 +360,10 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IInternalAsyncTasksContract_AsyncTasks_DeleteAsyncTask(long taskId) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_DeleteAsyncTask";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_DeleteAsyncTask";
+            object[] parameters = new object[] {
                     taskId};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         // taskId, taskState and externalServiceId are sent together with forAllUsers. How each
         // acts as a filter, and which value means "any", is decided by the server.
@@ -376,13 +376,13 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IInternalAsyncTasksContract_AsyncTasks_GetServerReportAsyncTasks(long taskId, int taskState, string externalServiceId, bool forAllUsers) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_GetServerReportAsyncTasks";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_GetServerReportAsyncTasks";
+            object[] parameters = new object[] {
                     taskId,
                     taskState,
                     externalServiceId,
                     forAllUsers};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         byte[] global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IInternalAsyncTasksContract.AsyncTasks_GetServerReportAsyncTaskResult(long taskId) {
             try {
@@ -393,12 +393,12 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual byte[] IInternalAsyncTasksContract_AsyncTasks_GetServerReportAsyncTaskResult(long taskId) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_GetServerReportAsyncTaskResult";
-            object[] i = new object[] {
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_GetServerReportAsyncTaskResult";
+            object[] parameters = new object[] {
                     taskId};
             // The reply is cast to byte[]. A null reply stays null rather than failing the cast,
             // so callers must handle null themselves.
-            return ((byte[])(this.Invoke(m, i)));
+            return ((byte[])(this.Invoke(methodName, parameters)));
         }
         // Nullable dates are boxed before sending. A date without a value becomes a null entry in
         // the argument array, which leaves that bound open on the server side.
@@ -411,17 +411,17 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IInternalAsyncTasksContract_AsyncTasks_GetBackgroundConversionAsyncTasks(long taskId, int taskState, string externalServiceId, System.Nullable<System.DateTime> startDateTime, System.Nullable<System.DateTime> finishDateTime, bool forAllUsers) {
-            string m = "IInternalAsyncTasksContract/AsyncTasks_GetBackgroundConversionAsyncTasks";
+            string methodName = "IInternalAsyncTasksContract/AsyncTasks_GetBackgroundConversionAsyncTasks";
             // Six positional arguments: taskId, taskState, externalServiceId, start date, finish
             // date, forAllUsers.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     taskId,
                     taskState,
                     externalServiceId,
                     startDateTime,
                     finishDateTime,
                     forAllUsers};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // This is the public contract for starting a conversion. It carries the session and
         // connection data the task runs with: server address, session GUID, database name, login,
@@ -435,10 +435,10 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual long IAsyncTasksContract_AsyncTasks_RunBackgroundConversion(int objectId, string conversionRule, string customData, string callbackServerAddress, string scriptGuid, string serverAddress, string sessionGuid, string databaseName, string userLogin, string userPassword, string userData, object runScriptTimeOut, bool isExclusiveRun) {
-            string m = "IAsyncTasksContract/AsyncTasks_RunBackgroundConversion";
+            string methodName = "IAsyncTasksContract/AsyncTasks_RunBackgroundConversion";
             // Thirteen positional arguments. runScriptTimeOut is typed object and isExclusiveRun
             // comes last, so reordering any string in this list would still compile.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     objectId,
                     conversionRule,
                     customData,
@@ -452,7 +452,7 @@ namespace Welletec.Plm.ServerApi {
                     userData,
                     runScriptTimeOut,
                     isExclusiveRun};
-            return ((long)(this.Invoke(m, i)));
+            return ((long)(this.Invoke(methodName, parameters)));
         }
         // Cancel takes the id returned when the task was created. Report tasks and conversion
         // tasks have separate cancel operations.
@@ -465,10 +465,10 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IAsyncTasksContract_AsyncTasks_CancelServerReportAsyncTask(long id) {
-            string m = "IAsyncTasksContract/AsyncTasks_CancelServerReportAsyncTask";
-            object[] i = new object[] {
+            string methodName = "IAsyncTasksContract/AsyncTasks_CancelServerReportAsyncTask";
+            object[] parameters = new object[] {
                     id};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         void global::Welletec.Plm.AppServer.Contracts.ServerAutomation.IAsyncTasksContract.AsyncTasks_CancelBackgroundConversionAsyncTask(long id) {
             try {
@@ -479,10 +479,10 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IAsyncTasksContract_AsyncTasks_CancelBackgroundConversionAsyncTask(long id) {
-            string m = "IAsyncTasksContract/AsyncTasks_CancelBackgroundConversionAsyncTask";
-            object[] i = new object[] {
+            string methodName = "IAsyncTasksContract/AsyncTasks_CancelBackgroundConversionAsyncTask";
+            object[] parameters = new object[] {
                     id};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         // The interface member is GetDbProperties, but the operation sent is
         // DbAdmin_GetDbProperties. The worker name follows the operation name, not the interface
@@ -496,9 +496,9 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IDbAdministratorContract_DbAdmin_GetDbProperties() {
-            string m = "IDbAdministratorContract/DbAdmin_GetDbProperties";
-            object[] i = new object[0];
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            string methodName = "IDbAdministratorContract/DbAdmin_GetDbProperties";
+            object[] parameters = new object[0];
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // This returns a System.Data.DataTable, while the neighbouring calls return TableResult.
         // The reply must arrive as a DataTable for the cast to succeed.
@@ -511,9 +511,9 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::System.Data.DataTable IDbAdministratorContract_DbAdmin_GetDatabaseProperties() {
-            string m = "IDbAdministratorContract/DbAdmin_GetDatabaseProperties";
-            object[] i = new object[0];
-            return ((global::System.Data.DataTable)(this.Invoke(m, i)));
+            string methodName = "IDbAdministratorContract/DbAdmin_GetDatabaseProperties";
+            object[] parameters = new object[0];
+            return ((global::System.Data.DataTable)(this.Invoke(methodName, parameters)));
         }
         // The reply is returned as a plain object. Its meaning is left to the caller.
         object global::Welletec.Plm.AppServer.Contracts.IDbAdministratorContract.ConnectToDb(string dbName, string userName, string password) {
@@ -525,13 +525,13 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual object IDbAdministratorContract_ConnectToDb(string dbName, string userName, string password) {
-            string m = "IDbAdministratorContract/ConnectToDb";
+            string methodName = "IDbAdministratorContract/ConnectToDb";
             // The order is database name, user name, password.
-            object[] i = new object[] {
+            object[] parameters = new object[] {
                     dbName,
                     userName,
                     password};
-            return this.Invoke(m, i);
+            return this.Invoke(methodName, parameters);
         }
         // The property name and value are both sent as strings. Any conversion of the value
         // happens on the server.
@@ -544,11 +544,11 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual void IDbAdministratorContract_SetDbProperty(string stParamName, string stParamValue) {
-            string m = "IDbAdministratorContract/SetDbProperty";
-            object[] i = new object[] {
+            string methodName = "IDbAdministratorContract/SetDbProperty";
+            object[] parameters = new object[] {
                     stParamName,
                     stParamValue};
-            this.Invoke(m, i);
+            this.Invoke(methodName, parameters);
         }
         // dtStart and dtEnd are typed object, so the caller can pass null or a boxed date.
         // category and operation are numeric codes whose meanings are set by the server.
@@ -561,15 +561,15 @@ namespace Welletec.Plm.ServerApi {
             }
         }
         protected virtual global::Welletec.Plm.AppServer.Contracts.TableResult IDbAdministratorContract_OpenJournal(int category, object dtStart, object dtEnd, string obj, string users, int operation) {
-            string m = "IDbAdministratorContract/OpenJournal";
-            object[] i = new object[] {
+            string methodName = "IDbAdministratorContract/OpenJournal";
+            object[] parameters = new object[] {
                     category,
                     dtStart,
                     dtEnd,
                     obj,
                     users,
                     operation};
-            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(m, i)));
+            return ((global::Welletec.Plm.AppServer.Contracts.TableResult)(this.Invoke(methodName, parameters)));
         }
         // Unlike OpenJournal, this variant takes no category and passes operations as a string
         // instead of one int code.

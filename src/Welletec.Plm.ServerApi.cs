@@ -20,12 +20,12 @@ namespace Welletec.Plm.ServerApi
         // here to route its errors through UnwrapException.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_CreateLinkEntries(int linkId)
         {
-            string contractName = "IEditObjectContract/CreateLinkEntries";
+            string methodName = "IEditObjectContract/CreateLinkEntries";
             object[] parameters = new object[] {
                     linkId};
             // A reference-type cast lets a null reply through as null, so callers get a null
             // TableResult. A reply of any other type throws InvalidCastException here.
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.UpdateLinkEntry(int linkEntryId, string cadKey, string cadPlacement, string boRepresentationKey, double minQuantity, double maxQuantity)
@@ -51,7 +51,7 @@ namespace Welletec.Plm.ServerApi
             // Operation names take the form "<contract interface>/<method>". The string has to
             // match the server's operation exactly; the compiler cannot check it, so a typo only
             // shows up as a failure at run time.
-            string contractName = "IEditObjectContract/UpdateLinkEntry";
+            string methodName = "IEditObjectContract/UpdateLinkEntry";
             // Values go out by position, not by name. Their order must match the server
             // operation's parameter order, and swapping the two doubles (minQuantity, maxQuantity)
             // would go unnoticed by the compiler.
@@ -62,7 +62,7 @@ namespace Welletec.Plm.ServerApi
                     boRepresentationKey,
                     minQuantity,
                     maxQuantity};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.DeleteAllLinkEntries(int linkId)
         {
@@ -79,10 +79,10 @@ namespace Welletec.Plm.ServerApi
         // Workers for void operations call Invoke and discard any reply.
         protected virtual void IEditObjectContract_DeleteAllLinkEntries(int linkId)
         {
-            string contractName = "IEditObjectContract/DeleteAllLinkEntries";
+            string methodName = "IEditObjectContract/DeleteAllLinkEntries";
             object[] parameters = new object[] {
                     linkId};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.DeleteLinkEntries(int[] linkEntryIds)
@@ -99,12 +99,12 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_DeleteLinkEntries(int[] linkEntryIds)
         {
-            string contractName = "IEditObjectContract/DeleteLinkEntries";
+            string methodName = "IEditObjectContract/DeleteLinkEntries";
             // linkEntryIds becomes one element. An empty array is still sent, and what an empty or
             // null list means is left to the server.
             object[] parameters = new object[] {
                     linkEntryIds};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.MoveLinkEntries(int[] linkEntryIds, int newLinkId)
@@ -121,13 +121,13 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_MoveLinkEntries(int[] linkEntryIds, int newLinkId)
         {
-            string contractName = "IEditObjectContract/MoveLinkEntries";
+            string methodName = "IEditObjectContract/MoveLinkEntries";
             // Two positional values: the id array first, then the target link id. Their order must
             // match the server operation.
             object[] parameters = new object[] {
                     linkEntryIds,
                     newLinkId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.SetLinkEntryAttributeValue(int linkEntryId, string attributeName, object attributeValue, string unitId)
@@ -144,7 +144,7 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEditObjectContract_SetLinkEntryAttributeValue(int linkEntryId, string attributeName, object attributeValue, string unitId)
         {
-            string contractName = "IEditObjectContract/SetLinkEntryAttributeValue";
+            string methodName = "IEditObjectContract/SetLinkEntryAttributeValue";
             // attributeValue is typed object and is passed as is. Its runtime type has to be one
             // the transport can serialize, and null is sent as null.
             object[] parameters = new object[] {
@@ -152,7 +152,7 @@ namespace Welletec.Plm.ServerApi
                     attributeName,
                     attributeValue,
                     unitId};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.DeleteLinkEntryAttributeValue(int linkEntryId, string attributeName)
         {
@@ -168,11 +168,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEditObjectContract_DeleteLinkEntryAttributeValue(int linkEntryId, string attributeName)
         {
-            string contractName = "IEditObjectContract/DeleteLinkEntryAttributeValue";
+            string methodName = "IEditObjectContract/DeleteLinkEntryAttributeValue";
             object[] parameters = new object[] {
                     linkEntryId,
                     attributeName};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.SetLinkEntryAttributeDisplayValue(int linkEntryId, string attributeName, string attributeDisplayName)
         {
@@ -188,12 +188,12 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEditObjectContract_SetLinkEntryAttributeDisplayValue(int linkEntryId, string attributeName, string attributeDisplayName)
         {
-            string contractName = "IEditObjectContract/SetLinkEntryAttributeDisplayValue";
+            string methodName = "IEditObjectContract/SetLinkEntryAttributeDisplayValue";
             object[] parameters = new object[] {
                     linkEntryId,
                     attributeName,
                     attributeDisplayName};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.AddLinkEntries2(object[] linkEntriesArray)
@@ -210,13 +210,13 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_AddLinkEntries2(object[] linkEntriesArray)
         {
-            string contractName = "IEditObjectContract/AddLinkEntries2";
+            string methodName = "IEditObjectContract/AddLinkEntries2";
             // The whole array goes in as one element of parameters. It is not spread out as
             // separate arguments, so the server receives a single value, and a null array is sent
             // as a single null.
             object[] parameters = new object[] {
                     linkEntriesArray};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.DeleteLinkEntries2(int[] linkEntryIds)
@@ -233,10 +233,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_DeleteLinkEntries2(int[] linkEntryIds)
         {
-            string contractName = "IEditObjectContract/DeleteLinkEntries2";
+            string methodName = "IEditObjectContract/DeleteLinkEntries2";
             object[] parameters = new object[] {
                     linkEntryIds};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.UpdateLinkEntries2(object[] linkEntriesArray)
@@ -253,10 +253,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_UpdateLinkEntries2(object[] linkEntriesArray)
         {
-            string contractName = "IEditObjectContract/UpdateLinkEntries2";
+            string methodName = "IEditObjectContract/UpdateLinkEntries2";
             object[] parameters = new object[] {
                     linkEntriesArray};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.SetLinkEntryAttributeValues2(object[] linkEntryAttrsArray)
@@ -273,10 +273,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_SetLinkEntryAttributeValues2(object[] linkEntryAttrsArray)
         {
-            string contractName = "IEditObjectContract/SetLinkEntryAttributeValues2";
+            string methodName = "IEditObjectContract/SetLinkEntryAttributeValues2";
             object[] parameters = new object[] {
                     linkEntryAttrsArray};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.DeleteLinkEntryAttributeValues2(object[] linkEntryAttrsArray)
@@ -293,10 +293,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_DeleteLinkEntryAttributeValues2(object[] linkEntryAttrsArray)
         {
-            string contractName = "IEditObjectContract/DeleteLinkEntryAttributeValues2";
+            string methodName = "IEditObjectContract/DeleteLinkEntryAttributeValues2";
             object[] parameters = new object[] {
                     linkEntryAttrsArray};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.CreateAbsEntryBorrow(int sourceVersionId, int[] sourcePathIds, int targetVersionId, int[] targetPathIds)
         {
@@ -312,7 +312,7 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_CreateAbsEntryBorrow(int sourceVersionId, int[] sourcePathIds, int targetVersionId, int[] targetPathIds)
         {
-            string contractName = "IEditObjectContract/CreateAbsEntryBorrow";
+            string methodName = "IEditObjectContract/CreateAbsEntryBorrow";
             // The four values alternate between version id and path array, source pair before
             // target pair. Swapping the pairs would copy in the wrong direction with no compile
             // error.
@@ -321,7 +321,7 @@ namespace Welletec.Plm.ServerApi
                     sourcePathIds,
                     targetVersionId,
                     targetPathIds};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.DeleteAbsEntry(int absEntryId)
@@ -339,10 +339,10 @@ namespace Welletec.Plm.ServerApi
         // The reply, if any, is ignored. Only an exception signals that the operation failed.
         protected virtual void IEditObjectContract_DeleteAbsEntry(int absEntryId)
         {
-            string contractName = "IEditObjectContract/DeleteAbsEntry";
+            string methodName = "IEditObjectContract/DeleteAbsEntry";
             object[] parameters = new object[] {
                     absEntryId};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.SetLinkOrder(int linkId, int order)
@@ -359,13 +359,13 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEditObjectContract_SetLinkOrder(int linkId, int order)
         {
-            string contractName = "IEditObjectContract/SetLinkOrder";
+            string methodName = "IEditObjectContract/SetLinkOrder";
             // Both values are ints in the order link id, then order. The compiler cannot catch
             // them being swapped.
             object[] parameters = new object[] {
                     linkId,
                     order};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.AddAbsEntries(object[] absEntriesArray)
         {
@@ -381,10 +381,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_AddAbsEntries(object[] absEntriesArray)
         {
-            string contractName = "IEditObjectContract/AddAbsEntries";
+            string methodName = "IEditObjectContract/AddAbsEntries";
             object[] parameters = new object[] {
                     absEntriesArray};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         // The path arguments here are strings, while ChangeAbsEntriesBorrows takes an int[] path.
@@ -403,7 +403,7 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual int IEditObjectContract_CreateAbsEntriesBorrows(int rootSourceVersionId, string sourceLinkEntriesPaths, int rootTargetVersionId, string targetLinkEntriesPath, string linkName, int mode, int versionId, int parentTargetVersionId)
         {
-            string contractName = "IEditObjectContract/CreateAbsEntriesBorrows";
+            string methodName = "IEditObjectContract/CreateAbsEntriesBorrows";
             // Eight positional values. Three are ints in a row, so mixing up versionId and
             // parentTargetVersionId would compile and still reach the server.
             object[] parameters = new object[] {
@@ -418,7 +418,7 @@ namespace Welletec.Plm.ServerApi
             // Unboxing with (int) needs the reply to be a boxed Int32. A null reply throws
             // NullReferenceException, and a boxed long or other numeric type throws
             // InvalidCastException, even where the value would fit.
-            return ((int)(Invoke(contractName, parameters)));
+            return ((int)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.SetIndependentAttributes(int versionId, string location, string[] attributeNames)
@@ -435,13 +435,13 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_SetIndependentAttributes(int versionId, string location, string[] attributeNames)
         {
-            string contractName = "IEditObjectContract/SetIndependentAttributes";
+            string methodName = "IEditObjectContract/SetIndependentAttributes";
             // location is passed through as given. A null string is sent as null.
             object[] parameters = new object[] {
                     versionId,
                     location,
                     attributeNames};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         // This explicit implementation shares its interface name with the string[] overload above.
@@ -464,12 +464,12 @@ namespace Welletec.Plm.ServerApi
             // The List overload is sent as a separate operation with the "_Internal" suffix, not
             // as an overload of "SetIndependentAttributes". The server tells the two apart only by
             // this name, because both carry the same three positional values.
-            string contractName = "IEditObjectContract/SetIndependentAttributes_Internal";
+            string methodName = "IEditObjectContract/SetIndependentAttributes_Internal";
             object[] parameters = new object[] {
                     versionId,
                     location,
                     attributeNames};
-            return ((System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.SetIndependentAttributesOutputDto>)(Invoke(contractName, parameters)));
+            return ((System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.SetIndependentAttributesOutputDto>)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.SetIndependentLinkAttributes(int linkId, string location, string[] attributeNames)
@@ -486,12 +486,12 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_SetIndependentLinkAttributes(int linkId, string location, string[] attributeNames)
         {
-            string contractName = "IEditObjectContract/SetIndependentLinkAttributes";
+            string methodName = "IEditObjectContract/SetIndependentLinkAttributes";
             object[] parameters = new object[] {
                     linkId,
                     location,
                     attributeNames};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         // A List argument binds to this overload and a string[] binds to the one above. They send
@@ -513,12 +513,12 @@ namespace Welletec.Plm.ServerApi
         {
             // As with SetIndependentAttributes, the List overload goes to the "_Internal"
             // operation. Renaming either string splits it from its array-based twin on the server.
-            string contractName = "IEditObjectContract/SetIndependentLinkAttributes_Internal";
+            string methodName = "IEditObjectContract/SetIndependentLinkAttributes_Internal";
             object[] parameters = new object[] {
                     linkId,
                     location,
                     attributeNames};
-            return ((System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.SetIndependentLinkAttributesOutputDto>)(Invoke(contractName, parameters)));
+            return ((System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.SetIndependentLinkAttributesOutputDto>)(Invoke(methodName, parameters)));
         }
 
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.CalculateLinkEntryPlacement(int[] sourcePathIds, int[] targetPathIds)
@@ -535,12 +535,12 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEditObjectContract_CalculateLinkEntryPlacement(int[] sourcePathIds, int[] targetPathIds)
         {
-            string contractName = "IEditObjectContract/CalculateLinkEntryPlacement";
+            string methodName = "IEditObjectContract/CalculateLinkEntryPlacement";
             // Source path before target path, both passed as whole arrays.
             object[] parameters = new object[] {
                     sourcePathIds,
                     targetPathIds};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void Welletec.Plm.AppServer.Contracts.IEditObjectContract.ReplaceBoObject(int oldVersionId, int newVersionId)
@@ -557,13 +557,13 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEditObjectContract_ReplaceBoObject(int oldVersionId, int newVersionId)
         {
-            string contractName = "IEditObjectContract/ReplaceBoObject";
+            string methodName = "IEditObjectContract/ReplaceBoObject";
             // The old version id comes before the new one. Reversing them would replace in the
             // opposite direction.
             object[] parameters = new object[] {
                     oldVersionId,
                     newVersionId};
-            Invoke(contractName, parameters);
+            Invoke(methodName, parameters);
         }
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.UpdateAttributeValuesForBo(object[] attributesArray)
         {
@@ -579,10 +579,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_UpdateAttributeValuesForBo(object[] attributesArray)
         {
-            string contractName = "IEditObjectContract/UpdateAttributeValuesForBo";
+            string methodName = "IEditObjectContract/UpdateAttributeValuesForBo";
             object[] parameters = new object[] {
                     attributesArray};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         // Passing the typed List picks this overload. Passing object[] picks the TableResult one,
@@ -604,10 +604,10 @@ namespace Welletec.Plm.ServerApi
             // The List-of-models overload goes to "UpdateAttributeValuesForBo_Internal". The
             // object[] overload keeps the plain name, so each payload shape reaches its own server
             // operation.
-            string contractName = "IEditObjectContract/UpdateAttributeValuesForBo_Internal";
+            string methodName = "IEditObjectContract/UpdateAttributeValuesForBo_Internal";
             object[] parameters = new object[] {
                     attributeValues};
-            return ((System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.UpdateAttributeValuesForBoOutputDto>)(Invoke(contractName, parameters)));
+            return ((System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.UpdateAttributeValuesForBoOutputDto>)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEditObjectContract.UpdateLinkAttributeValuesForBo(object[] attributesArray)
@@ -624,10 +624,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEditObjectContract_UpdateLinkAttributeValuesForBo(object[] attributesArray)
         {
-            string contractName = "IEditObjectContract/UpdateLinkAttributeValuesForBo";
+            string methodName = "IEditObjectContract/UpdateLinkAttributeValuesForBo";
             object[] parameters = new object[] {
                     attributesArray};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.UpdateLinkAttributeValuesForBoOutputDto> Welletec.Plm.AppServer.Contracts.IEditObjectContract.UpdateLinkAttributeValuesForBo(System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.Models.UpdateBoLinkAttributeValue> attributeValues)
@@ -646,10 +646,10 @@ namespace Welletec.Plm.ServerApi
         {
             // The typed overload uses the "_Internal" operation name, separate from the object[]
             // form above. Both names must stay in step with the server.
-            string contractName = "IEditObjectContract/UpdateLinkAttributeValuesForBo_Internal";
+            string methodName = "IEditObjectContract/UpdateLinkAttributeValuesForBo_Internal";
             object[] parameters = new object[] {
                     attributeValues};
-            return ((System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.UpdateLinkAttributeValuesForBoOutputDto>)(Invoke(contractName, parameters)));
+            return ((System.Collections.Generic.List<Welletec.Plm.AppServer.Contracts.DTO.EditObject.UpdateLinkAttributeValuesForBoOutputDto>)(Invoke(methodName, parameters)));
         }
 
         // The return value is the server's int reply. Failures reach the caller only as unwrapped
@@ -668,7 +668,7 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual int IEditObjectContract_ChangeAbsEntriesBorrows(int rootTargetVersionId, int[] targetLinkEntriesPath, int borrowedVersionId, int parentTargetVersionId, string linkName, object[] sourseParams, int mode)
         {
-            string contractName = "IEditObjectContract/ChangeAbsEntriesBorrows";
+            string methodName = "IEditObjectContract/ChangeAbsEntriesBorrows";
             // sourseParams is sent as one object[] element and is not flattened, so its inner
             // layout has to be whatever the server operation reads.
             object[] parameters = new object[] {
@@ -682,7 +682,7 @@ namespace Welletec.Plm.ServerApi
             // Unboxing with (int) needs the reply to be a boxed Int32. A null reply throws
             // NullReferenceException and any other boxed type throws InvalidCastException. Either
             // one goes through the catch in the interface method and then UnwrapException.
-            return ((int)(Invoke(contractName, parameters)));
+            return ((int)(Invoke(methodName, parameters)));
         }
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetStructures()
         {
@@ -700,11 +700,11 @@ namespace Welletec.Plm.ServerApi
         // null.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetStructures()
         {
-            string contractName = "IEffectivityContract/GetStructures";
+            string methodName = "IEffectivityContract/GetStructures";
             // Parameterless operations still send an empty array, not null, so Invoke always
             // receives an array.
             object[] parameters = new object[0];
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetEffs()
@@ -721,10 +721,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetEffs()
         {
-            string contractName = "IEffectivityContract/GetEffs";
+            string methodName = "IEffectivityContract/GetEffs";
             // An empty array, not null, for an operation with no arguments.
             object[] parameters = new object[0];
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         Welletec.Plm.AppServer.Contracts.TableResult Welletec.Plm.AppServer.Contracts.IEffectivityContract.GetEffTypeAttributes(int effTypeId)
@@ -742,10 +742,10 @@ namespace Welletec.Plm.ServerApi
         // effTypeId is forwarded without being checked on the client side.
         protected virtual Welletec.Plm.AppServer.Contracts.TableResult IEffectivityContract_GetEffTypeAttributes(int effTypeId)
         {
-            string contractName = "IEffectivityContract/GetEffTypeAttributes";
+            string methodName = "IEffectivityContract/GetEffTypeAttributes";
             object[] parameters = new object[] {
                     effTypeId};
-            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(contractName, parameters)));
+            return ((Welletec.Plm.AppServer.Contracts.TableResult)(Invoke(methodName, parameters)));
         }
 
         int Welletec.Plm.AppServer.Contracts.IEffectivityContract.AddVersionStructure(int versionId, int structureTypeId)
@@ -763,13 +763,13 @@ namespace Welletec.Plm.ServerApi
         // Returns the server's int reply, cast by unboxing.
         protected virtual int IEffectivityContract_AddVersionStructure(int versionId, int structureTypeId)
         {
-            string contractName = "IEffectivityContract/AddVersionStructure";
+            string methodName = "IEffectivityContract/AddVersionStructure";
             object[] parameters = new object[] {
                     versionId,
                     structureTypeId};
             // Unboxing with (int) needs the reply to be a boxed Int32. A null reply throws
             // NullReferenceException instead of producing zero.
-            return ((int)(Invoke(contractName, parameters)));
+            return ((int)(Invoke(methodName, parameters)));
         }
 
         // Follows the same wrap-and-unwrap pattern as the other effectivity operations.
