@@ -99,14 +99,14 @@ namespace Welletec.Plm.ServerApi
 		/// </summary>
 		private static object[][] Convert2DArrayToJaggedArray(object[,] source)
 		{
-			var source2Length = source.GetLength(0);
-			var source1Length = source.GetLength(1);
-			var destination = new object[source2Length][];
+			var rowCount = source.GetLength(0);
+			var columnCount = source.GetLength(1);
+			var destination = new object[rowCount][];
 
-			for (var i = 0; i < source2Length; i++)
+			for (var i = 0; i < rowCount; i++)
 			{
-				var destObjArr = new object[source1Length];
-				for (var j = 0; j < source1Length; j++)
+				var destObjArr = new object[columnCount];
+				for (var j = 0; j < columnCount; j++)
 				{
 					destObjArr[j] = ToObject(source[i + source.GetLowerBound(0), j + source.GetLowerBound(1)]);
 				}

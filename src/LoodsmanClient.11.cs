@@ -35,8 +35,8 @@ namespace Welletec.Plm.ServerApi
 			string operationName = @"IEffectivityContract/SetVersionConfQuickParamValue";
 			// Arguments are passed by position, so their order must match the parameter order the
 			// server expects for this operation.
-			object[] __paramValues = new object[] {versionId, paramType, paramName, paramValue, isAnyValue};
-			this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {versionId, paramType, paramName, paramValue, isAnyValue};
+			this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -54,10 +54,10 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IEffectivityContract_FixVersionConfLinks(int versionId, object[] linksAndVersions)
 		{
 			string operationName = @"IEffectivityContract/FixVersionConfLinks";
-			object[] __paramValues = new object[] {versionId, linksAndVersions};
+			object[] parameters = new object[] {versionId, linksAndVersions};
 			// The cast throws InvalidCastException if Invoke returns another type. A null result
 			// passes the cast and reaches the caller as null.
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -75,8 +75,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IEffectivityContract_UnfixVersionConfLinks(int versionId, object[] linksAndVersions)
 		{
 			string operationName = @"IEffectivityContract/UnfixVersionConfLinks";
-			object[] __paramValues = new object[] {versionId, linksAndVersions};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {versionId, linksAndVersions};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -94,8 +94,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual void IEffectivityContract_UnfixAllVersionConfLinks(int versionId)
 		{
 			string operationName = @"IEffectivityContract/UnfixAllVersionConfLinks";
-			object[] __paramValues = new object[] {versionId};
-			this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {versionId};
+			this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -113,8 +113,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IEffectivityContract_GetVersionConfFixedLinks(int versionId)
 		{
 			string operationName = @"IEffectivityContract/GetVersionConfFixedLinks";
-			object[] __paramValues = new object[] {versionId};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {versionId};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -132,8 +132,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IEffectivityContract_GetVersionLinkedConfigurations(int versionId, int mode)
 		{
 			string operationName = @"IEffectivityContract/GetVersionLinkedConfigurations";
-			object[] __paramValues = new object[] {versionId, mode};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {versionId, mode};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -151,10 +151,10 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IEffectivityContract_GetLinkedObjectsByVersionConf(int versionId, int versionConfId, string verticalDownLinkTypes, string verticalUpLinkTypes, string horizontalLinkTypes, bool needAttributes, bool onlyPassedVersions, int mode, int options)
 		{
 			string operationName = @"IEffectivityContract/GetLinkedObjectsByVersionConf";
-			object[] __paramValues = new object[] {versionId, versionConfId, verticalDownLinkTypes, verticalUpLinkTypes, horizontalLinkTypes, needAttributes, onlyPassedVersions, mode, options};
+			object[] parameters = new object[] {versionId, versionConfId, verticalDownLinkTypes, verticalUpLinkTypes, horizontalLinkTypes, needAttributes, onlyPassedVersions, mode, options};
 			// The nine arguments are sent in declaration order; mode and options are forwarded as
 			// plain integers with no checks on the client side.
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -174,8 +174,8 @@ namespace Welletec.Plm.ServerApi
 			string operationName = @"IEffectivityContract/GetDynamicFullTree";
 			// quickParamValues is forwarded as one array element, not spread out, so the server
 			// receives eleven arguments whatever its length.
-			object[] __paramValues = new object[] {versionId, versionConfId, ruleId, finalProductId, quickParamValues, linkTypes, exactStructure, includeRootRow, onlyPassedVersions, mode, options};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {versionId, versionConfId, ruleId, finalProductId, quickParamValues, linkTypes, exactStructure, includeRootRow, onlyPassedVersions, mode, options};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -195,8 +195,8 @@ namespace Welletec.Plm.ServerApi
 			string operationName = @"IFileContract/UpFile";
 			// The file content travels as one byte array in a single call, so the whole file is
 			// held in memory on the client.
-			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFileName, vaFileData, dtDateOfCreate, boDel};
-			this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFileName, vaFileData, dtDateOfCreate, boDel};
+			this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -214,8 +214,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual void IFileContract_RenameFile(string stTypeName, string stProductName, string stVersionNumber, string stFileName, string stFullFilePath, string stNewFileName, string stNewFullFilePath)
 		{
 			string operationName = @"IFileContract/RenameFile";
-			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFilePath, stNewFileName, stNewFullFilePath};
-			this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFilePath, stNewFileName, stNewFullFilePath};
+			this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -233,9 +233,9 @@ namespace Welletec.Plm.ServerApi
 		protected virtual object IFileContract_GetFile(string stTypeName, string stProductName, string stVersionNumber, string stFileName, string stFullFilePath)
 		{
 			string operationName = @"IFileContract/GetFile";
-			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFilePath};
+			object[] parameters = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFilePath};
 			// The result is returned untyped, and callers must know the server's actual return type.
-			return this.Invoke(operationName, __paramValues);
+			return this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -253,8 +253,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IFileContract_GetInfoAboutFile(string stFileName, string stFullFilePath)
 		{
 			string operationName = @"IFileContract/GetInfoAboutFile";
-			object[] __paramValues = new object[] {stFileName, stFullFilePath};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {stFileName, stFullFilePath};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -280,13 +280,13 @@ namespace Welletec.Plm.ServerApi
 			// slot, and the value is read back only after the call returns.
 			lockedFiles = null;
 			string operationName = @"IFileContract/GetInfoAboutFileAsDataTable";
-			object[] __paramValues = new object[] {stFileName, stFullFilePath, lockedFiles};
-			DataTable __result = ((DataTable)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {stFileName, stFullFilePath, lockedFiles};
+			DataTable result = ((DataTable)(this.Invoke(operationName, parameters)));
 			// Slot 2 holds the output value after Invoke, matching the position of lockedFiles in
 			// the array built above; reordering the array entries requires changing this index
 			// too. If Invoke leaves the slot empty, lockedFiles stays null.
-			lockedFiles = ((Dictionary<int, PdmProjectFile>)(__paramValues[2]));
-			return __result;
+			lockedFiles = ((Dictionary<int, PdmProjectFile>)(parameters[2]));
+			return result;
 		}
 		
 		 
@@ -304,8 +304,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual void IFileContract_UpFileById(int inIdDocument, string stFileName, string stFullFilePath, byte[] vaFileData, System.DateTime dtDateOfCreate, bool boDel)
 		{
 			string operationName = @"IFileContract/UpFileById";
-			object[] __paramValues = new object[] {inIdDocument, stFileName, stFullFilePath, vaFileData, dtDateOfCreate, boDel};
-			this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {inIdDocument, stFileName, stFullFilePath, vaFileData, dtDateOfCreate, boDel};
+			this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -323,8 +323,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual object IFileContract_GetFileById(int inIdDocument, string stFileName, string stFullFilePath)
 		{
 			string operationName = @"IFileContract/GetFileById";
-			object[] __paramValues = new object[] {inIdDocument, stFileName, stFullFilePath};
-			return this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {inIdDocument, stFileName, stFullFilePath};
+			return this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -342,8 +342,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual void IFileContract_RenameFileById(int inIdDocument, string stFileName, string stFullFilePath, string stNewFileName, string stNewFullFilePath)
 		{
 			string operationName = @"IFileContract/RenameFileById";
-			object[] __paramValues = new object[] {inIdDocument, stFileName, stFullFilePath, stNewFileName, stNewFullFilePath};
-			this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {inIdDocument, stFileName, stFullFilePath, stNewFileName, stNewFullFilePath};
+			this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -361,10 +361,10 @@ namespace Welletec.Plm.ServerApi
 		protected virtual string IFileContract_GetFileRegistrationName(string type, string product, string version, int docId, string filename, string localname)
 		{
 			string operationName = @"IFileContract/GetFileRegistrationName";
-			object[] __paramValues = new object[] {type, product, version, docId, filename, localname};
+			object[] parameters = new object[] {type, product, version, docId, filename, localname};
 			// The cast throws InvalidCastException if the server returns a non-string value. A
 			// null result comes back as null.
-			return ((string)(this.Invoke(operationName, __paramValues)));
+			return ((string)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -382,8 +382,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual object IFileContract_RegistrationOfFile(string stTypeName, string stProductName, string stVersionNumber, int inIdDocument, string stFileName, string stFullFilePath)
 		{
 			string operationName = @"IFileContract/RegistrationOfFile";
-			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, inIdDocument, stFileName, stFullFilePath};
-			return this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {stTypeName, stProductName, stVersionNumber, inIdDocument, stFileName, stFullFilePath};
+			return this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -401,8 +401,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual object IFileContract_ExtractFile(string stTypeName, string stProductName, string stVersionNumber, int inIdVersion, string stFileName, string stFullFilePath, int inParams)
 		{
 			string operationName = @"IFileContract/ExtractFile";
-			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, inIdVersion, stFileName, stFullFilePath, inParams};
-			return this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {stTypeName, stProductName, stVersionNumber, inIdVersion, stFileName, stFullFilePath, inParams};
+			return this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -429,15 +429,15 @@ namespace Welletec.Plm.ServerApi
 			inReadingByte = null;
 			caCRC = null;
 			string operationName = @"IFileContract/GetFileData";
-			object[] __paramValues = new object[] {stFileName, stFullFilePath, inPozition, inCount, inParams, inFileSize, inReadingByte, caCRC};
-			object __result = this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {stFileName, stFullFilePath, inPozition, inCount, inParams, inFileSize, inReadingByte, caCRC};
+			object result = this.Invoke(operationName, parameters);
 			// Indexes 5, 6 and 7 match the positions of inFileSize, inReadingByte and caCRC in the
 			// array above; adding or moving an argument before them shifts these indexes. The
 			// values stay untyped objects, so callers must cast them themselves.
-			inFileSize = __paramValues[5];
-			inReadingByte = __paramValues[6];
-			caCRC = __paramValues[7];
-			return __result;
+			inFileSize = parameters[5];
+			inReadingByte = parameters[6];
+			caCRC = parameters[7];
+			return result;
 		}
 		
 		 
@@ -455,8 +455,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual object IFileContract_CheckFileName(string stFileName, string stFullFilePath)
 		{
 			string operationName = @"IFileContract/CheckFileName";
-			object[] __paramValues = new object[] {stFileName, stFullFilePath};
-			return this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {stFileName, stFullFilePath};
+			return this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -476,8 +476,8 @@ namespace Welletec.Plm.ServerApi
 			string operationName = @"IFileContract/GetFileData2";
 			// This variant takes the same position, count and params inputs as GetFileData but
 			// returns a table instead of out values.
-			object[] __paramValues = new object[] {stFileName, stFullFilePath, inPozition, inCount, inParams};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {stFileName, stFullFilePath, inPozition, inCount, inParams};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -498,8 +498,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IFileContract_GetInfoAboutFiles(string stFileIds)
 		{
 			string operationName = @"IFileContract/GetInfoAboutFiles";
-			object[] __paramValues = new object[] {stFileIds};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {stFileIds};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -521,12 +521,12 @@ namespace Welletec.Plm.ServerApi
 			// replaces slot 1 with the server's output.
 			lockedFiles = null;
 			string operationName = @"IFileContract/GetInfoAboutFilesAsDataTable";
-			object[] __paramValues = new object[] {stFileIds, lockedFiles};
-			DataTable __result = ((DataTable)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {stFileIds, lockedFiles};
+			DataTable result = ((DataTable)(this.Invoke(operationName, parameters)));
 			// Slot 1 matches the position of lockedFiles in the array above. Nothing is read back
 			// if Invoke throws, because the exception leaves before this line.
-			lockedFiles = ((Dictionary<int, PdmProjectFile>)(__paramValues[1]));
-			return __result;
+			lockedFiles = ((Dictionary<int, PdmProjectFile>)(parameters[1]));
+			return result;
 		}
 		
 		 
@@ -547,8 +547,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IFileContract_GetInfoAboutVersionsFiles(string stIds)
 		{
 			string operationName = @"IFileContract/GetInfoAboutVersionsFiles";
-			object[] __paramValues = new object[] {stIds};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {stIds};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -570,11 +570,11 @@ namespace Welletec.Plm.ServerApi
 			// output is read back from the same slot afterwards.
 			lockedFiles = null;
 			string operationName = @"IFileContract/GetInfoAboutVersionsFilesAsDataTable";
-			object[] __paramValues = new object[] {stIds, lockedFiles};
-			DataTable __result = ((DataTable)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {stIds, lockedFiles};
+			DataTable result = ((DataTable)(this.Invoke(operationName, parameters)));
 			// Index 1 must match the position of lockedFiles in the array built above.
-			lockedFiles = ((Dictionary<int, PdmProjectFile>)(__paramValues[1]));
-			return __result;
+			lockedFiles = ((Dictionary<int, PdmProjectFile>)(parameters[1]));
+			return result;
 		}
 		
 		 
@@ -592,8 +592,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual object IFileContract_GetFileEx(string stTypeName, string stProductName, string stVersionNumber, string stFileName, string stFullFilePath, int boRetreivingMode)
 		{
 			string operationName = @"IFileContract/GetFileEx";
-			object[] __paramValues = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFilePath, boRetreivingMode};
-			return this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {stTypeName, stProductName, stVersionNumber, stFileName, stFullFilePath, boRetreivingMode};
+			return this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -611,8 +611,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual object IFileContract_GetFileEx2(int idDocument, string fileName, string filePath, int retreivingMode)
 		{
 			string operationName = @"IFileContract/GetFileEx2";
-			object[] __paramValues = new object[] {idDocument, fileName, filePath, retreivingMode};
-			return this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {idDocument, fileName, filePath, retreivingMode};
+			return this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -630,8 +630,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual object IFileContract_GetFileEx3(int docId, int versionId, string filename, string localname, int options)
 		{
 			string operationName = @"IFileContract/GetFileEx3";
-			object[] __paramValues = new object[] {docId, versionId, filename, localname, options};
-			return this.Invoke(operationName, __paramValues);
+			object[] parameters = new object[] {docId, versionId, filename, localname, options};
+			return this.Invoke(operationName, parameters);
 		}
 		
 		 
@@ -649,8 +649,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IFileContract_GetChangedFileVersions(string name, string localname)
 		{
 			string operationName = @"IFileContract/GetChangedFileVersions";
-			object[] __paramValues = new object[] {name, localname};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {name, localname};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -668,8 +668,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IFileContract_GetTempFile(string name, string localname)
 		{
 			string operationName = @"IFileContract/GetTempFile";
-			object[] __paramValues = new object[] {name, localname};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {name, localname};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 		
 		 
@@ -687,8 +687,8 @@ namespace Welletec.Plm.ServerApi
 		protected virtual TableResult IFileContract_CheckFileNameEx(string fileName, string localname)
 		{
 			string operationName = @"IFileContract/CheckFileNameEx";
-			object[] __paramValues = new object[] {fileName, localname};
-			return ((TableResult)(this.Invoke(operationName, __paramValues)));
+			object[] parameters = new object[] {fileName, localname};
+			return ((TableResult)(this.Invoke(operationName, parameters)));
 		}
 	}
 }

@@ -712,13 +712,13 @@ protected virtual DataTable IObjectInfoContract_GetInfoAboutVersion7AsDataTable(
 string actionName = "IObjectInfoContract/GetInfoAboutVersion7AsDataTable";
 object[] parameters = new object[]{stTypeName, stProductName, stVersionNumber, inIdVersion, lockedFiles};
 // The result is held in a local so the out value can be copied out before returning.
-var __result = (DataTable)Invoke( actionName, parameters);
+var result = (DataTable)Invoke( actionName, parameters);
 // This reads back from the array rather than the local, since the array holds the value Invoke
 // returns. Index 4 must stay in step with lockedFiles' position in the array above; adding or
 // reordering arguments means changing this index too. If Invoke leaves the slot alone, the caller
 // gets null.
 lockedFiles = (Dictionary<int, PdmProjectFile>)parameters[4];
-return __result;
+return result;
 }
 // The existence result comes back as a raw object with no cast.
 object IObjectInfoContract.ExistsObject(string stTypeName, string stProductName, string stVersionNumber, int inIdVersion)

@@ -80,11 +80,11 @@ namespace Welletec.Plm.ServerApi
         {
             // This string names the remote operation as "contract/member". It must keep matching
             // what the server expects, so renaming the C# method alone must not change it.
-            string __methodName = "IEffectivityContract/DelOccurrenceEffAttrValue";
+            string methodName = "IEffectivityContract/DelOccurrenceEffAttrValue";
             // The parameters are sent by position, so their order here is part of the remote
             // signature and must match the server's order, not C# parameter names.
             object[] parameters = { occurrenceEffId, attrName };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetOccurrenceEffAttrValues(int occurrenceId, int versionId)
@@ -103,11 +103,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetOccurrenceEffAttrValues(int occurrenceId, int versionId)
         {
-            string __methodName = "IEffectivityContract/GetOccurrenceEffAttrValues";
+            string methodName = "IEffectivityContract/GetOccurrenceEffAttrValues";
             object[] parameters = { occurrenceId, versionId };
             // Casting a null result to TableResult gives null rather than throwing, so callers may
             // receive null here.
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         int IEffectivityContract.AddAbsOccurrence(int versionStructureId, int occurrenceId, int[] ids)
@@ -126,14 +126,14 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual int IEffectivityContract_AddAbsOccurrence(int versionStructureId, int occurrenceId, int[] ids)
         {
-            string __methodName = "IEffectivityContract/AddAbsOccurrence";
+            string methodName = "IEffectivityContract/AddAbsOccurrence";
             // The ids array is placed as one element of the parameter array, not spread into
             // separate arguments. A null ids is sent as a single null value.
             object[] parameters = { versionStructureId, occurrenceId, ids };
             // Unboxing needs a boxed int. A null result or a result of any other numeric type
             // throws InvalidCastException, which the interface member then passes through
             // UnwrapException.
-            return (int)Invoke(__methodName, parameters);
+            return (int)Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.DelAbsOccurrence(int absOccurrenceId)
@@ -150,9 +150,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_DelAbsOccurrence(int absOccurrenceId)
         {
-            string __methodName = "IEffectivityContract/DelAbsOccurrence";
+            string methodName = "IEffectivityContract/DelAbsOccurrence";
             object[] parameters = { absOccurrenceId };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetAbsOccurrences(int occurrenceId)
@@ -169,9 +169,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetAbsOccurrences(int occurrenceId)
         {
-            string __methodName = "IEffectivityContract/GetAbsOccurrences";
+            string methodName = "IEffectivityContract/GetAbsOccurrences";
             object[] parameters = { occurrenceId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.SetAbsOccurrenceAttrValue(int absOccurrenceId, string attrName, object attrValue, string unitId)
@@ -188,11 +188,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_SetAbsOccurrenceAttrValue(int absOccurrenceId, string attrName, object attrValue, string unitId)
         {
-            string __methodName = "IEffectivityContract/SetAbsOccurrenceAttrValue";
+            string methodName = "IEffectivityContract/SetAbsOccurrenceAttrValue";
             // attrValue is typed object and goes into the array as it is. A value type is boxed
             // here, and null is sent as a null element.
             object[] parameters = { absOccurrenceId, attrName, attrValue, unitId };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.DelAbsOccurrenceAttrValue(int absOccurrenceId, string attrName)
@@ -209,9 +209,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_DelAbsOccurrenceAttrValue(int absOccurrenceId, string attrName)
         {
-            string __methodName = "IEffectivityContract/DelAbsOccurrenceAttrValue";
+            string methodName = "IEffectivityContract/DelAbsOccurrenceAttrValue";
             object[] parameters = { absOccurrenceId, attrName };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetAbsOccurrenceAttrValues(int absOccurrenceId)
@@ -228,9 +228,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetAbsOccurrenceAttrValues(int absOccurrenceId)
         {
-            string __methodName = "IEffectivityContract/GetAbsOccurrenceAttrValues";
+            string methodName = "IEffectivityContract/GetAbsOccurrenceAttrValues";
             object[] parameters = { absOccurrenceId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetAbsOccurrenceImageAttrValue(int absOccurrenceId, string attrName)
@@ -247,11 +247,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetAbsOccurrenceImageAttrValue(int absOccurrenceId, string attrName)
         {
-            string __methodName = "IEffectivityContract/GetAbsOccurrenceImageAttrValue";
+            string methodName = "IEffectivityContract/GetAbsOccurrenceImageAttrValue";
             // The attribute name travels alongside the id, and the result comes back as a table,
             // not as raw bytes.
             object[] parameters = { absOccurrenceId, attrName };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         int IEffectivityContract.AddAbsOccurrenceEff(int absOccurrenceId, int effTypeId, int versionId)
@@ -268,11 +268,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual int IEffectivityContract_AddAbsOccurrenceEff(int absOccurrenceId, int effTypeId, int versionId)
         {
-            string __methodName = "IEffectivityContract/AddAbsOccurrenceEff";
+            string methodName = "IEffectivityContract/AddAbsOccurrenceEff";
             object[] parameters = { absOccurrenceId, effTypeId, versionId };
             // The returned int is whatever the server returns for the new record. This client does
             // not check it.
-            return (int)Invoke(__methodName, parameters);
+            return (int)Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.SetAbsOccurrenceEffContext(int absOccurrenceEffId, int contextVersionId)
@@ -289,11 +289,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_SetAbsOccurrenceEffContext(int absOccurrenceEffId, int contextVersionId)
         {
-            string __methodName = "IEffectivityContract/SetAbsOccurrenceEffContext";
+            string methodName = "IEffectivityContract/SetAbsOccurrenceEffContext";
             object[] parameters = { absOccurrenceEffId, contextVersionId };
             // Both ids are forwarded without local validation, so zero or negative values reach
             // the server unchanged.
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.DelAbsOccurrenceEff(int absOccurrenceEffId)
@@ -310,9 +310,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_DelAbsOccurrenceEff(int absOccurrenceEffId)
         {
-            string __methodName = "IEffectivityContract/DelAbsOccurrenceEff";
+            string methodName = "IEffectivityContract/DelAbsOccurrenceEff";
             object[] parameters = { absOccurrenceEffId };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetAbsOccurrenceEff(int absOccurrenceId)
@@ -329,9 +329,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetAbsOccurrenceEff(int absOccurrenceId)
         {
-            string __methodName = "IEffectivityContract/GetAbsOccurrenceEff";
+            string methodName = "IEffectivityContract/GetAbsOccurrenceEff";
             object[] parameters = { absOccurrenceId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.SetAbsOccurrenceEffAttrValue(int absOccurrenceEffId, string attrName, string attrValue)
@@ -351,9 +351,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IEffectivityContract_SetAbsOccurrenceEffAttrValue(int absOccurrenceEffId, string attrName,
             string attrValue)
         {
-            string __methodName = "IEffectivityContract/SetAbsOccurrenceEffAttrValue";
+            string methodName = "IEffectivityContract/SetAbsOccurrenceEffAttrValue";
             object[] parameters = { absOccurrenceEffId, attrName, attrValue };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.DelAbsOccurrenceEffAttrValue(int absOccurrenceEffId, string attrName)
@@ -370,9 +370,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_DelAbsOccurrenceEffAttrValue(int absOccurrenceEffId, string attrName)
         {
-            string __methodName = "IEffectivityContract/DelAbsOccurrenceEffAttrValue";
+            string methodName = "IEffectivityContract/DelAbsOccurrenceEffAttrValue";
             object[] parameters = { absOccurrenceEffId, attrName };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetAbsOccurrenceEffAttrValues(int absOccurrenceId, int versionId)
@@ -389,9 +389,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetAbsOccurrenceEffAttrValues(int absOccurrenceId, int versionId)
         {
-            string __methodName = "IEffectivityContract/GetAbsOccurrenceEffAttrValues";
+            string methodName = "IEffectivityContract/GetAbsOccurrenceEffAttrValues";
             object[] parameters = { absOccurrenceId, versionId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         // This member has seven positional arguments. Swapping two ints of the same type compiles
@@ -413,11 +413,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IEffectivityContract_GetEffectiveStructure(int versionId, int structureTypeId, int ruleId,
             int contextVersionId, int[] occurrenceIds, object[] quickParamValues, int fixedContextId)
         {
-            string __methodName = "IEffectivityContract/GetEffectiveStructure";
+            string methodName = "IEffectivityContract/GetEffectiveStructure";
             // occurrenceIds and quickParamValues each go in as one element of this array, in the
             // position shown. Their contents are not copied or checked here.
             object[] parameters = { versionId, structureTypeId, ruleId, contextVersionId, occurrenceIds, quickParamValues, fixedContextId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         int IEffectivityContract.CheckVersionByEffRule(int versionId, int ruleId, int contextVersionId, object[] quickParamValues)
@@ -437,11 +437,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual int IEffectivityContract_CheckVersionByEffRule(int versionId, int ruleId, int contextVersionId,
             object[] quickParamValues)
         {
-            string __methodName = "IEffectivityContract/CheckVersionByEffRule";
+            string methodName = "IEffectivityContract/CheckVersionByEffRule";
             object[] parameters = { versionId, ruleId, contextVersionId, quickParamValues };
             // The same unboxing rule as AddAbsOccurrence applies. A non-int or null reply throws
             // InvalidCastException.
-            return (int)Invoke(__methodName, parameters);
+            return (int)Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.CheckObjectByEffRule(string typeName, string product, int ruleId, int contextVersionId,
@@ -460,11 +460,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IEffectivityContract_CheckObjectByEffRule(string typeName, string product, int ruleId,
             int contextVersionId, object[] quickParamValues)
         {
-            string __methodName = "IEffectivityContract/CheckObjectByEffRule";
+            string methodName = "IEffectivityContract/CheckObjectByEffRule";
             // typeName and product are strings passed straight through. Null or empty values are
             // not rejected locally.
             object[] parameters = { typeName, product, ruleId, contextVersionId, quickParamValues };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.CheckObjectByEffRuleWithRootVersion(string typeName, string product, int ruleId,
@@ -486,10 +486,10 @@ namespace Welletec.Plm.ServerApi
         protected virtual TableResult IEffectivityContract_CheckObjectByEffRuleWithRootVersion(string typeName, string product,
             int ruleId, int contextVersionId, object[] quickParamValues, int rootVersionId)
         {
-            string __methodName = "IEffectivityContract/CheckObjectByEffRuleWithRootVersion";
+            string methodName = "IEffectivityContract/CheckObjectByEffRuleWithRootVersion";
             // rootVersionId must stay last in this array, matching the server's order.
             object[] parameters = { typeName, product, ruleId, contextVersionId, quickParamValues, rootVersionId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetVersionFixedContexts(int versionId)
@@ -506,9 +506,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetVersionFixedContexts(int versionId)
         {
-            string __methodName = "IEffectivityContract/GetVersionFixedContexts";
+            string methodName = "IEffectivityContract/GetVersionFixedContexts";
             object[] parameters = { versionId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         int IEffectivityContract.CreateFixedContext(int versionId, int structureTypeId, int effRuleId, int endVersionId)
@@ -525,11 +525,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual int IEffectivityContract_CreateFixedContext(int versionId, int structureTypeId, int effRuleId, int endVersionId)
         {
-            string __methodName = "IEffectivityContract/CreateFixedContext";
+            string methodName = "IEffectivityContract/CreateFixedContext";
             object[] parameters = { versionId, structureTypeId, effRuleId, endVersionId };
             // The id of the created fixed context is returned as an unboxed int. The same cast
             // rules apply as for the other int-returning members.
-            return (int)Invoke(__methodName, parameters);
+            return (int)Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.PublishFixedContext(int fixedContextId, string name)
@@ -546,10 +546,10 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_PublishFixedContext(int fixedContextId, string name)
         {
-            string __methodName = "IEffectivityContract/PublishFixedContext";
+            string methodName = "IEffectivityContract/PublishFixedContext";
             // The name is forwarded as given. Null is sent as a null element.
             object[] parameters = { fixedContextId, name };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.ClearFixedContext(int fixedContextId)
@@ -566,9 +566,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_ClearFixedContext(int fixedContextId)
         {
-            string __methodName = "IEffectivityContract/ClearFixedContext";
+            string methodName = "IEffectivityContract/ClearFixedContext";
             object[] parameters = { fixedContextId };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.UpdateFixedContext(int fixedContextId, int structureTypeId, int effRuleId, int endVersionId)
@@ -586,9 +586,9 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IEffectivityContract_UpdateFixedContext(int fixedContextId, int structureTypeId, int effRuleId,
             int endVersionId)
         {
-            string __methodName = "IEffectivityContract/UpdateFixedContext";
+            string methodName = "IEffectivityContract/UpdateFixedContext";
             object[] parameters = { fixedContextId, structureTypeId, effRuleId, endVersionId };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.DeleteFixedContext(int fixedContextId)
@@ -605,9 +605,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_DeleteFixedContext(int fixedContextId)
         {
-            string __methodName = "IEffectivityContract/DeleteFixedContext";
+            string methodName = "IEffectivityContract/DeleteFixedContext";
             object[] parameters = { fixedContextId };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.CopyFixedContext(int sourceFixedContextId)
@@ -624,11 +624,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_CopyFixedContext(int sourceFixedContextId)
         {
-            string __methodName = "IEffectivityContract/CopyFixedContext";
+            string methodName = "IEffectivityContract/CopyFixedContext";
             object[] parameters = { sourceFixedContextId };
             // Only the source id is sent, and nothing is returned. This client therefore never
             // learns the id of any copy the server makes.
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.SetFixedContextRuleQuickParamValue(int fixedContextId, int paramType, string paramName,
@@ -649,11 +649,11 @@ namespace Welletec.Plm.ServerApi
         protected virtual void IEffectivityContract_SetFixedContextRuleQuickParamValue(int fixedContextId, int paramType,
             string paramName, string paramValue, bool isAnyValue)
         {
-            string __methodName = "IEffectivityContract/SetFixedContextRuleQuickParamValue";
+            string methodName = "IEffectivityContract/SetFixedContextRuleQuickParamValue";
             // paramType and isAnyValue are boxed into the array, and the order must match the
             // server's signature.
             object[] parameters = { fixedContextId, paramType, paramName, paramValue, isAnyValue };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetFixedContexRuleQuickParamValues(int fixedContextId)
@@ -672,11 +672,11 @@ namespace Welletec.Plm.ServerApi
         // the server's operation name, so neither should be changed on its own.
         protected virtual TableResult IEffectivityContract_GetFixedContexRuleQuickParamValues(int fixedContextId)
         {
-            string __methodName = "IEffectivityContract/GetFixedContexRuleQuickParamValues";
+            string methodName = "IEffectivityContract/GetFixedContexRuleQuickParamValues";
             // The operation string on the line above carries the same spelling as the member name,
             // and the server is called by that text.
             object[] parameters = { fixedContextId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.FixOccurrence(int fixedContextId, int occurrenceId, int versionId)
@@ -693,11 +693,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_FixOccurrence(int fixedContextId, int occurrenceId, int versionId)
         {
-            string __methodName = "IEffectivityContract/FixOccurrence";
+            string methodName = "IEffectivityContract/FixOccurrence";
             object[] parameters = { fixedContextId, occurrenceId, versionId };
             // FixOccurrence takes a versionId but UnfixOccurrence does not. Unfixing is identified
             // by the context and occurrence ids alone.
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.UnfixOccurrence(int fixedContextId, int occurrenceId)
@@ -714,9 +714,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_UnfixOccurrence(int fixedContextId, int occurrenceId)
         {
-            string __methodName = "IEffectivityContract/UnfixOccurrence";
+            string methodName = "IEffectivityContract/UnfixOccurrence";
             object[] parameters = { fixedContextId, occurrenceId };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.FixAbsOccurrence(int fixedContextId, int absOccurrenceId, int versionId)
@@ -733,11 +733,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_FixAbsOccurrence(int fixedContextId, int absOccurrenceId, int versionId)
         {
-            string __methodName = "IEffectivityContract/FixAbsOccurrence";
+            string methodName = "IEffectivityContract/FixAbsOccurrence";
             object[] parameters = { fixedContextId, absOccurrenceId, versionId };
             // This mirrors FixOccurrence for abstract occurrences, with the same three-part
             // positional order.
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.UnfixAbsOccurrence(int fixedContextId, int absOccurrenceId)
@@ -754,9 +754,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_UnfixAbsOccurrence(int fixedContextId, int absOccurrenceId)
         {
-            string __methodName = "IEffectivityContract/UnfixAbsOccurrence";
+            string methodName = "IEffectivityContract/UnfixAbsOccurrence";
             object[] parameters = { fixedContextId, absOccurrenceId };
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         void IEffectivityContract.SetVersionStructureState(int versionStructureId, string stateName)
@@ -773,11 +773,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual void IEffectivityContract_SetVersionStructureState(int versionStructureId, string stateName)
         {
-            string __methodName = "IEffectivityContract/SetVersionStructureState";
+            string methodName = "IEffectivityContract/SetVersionStructureState";
             object[] parameters = { versionStructureId, stateName };
             // The state is given by name as a string, not by id, so the text must match the
             // server's state names.
-            Invoke(__methodName, parameters);
+            Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetVersionStructureNextStates(int versionStructureId)
@@ -794,9 +794,9 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetVersionStructureNextStates(int versionStructureId)
         {
-            string __methodName = "IEffectivityContract/GetVersionStructureNextStates";
+            string methodName = "IEffectivityContract/GetVersionStructureNextStates";
             object[] parameters = { versionStructureId };
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         TableResult IEffectivityContract.GetTypeStateEffAccess(int typeId, int stateId)
@@ -813,11 +813,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual TableResult IEffectivityContract_GetTypeStateEffAccess(int typeId, int stateId)
         {
-            string __methodName = "IEffectivityContract/GetTypeStateEffAccess";
+            string methodName = "IEffectivityContract/GetTypeStateEffAccess";
             object[] parameters = { typeId, stateId };
             // typeId and stateId are sent in that order. Swapping them still compiles because both
             // are int.
-            return (TableResult)Invoke(__methodName, parameters);
+            return (TableResult)Invoke(methodName, parameters);
         }
 
         int IEffectivityContract.AddLinkEffectivity(int linkId, int effectivityTypeId, int versionId)
@@ -834,11 +834,11 @@ namespace Welletec.Plm.ServerApi
 
         protected virtual int IEffectivityContract_AddLinkEffectivity(int linkId, int effectivityTypeId, int versionId)
         {
-            string __methodName = "IEffectivityContract/AddLinkEffectivity";
+            string methodName = "IEffectivityContract/AddLinkEffectivity";
             object[] parameters = { linkId, effectivityTypeId, versionId };
             // The same unboxing rule applies to the returned id. A null or non-int reply throws
             // inside the try and is passed through UnwrapException.
-            return (int)Invoke(__methodName, parameters);
+            return (int)Invoke(methodName, parameters);
         }
     }
 }

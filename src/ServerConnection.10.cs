@@ -60,11 +60,11 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().IsSyncExists());
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().IsSyncExists());
                 // The result is unboxed straight to Int32. If the server result comes back null or
                 // as another boxed type, the cast throws inside the try, so the caller sees an
                 // error through errCode/errMsg instead of a value.
-                return (System.Int32)(__result__);
+                return (System.Int32)(result);
             }
             catch (Exception ex) {
                 // On failure the return value comes from SetException, not from the server.
@@ -91,10 +91,10 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 // A null name is sent as "", so the server never receives a null sequence name.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSequencesByName(name ?? ""));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSequencesByName(name ?? ""));
                 // A null result is turned into DBNull.Value so the COM caller receives a non-null
                 // variant. A caller must test for DBNull rather than null to detect "no data".
-                return __result__ ?? DBNull.Value;
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 // The failure value comes from SetException; errCode is the only reliable signal
@@ -122,8 +122,8 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // A null XML parameter string is sent as "". The server then gets an empty
                 // document, not null.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().FindObjectsFast(parameters ?? ""));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().FindObjectsFast(parameters ?? ""));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -149,8 +149,8 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // Same shape as the other object-returning calls: a null result becomes
                 // DBNull.Value, and failures come back through the outputs.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reExportObjectList(packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reExportObjectList(packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -200,8 +200,8 @@ namespace Welletec.Plm.ServerApi {
                 // child, unit or link from an empty one. The two quantity bounds go through
                 // ComConvert.ToObject instead, so whatever that conversion makes of a COM variant
                 // is what the server receives.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().UpLinkSec(packageId, PackageName ?? "", stParentType ?? "", stParentProduct ?? "", stParentNumber ?? "", stChildType ?? "", stChildProduct ?? "", stChildNumber ?? "", inIdNAU, ComConvert.ToObject(inMinQuantity), ComConvert.ToObject(inMaxQuantity), stIdUnit ?? "", boDel, stLink ?? ""));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().UpLinkSec(packageId, PackageName ?? "", stParentType ?? "", stParentProduct ?? "", stParentNumber ?? "", stChildType ?? "", stChildProduct ?? "", stChildNumber ?? "", inIdNAU, ComConvert.ToObject(inMinQuantity), ComConvert.ToObject(inMaxQuantity), stIdUnit ?? "", boDel, stLink ?? ""));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -293,8 +293,8 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 // A null privilege result becomes DBNull.Value for the COM caller.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetVersionPrivileges(objId, packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetVersionPrivileges(objId, packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -342,8 +342,8 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // A null list of ids is sent as "", so the server sees an empty comma-separated
                 // list.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetPrivilegesForObjects(objIds ?? "", packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetPrivilegesForObjects(objIds ?? "", packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -371,8 +371,8 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // The file set is returned as the server gives it, with null mapped to
                 // DBNull.Value.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetDBFilesContent(packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetDBFilesContent(packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -425,8 +425,8 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // lastId is forwarded unchanged. The meaning of -1 versus a real file id is
                 // decided by the server.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reFileSignChunk(packageId, lastId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reFileSignChunk(packageId, lastId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -511,8 +511,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetImportedFiles(packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetImportedFiles(packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -554,12 +554,12 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reNewFileEx(objType ?? "", objProduct ?? "", objVersion ?? "", fileName ?? "", localname ?? "", FileSize, date_create));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reNewFileEx(objType ?? "", objProduct ?? "", objVersion ?? "", fileName ?? "", localname ?? "", FileSize, date_create));
                 // The negative return codes from the server are passed through unchanged; only a
                 // failed call or a result that cannot be unboxed to Int32 goes through the catch
                 // path. Null names are sent as "", so an unnamed object is looked up by empty
                 // strings.
-                return (System.Int32)(__result__);
+                return (System.Int32)(result);
             }
             catch (Exception ex) {
                 return SetException<System.Int32>(ex, out errCode, out errMsg);
@@ -689,8 +689,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reImportObjectList(packageId, rootOnly));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reImportObjectList(packageId, rootOnly));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -716,8 +716,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetExportFileList(packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetExportFileList(packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -811,8 +811,8 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 // A null database list is mapped to DBNull.Value.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetDbList2());
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetDbList2());
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -841,8 +841,8 @@ namespace Welletec.Plm.ServerApi {
                 // Both name and value are arbitrary COM variants and are converted, not
                 // null-coalesced. The previous value is returned as DBNull.Value when the server
                 // gives null, so the caller always receives a non-null variant.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().SetProps(ComConvert.ToObject(PropName), ComConvert.ToObject(PropValue)));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().SetProps(ComConvert.ToObject(PropName), ComConvert.ToObject(PropValue)));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -884,11 +884,11 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSecondaryViewRevisionFile(revisionId));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSecondaryViewRevisionFile(revisionId));
                 // Unlike the Object-returning methods, a null result is not replaced with
                 // DBNull.Value, so this can hand null back to the COM caller. The cast also throws
                 // inside the try if the result is not a string.
-                return (System.String)(__result__);
+                return (System.String)(result);
             }
             catch (Exception ex) {
                 return SetException<System.String>(ex, out errCode, out errMsg);
@@ -933,8 +933,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSecondaryViewRevisions(docId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetSecondaryViewRevisions(docId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -972,8 +972,8 @@ namespace Welletec.Plm.ServerApi {
             Init(out errCode, out errMsg);
             try {
                 // Comparison results are passed through, with null mapped to DBNull.Value.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reCompareObjsFiles(packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reCompareObjsFiles(packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -988,8 +988,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reCompareObjsAttr(packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reCompareObjsAttr(packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1004,10 +1004,10 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reCompareLinkAttr(packageId, baseLinkId, packLinkId));
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reCompareLinkAttr(packageId, baseLinkId, packLinkId));
                 // The unboxing cast lies inside the try, so a null or non-Int32 result is reported
                 // through errCode/errMsg like any server failure.
-                return (System.Int32)(__result__);
+                return (System.Int32)(result);
             }
             catch (Exception ex) {
                 return SetException<System.Int32>(ex, out errCode, out errMsg);
@@ -1022,8 +1022,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetLObjs(packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetLObjs(packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1038,8 +1038,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetPackageLinks(packageId));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().reGetPackageLinks(packageId));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1084,8 +1084,8 @@ namespace Welletec.Plm.ServerApi {
             try {
                 // 0 is forwarded like any folder id; per the comment above, the server treats it
                 // as the root.
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetReportsAndFolders(inIdFolder));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetReportsAndFolders(inIdFolder));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1109,8 +1109,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetReportProperties(inIdReport));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetReportProperties(inIdReport));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
@@ -1131,8 +1131,8 @@ namespace Welletec.Plm.ServerApi {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try {
-                var __result__ = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetParameterList(inIdReport));
-                return __result__ ?? DBNull.Value;
+                var result = UnwrapCustomResult(_api.Contract<IMainSystemContract>().GetParameterList(inIdReport));
+                return result ?? DBNull.Value;
             }
             catch (Exception ex) {
                 return SetException<System.Object>(ex, out errCode, out errMsg);
