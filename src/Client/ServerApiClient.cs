@@ -2173,17 +2173,17 @@ namespace Welletec.Plm.ServerApi.Client
                 return info.FullName;
             }
 
-            HttpResponseMessage CheckApiError(HttpResponseMessage impl)
+            HttpResponseMessage CheckApiError(HttpResponseMessage response)
             {
                 // Problem Details responses become AppServerException with the PDM error code. A
                 // response without that code throws on Value.
-                if (impl.Content.Headers?.ContentType?.MediaType == "application/problem+json")
+                if (response.Content.Headers?.ContentType?.MediaType == "application/problem+json")
                 {
-                    var error = JsonSerializer.Deserialize<ProblemDetails>(impl.Content.ReadAsStreamAsync().Result);
+                    var error = JsonSerializer.Deserialize<ProblemDetails>(response.Content.ReadAsStreamAsync().Result);
                     throw new AppServerException(error.PdmErrorCode.Value, error.Title);
                 }
 
-                return impl;
+                return response;
             }
 
             using (var client = WebClientFactory.Create(endpoint))
