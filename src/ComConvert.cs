@@ -101,6 +101,8 @@ namespace Welletec.Plm.ServerApi
 		{
 			var rowCount = source.GetLength(0);
 			var columnCount = source.GetLength(1);
+			var rowBase = source.GetLowerBound(0);
+			var columnBase = source.GetLowerBound(1);
 			var destination = new object[rowCount][];
 
 			for (var i = 0; i < rowCount; i++)
@@ -108,7 +110,7 @@ namespace Welletec.Plm.ServerApi
 				var destObjArr = new object[columnCount];
 				for (var j = 0; j < columnCount; j++)
 				{
-					destObjArr[j] = ToObject(source[i + source.GetLowerBound(0), j + source.GetLowerBound(1)]);
+					destObjArr[j] = ToObject(source[i + rowBase, j + columnBase]);
 				}
 				destination[i] = destObjArr;
 			}
