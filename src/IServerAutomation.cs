@@ -564,8 +564,8 @@ namespace Welletec.Plm.ServerApi
                 Int64 taskId,
                 int taskState,
                 string externalServiceId,
-                DateTime? startDateTime,
-                DateTime? finishDateTime,
+                object startDateTime,
+                object finishDateTime,
                 bool forAllUsers,
                 out object errCode,
                 out object errMsg);

@@ -672,16 +672,16 @@ namespace Welletec.Plm.ServerApi
         /// <param name="errCode">The error code.</param>
         /// <param name="errMsg">The error description.</param>
         /// <returns>The list of background conversion tasks.</returns>
-        object IServerAutomation.AsyncTasks_GetBackgroundConversionAsyncTasks(long taskId, int taskState, string externalServiceId, DateTime? startDateTime, DateTime? finishDateTime, bool forAllUsers, out object errCode, out object errMsg)
+        object IServerAutomation.AsyncTasks_GetBackgroundConversionAsyncTasks(long taskId, int taskState, string externalServiceId, object startDateTime, object finishDateTime, bool forAllUsers, out object errCode, out object errMsg)
         {
             ResetMemoryCounter();
             Init(out errCode, out errMsg);
             try
             {
-                // The start and finish filters stay nullable all the way to the contract, so null
-                // can be told apart from DateTime's default value. They are not coerced the way
-                // strings are.
-                return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().AsyncTasks_GetBackgroundConversionAsyncTasks(taskId, taskState, externalServiceId ?? "", startDateTime, finishDateTime, forAllUsers)) ?? DBNull.Value;
+                // The start and finish filters come as VARIANTs, as COM cannot pass a nullable date. An
+                // empty or null one stays null all the way to the contract, so it can be told apart
+                // from DateTime's default value.
+                return UnwrapCustomResult(_api.Contract<IServerAutomationContract>().AsyncTasks_GetBackgroundConversionAsyncTasks(taskId, taskState, externalServiceId ?? "", (DateTime?)ComConvert.ToObject(startDateTime), (DateTime?)ComConvert.ToObject(finishDateTime), forAllUsers)) ?? DBNull.Value;
             }
             catch (Exception ex)
             {

@@ -145,6 +145,12 @@ namespace Welletec.Plm.ServerApi.Tests
             var output = _fixture.Connection.ServerAutomation.Scripts_Run(17, "http://localhost", "", "PLM_DEMO", "ivanov", "Secret1", "", 600, false, out var errCode, out var errMsg);
             Expect.Ok(errCode, errMsg);
             Assert.Contains("PLM_DEMO", output);
+
+            // The date filters of the conversion task query are VARIANTs: a null one is no filter.
+            var finish = new DateTime(2026, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+            var query = Row(_fixture.Connection.ServerAutomation.AsyncTasks_GetBackgroundConversionAsyncTasks(0, 0, "", DBNull.Value, finish, false, out errCode, out errMsg), errCode, errMsg);
+            Assert.Equal(DBNull.Value, query["startDateTime"]);
+            Assert.Equal(finish, ((DateTime)query["finishDateTime"]).ToUniversalTime());
         }
 
         [Fact]
